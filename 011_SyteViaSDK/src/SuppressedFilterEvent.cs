@@ -1,0 +1,13 @@
+namespace SyteVia.SDK
+{
+    internal class SuppressedFilterEvent : FilterEvent
+    {
+        /// <summary>
+        /// Event, group and indices here are fixed placeholders. The event's type is what marks it
+        /// as suppressed.
+        /// </summary>
+        public SuppressedFilterEvent() : base(FilterEventType.Suppressed, Event.ACESSFEED, Group.PUSHBACK, 0, 0)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace SeldaVia.Framework
+{
+    /// <summary>
+    /// Type of value a function parameter accepts.
+    /// </summary>
+    public enum ParameterType
+    {
+        Bool,
+        Int,
+        String
+    }
+}
