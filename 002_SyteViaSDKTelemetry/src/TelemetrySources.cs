@@ -116,6 +116,20 @@ namespace SyteVia.SDK.Telemetry
         SDKHardwareRunner,
         ThresholdFilter,
         InjectedEvents,
+        Defaults,
+        Signal,
+        CLI_BROADCASTER,
+        CLI_EVENTBROADCASTER,
+        Communication,
+        DataFlow,
+        Network,
+        Broadcast,
+        MapperCommon,
+        HarsdwareIO,
+        SIO_EVENT_REGISTRAR,
+        Events,
+        Hardware,
+        Device,
     }
 
     internal enum Verbosity
@@ -124,6 +138,20 @@ namespace SyteVia.SDK.Telemetry
         Error,
         Warning,
         Normal,
-        Verbose
+        Verbose,
+
+        // The parts name the same five levels otherwise.
+        Default = Error,
+        Important = Warning,
+        WARNING = Warning,
+        Info = Normal,
+        Medium = Normal,
+        VERBOSE = Verbose,
+        DEBUG = Verbose,
+        Debug = Verbose,
+        Spam = Verbose,
+        Bits = Verbose,
+        Datadump = Verbose,
+        Supplement = Verbose
     }
 }
