@@ -10,7 +10,7 @@ namespace SeldaVia.Framework
     {
         void ReportError(IModule module, Exception exception);
 
-        void FireEvent(IModule module, EventType type, string eventName, object result);
+        void FireEvent(IModule module, EventType type, string eventName, object result = null);
 
         void SetDisplaysBrightness(IModule module, DeviceType device, byte level);
 

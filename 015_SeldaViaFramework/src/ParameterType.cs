@@ -5,7 +5,7 @@ namespace SeldaVia.Framework
     /// </summary>
     public enum ParameterType
     {
-        Bool,
+        Flag,
         Int,
         String
     }
