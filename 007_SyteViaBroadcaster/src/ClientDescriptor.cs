@@ -25,6 +25,7 @@ namespace SyteVia.Broadcaster
         static int counter;
         ITcpClient client;
         readonly CancellationToken cancellationToken;
+        readonly CancellationTokenSource readCancellation;
 
         BufferBlock<TaskSatellite> outgoingBuffer;
         TransformBlock<TaskSatellite, TaskSatellite> transformer;
@@ -42,7 +43,9 @@ namespace SyteVia.Broadcaster
             Id = GetId();
 
             this.client = client;
-            this.cancellationToken = cancellationToken;
+            // The client's own token: DisconnectAsync cancels it, as does the endpoint's.
+            this.readCancellation = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            this.cancellationToken = readCancellation.Token;
 
             InternalSetupDataflowBlocks();
         }
@@ -51,6 +54,8 @@ namespace SyteVia.Broadcaster
         {
             try
             {
+                // The read loop stops before the connection goes away under it.
+                readCancellation.Cancel();
                 EventRegistrar.RemoveClientSubscriptionsAsync(this).NoWarning();
                 await client.DisconnectAsync();
                 client = null;
@@ -76,7 +81,12 @@ namespace SyteVia.Broadcaster
                 try
                 {
                     var bytes = await client.ReadAsync(lengthBuffer, 0, 4, cancellationToken);
-                    if (bytes > 0)
+                    // A length prefix split over reads is completed; end of stream reads 0.
+                    for (var more = bytes; more > 0 && bytes < 4; bytes += more)
+                    {
+                        more = await client.ReadAsync(lengthBuffer, bytes, 4 - bytes, cancellationToken);
+                    }
+                    if (bytes == 4)
                     {
                         var packetLength = BitConverter.ToInt32(lengthBuffer, 0);
                         if (packetLength > 0 && packetLength <= int.MaxValue - 12)
@@ -97,7 +107,7 @@ namespace SyteVia.Broadcaster
                                 offset += bytesRead;
                                 totalBytesRead += bytesRead;
 
-                            } while (totalBytesRead < (packetLength - 8));
+                            } while (bytesRead > 0 && totalBytesRead < (packetLength + 8));
 
                             if (buffer.Length < packetSize)
                             {
@@ -105,6 +115,11 @@ namespace SyteVia.Broadcaster
                             }
                         }
                     }
+                }
+                catch (Exception) when (cancellationToken.IsCancellationRequested)
+                {
+                    TLS.SendTraceTag(2, Category.Communication, Verbosity.Verbose, "Read task was cancelled in flight");
+                    return;
                 }
                 catch (TaskCanceledException)
                 {
@@ -281,6 +296,11 @@ namespace SyteVia.Broadcaster
             do
             {
                 var bytesRead = await client.ReadAsync(buffer, offset, count - offset, cancellationToken);
+                if (bytesRead == 0)
+                {
+                    // End of stream before count bytes.
+                    return null;
+                }
                 offset += bytesRead;
             } while (offset < count);
 

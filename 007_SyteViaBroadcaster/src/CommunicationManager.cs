@@ -86,7 +86,7 @@ namespace SyteVia.Broadcaster
         public static Task<IEnumerable<IClientDescriptor>> GetClientsAsync()
         {
             TLS.SendTraceTag(180, Category.Broadcast, Verbosity.Spam, "Retrieving all clients");
-            return Task.Factory.StartNew(() => { return clients.Values as IEnumerable<IClientDescriptor>; }, CancellationToken.None, TaskCreationOptions.None, scheduler.ExclusiveScheduler);
+            return Task.Factory.StartNew(() => { return clients.Values.ToArray() as IEnumerable<IClientDescriptor>; }, CancellationToken.None, TaskCreationOptions.None, scheduler.ExclusiveScheduler);
         }
 
         public static Task<bool> StopClients()

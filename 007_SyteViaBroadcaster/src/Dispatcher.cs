@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Threading.Tasks.Dataflow;
-using SyteVia.Communication;
 using SyteVia.EventRegistration;
 using SyteVia.HardwareManager;
 using SyteVia.SDK;

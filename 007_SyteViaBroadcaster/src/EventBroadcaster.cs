@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using SyteVia.Common;
-using SyteVia.Communication;
 using SyteVia.SDK;
 using SyteVia.SDK.Telemetry;
 

@@ -30,6 +30,33 @@ namespace SyteVia.Common
         }
 
         /// <summary>
+        /// Gets the descriptor of an input, with the source the SDK's address table gives it.
+        /// </summary>
+        /// <param name="device">
+        /// The device.
+        /// </param>
+        /// <param name="chipAddress">
+        /// The chip address.
+        /// </param>
+        /// <param name="index">
+        /// The index.
+        /// </param>
+        /// <returns>
+        /// The <see cref="IHardwareEventDescriptor"/>.
+        /// </returns>
+        public IHardwareEventDescriptor GetDescriptor(DeviceType device, int chipAddress, int index)
+        {
+            var metadata = EventTranslator.GetEvent(device, chipAddress, index);
+            return new HardwareEventDescriptor
+            {
+                Device = device,
+                ChipAddress = chipAddress,
+                Index = index,
+                Source = metadata?.Source ?? HardwareSource.None
+            };
+        }
+
+        /// <summary>
         /// Creates an artificial filter event.
         /// </summary>
         /// <param name="hardwareEvent">

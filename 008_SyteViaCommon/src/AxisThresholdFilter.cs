@@ -154,6 +154,43 @@ namespace SyteVia.Common
         }
         
         /// <summary>
+        /// The filter data: the detent event the axis position lies in, sent with the input's
+        /// value.
+        /// </summary>
+        /// <param name="type">
+        /// The axis filter type.
+        /// </param>
+        /// <param name="address">
+        /// The chip address.
+        /// </param>
+        /// <param name="index">
+        /// The axis position.
+        /// </param>
+        /// <param name="value">
+        /// The value.
+        /// </param>
+        /// <returns>
+        /// The <see cref="FilteredEventData"/>, or null outside every detent.
+        /// </returns>
+        public FilteredEventData FilterData(AxisFilterType type, int address, int index, bool value)
+        {
+            var detent = this[type, index];
+            if (!detent.HasValue)
+            {
+                return null;
+            }
+
+            return new FilteredEventData
+            {
+                ChipAddress = address,
+                Index = index,
+                Event = detent.Value,
+                Source = HardwareSource.Axis,
+                Value = BitConverter.GetBytes(value)
+            };
+        }
+
+        /// <summary>
         /// The add axis threshold filter.
         /// </summary>
         /// <param name="axisFilterType">

@@ -15,50 +15,50 @@ namespace SyteVia.Common
         /// </summary>
         private static readonly Dictionary<string, Group> ProfileGroupTranslator = new Dictionary<string, Group>
         {
-            ["MIP"] = Group.Panel_MIP,
-            ["PEDESTAL ACP1"] = Group.Panel_ACP1,
-            ["PEDESTAL ACP2"] = Group.Panel_ACP1,
-            ["OVHD ACP3"] = Group.Panel_ACP3,
-            ["OVHD ADIRS"] = Group.Panel_ADIRS,
-            ["OVHD ANTI ICE"] = Group.Panel_AntiIce,
-            ["OVHD APU"] = Group.Panel_APU,
-            ["PEDESTAL TRANSPONDER"] = Group.Panel_ATC,
-            ["OVHD CABIN PRESS"] = Group.Panel_CabinPressure,
-            ["OVHD CALLS"] = Group.Panel_Calls,
-            ["OVHD CARGO HEAT"] = Group.Panel_CargoTemperature,
-            ["OVHD CARGO SMOKE"] = Group.Panel_CargoSmoke,
-            ["PEDESTAL ECAM"] = Group.Panel_ECAM,
-            ["GLARE EFIS CS"] = Group.Panel_EFIS_Captain,
-            ["GLARE EFIS FO"] = Group.Panel_EFIS_First,
-            ["OVHD ELEC"] = Group.Panel_Electrical,
-            ["OVHD EMER ELEC"] = Group.Panel_Electrical_Emergency,
-            ["OVHD EVAC"] = Group.Panel_Evacuation,
-            ["OVHD EXT LT"] = Group.Panel_ExternalLight,
-            ["GLARE FCU"] = Group.Panel_FCU,
-            ["OVHD FCTL"] = Group.Panel_FlightControl,
-            ["OVHD FUEL"] = Group.Panel_Fuel,
-            ["OVHD GPWS"] = Group.Panel_GroundProximity,
-            ["OVHD INT LT"] = Group.Panel_InternalLights,
-            ["PEDESTAL LOWER"] = Group.Panel_LowerPanel,
-            ["OVHD AFT"] = Group.Panel_MainPanel,
-            ["OVHD OXYGEN"] = Group.Panel_OXY,
-            ["OVHD AIR COND"] = Group.Panel_PackHeating,
-            ["OVHD RCDR"] = Group.Panel_RCDR,
-            ["PEDESTAL RMP1"] = Group.Panel_RadioMgmtPanel_Capt,
-            ["PEDESTAL RMP2"] = Group.Panel_RadioMgmtPanel_FO,
-            ["OVHD RMP3"] = Group.Panel_RadioMgmtPanel_FWD,
-            ["OVHD SIGNS"] = Group.Panel_SeatBeltSigns,
-            ["PEDESTAL TQ"] = Group.Panel_ThrottleQuadrant,
-            ["OVHD VENTILATION"] = Group.Panel_Ventilation,
-            ["GLARE WINGS"] = Group.Panel_WingAntiIce,
-            ["PEDESTAL WX RADAR"] = Group.Panel_ECAM,
-            ["OVHD FIRE"] = Group.Panel_Fire,
-            ["OVHD HYD"] = Group.Panel_Hydraulic,
-            ["BACK LIGHT"] = Group.Panel_ProductionTest,
-            ["OVHD ENG"] = Group.Panel_GenerationPanel,
-            ["PEDESTAL MCDU CS"] = Group.Panel_MCDU_Captain,
-            ["PEDESTAL MCDU FO"] = Group.Panel_MCDU_First,
-            ["OVHD WIPERS"] = Group.Panel_StormPanel,
+            ["MIP"] = Group.MIP,
+            ["PEDESTAL ACP1"] = Group.ACP1,
+            ["PEDESTAL ACP2"] = Group.ACP1,
+            ["OVHD ACP3"] = Group.ACP3,
+            ["OVHD ADIRS"] = Group.ADIRS,
+            ["OVHD ANTI ICE"] = Group.ANTIICE,
+            ["OVHD APU"] = Group.APU,
+            ["PEDESTAL TRANSPONDER"] = Group.TRANSPONDER,
+            ["OVHD CABIN PRESS"] = Group.CABINPRESS,
+            ["OVHD CALLS"] = Group.CALLS,
+            ["OVHD CARGO HEAT"] = Group.CARGOHEAT,
+            ["OVHD CARGO SMOKE"] = Group.CARGOSMOKE,
+            ["PEDESTAL ECAM"] = Group.ECAM,
+            ["GLARE EFIS CS"] = Group.EFISCS,
+            ["GLARE EFIS FO"] = Group.EFISFO,
+            ["OVHD ELEC"] = Group.ELEC,
+            ["OVHD EMER ELEC"] = Group.EMERELEC,
+            ["OVHD EVAC"] = Group.EVAC,
+            ["OVHD EXT LT"] = Group.EXTLT,
+            ["GLARE FCU"] = Group.FCU,
+            ["OVHD FCTL"] = Group.FCTL,
+            ["OVHD FUEL"] = Group.FUEL,
+            ["OVHD GPWS"] = Group.GPWS,
+            ["OVHD INT LT"] = Group.INTLT,
+            ["PEDESTAL LOWER"] = Group.LOWER,
+            ["OVHD AFT"] = Group.AFT,
+            ["OVHD OXYGEN"] = Group.OXYGEN,
+            ["OVHD AIR COND"] = Group.AIRCOND,
+            ["OVHD RCDR"] = Group.RCDR,
+            ["PEDESTAL RMP1"] = Group.RMP1,
+            ["PEDESTAL RMP2"] = Group.RMP2,
+            ["OVHD RMP3"] = Group.RMP3,
+            ["OVHD SIGNS"] = Group.SIGNS,
+            ["PEDESTAL TQ"] = Group.TQ,
+            ["OVHD VENTILATION"] = Group.VENTILATION,
+            ["GLARE WINGS"] = Group.WINGS,
+            ["PEDESTAL WX RADAR"] = Group.ECAM,
+            ["OVHD FIRE"] = Group.FIRE,
+            ["OVHD HYD"] = Group.HYD,
+            ["BACK LIGHT"] = Group.BACKLIGHT,
+            ["OVHD ENG"] = Group.ENG,
+            ["PEDESTAL MCDU CS"] = Group.MCDUCS,
+            ["PEDESTAL MCDU FO"] = Group.MCDUFO,
+            ["OVHD WIPERS"] = Group.WIPERS,
         };
 
         /// <summary>
@@ -197,6 +197,21 @@ namespace SyteVia.Common
             if (v.Index == -1) return null;
 
             return v;
+        }
+
+        /// <summary>
+        /// Maps the state of a whole chip: one event for each input the profile maps on that chip,
+        /// leaving out those the filters swallow.
+        /// </summary>
+        public IEnumerable<FilteredEventData> FilterData(int chipAddress, int state)
+        {
+            if (InputFilters == null) return Enumerable.Empty<FilteredEventData>();
+
+            return InputFilters.Keys
+                .Where(k => k.ChipAddress == (byte)chipAddress)
+                .Select(k => GetEvent(k.Device, chipAddress, k.Index, state))
+                .Where(v => v != null)
+                .ToList();
         }
 
         public OutputFilter GetFilteredOutput(IOutputDescriptor outputDescriptor)

@@ -424,10 +424,9 @@ namespace SyteVia.Common
 
         private static bool GetEventInversion(XElement e, string function, bool isOnEvent)
         {
-            // Every descendant must have a "function" attribute, or Value throws
-            // NullReferenceException.
+            // Descendants without a "function" attribute (the profile's parameters) bind nothing.
             var searchResult = e.Descendants()
-                .Where(d => d.Attribute("function").Value == function)
+                .Where(d => d.Attribute("function")?.Value == function)
                 .Select(d => d.Name.LocalName)
                 .FirstOrDefault();
 

@@ -323,7 +323,7 @@ namespace SyteVia.EventRegistration
 				var switchEvent = e as SDK.SwitchEventDescriptor;
 				if (switchEvent != null)
 				{
-					if (e.Device == SDK.DeviceType.ID1616)
+					if (e.Device == SDK.DeviceType.CBCTRL)
 					{
 						// Breaker switches are matched by output index: the client gives a relay
 						// index and the subscription is stored under the first configured input
@@ -366,7 +366,7 @@ namespace SyteVia.EventRegistration
 
 							// With the FCU2017 setting, every SIOEX encoder is decoded as ID44
 							// whatever type the client asked for.
-							var encoderType = SyteVia.Common.SettingsObject.Instance.FCU2017 && encoderEvent.Device == SDK.DeviceType.SIOEX ?
+							var encoderType = SyteVia.Common.SettingsObject.Instance.FCU2017 && encoderEvent.Device == SDK.DeviceType.Glare ?
 									SDK.EncoderType.ID44 : encoderEvent.EncoderType;
 
 							var current = new SDK.EncoderWrapper()

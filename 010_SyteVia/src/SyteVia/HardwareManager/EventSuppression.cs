@@ -59,16 +59,16 @@ namespace SyteVia.HardwareManager
             // 86, 87, 91 and 94.
             if (this.settingsObject.GlareWings == false)
             {
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 25));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 24));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 30));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 27));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 26));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 87));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 94));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 80));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 86));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 91));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 25));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 24));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 30));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 27));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 26));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 87));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 94));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 80));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 86));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 91));
             }
 
             // The sense is the reverse of the other blocks, which suppress when a section flag is
@@ -78,32 +78,32 @@ namespace SyteVia.HardwareManager
             // events will be hidden exactly when they are wanted.
             if (this.settingsObject.HOMELineFCUefisCS == true || this.settingsObject.DESKTOPLineFCUefisCS == true)
             {
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 76));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 75));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 74));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 73));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 72));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 84));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 85));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 93));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 92));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 58));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 89));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 59));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 90));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 65));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 79));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 78));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 77));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 64));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 66));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 69));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 71));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 70));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 68));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 67));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 95));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 81));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 76));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 75));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 74));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 73));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 72));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 84));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 85));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 93));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 92));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 58));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 89));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 59));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 90));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 65));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 79));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 78));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 77));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 64));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 66));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 69));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 71));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 70));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 68));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 67));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 95));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 81));
             }
 
             // This is the same inverted, either-variant rule as the block above, for the FO side.
@@ -113,32 +113,32 @@ namespace SyteVia.HardwareManager
             // apply.
             if (this.settingsObject.HOMELineFCUefisFO == true || this.settingsObject.DESKTOPLineFCUefisFO == true)
             {
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 8));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 9));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 10));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 11));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 12));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 20));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 19));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 29));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 28));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 18));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 47));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 17));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 46));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 16));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 5));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 7));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 6));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 4));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 2));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 15));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 14));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 13));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 1));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 0));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 31));
-                this.suppressions.Add(new EventAddress(DeviceType.Glareshield, 0, 23));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 8));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 9));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 10));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 11));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 12));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 20));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 19));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 29));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 28));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 18));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 47));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 17));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 46));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 16));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 5));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 7));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 6));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 4));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 2));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 15));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 14));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 13));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 1));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 0));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 31));
+                this.suppressions.Add(new EventAddress(DeviceType.Glare, 0, 23));
             }
 
             // This is the first of the Overhead sections; each one suppresses its own addresses

@@ -24,11 +24,11 @@ namespace SyteVia.HardwareManager
         private static readonly Dictionary<(DeviceType device, int address), AxisFilterType> axisFilterTypeTranslator =
             new Dictionary<(DeviceType device, int address), AxisFilterType>
             {
-                {(DeviceType.Avionics, 5), AxisFilterType.THROTTLE_LEFT},
-                {(DeviceType.Avionics, 1), AxisFilterType.THROTTLE_RIGHT},
-                {(DeviceType.Throttle, 9), AxisFilterType.CAM},
-                {(DeviceType.Throttle, 1), AxisFilterType.MINI_THROTTLE_RIGHT},
-                {(DeviceType.Throttle, 5), AxisFilterType.MINI_THROTTLE_LEFT}
+                {(LogitechConstants.Avionics, 5), AxisFilterType.THROTTLE_LEFT},
+                {(LogitechConstants.Avionics, 1), AxisFilterType.THROTTLE_RIGHT},
+                {(LogitechConstants.Throttle, 9), AxisFilterType.CAM},
+                {(LogitechConstants.Throttle, 1), AxisFilterType.MINI_THROTTLE_RIGHT},
+                {(LogitechConstants.Throttle, 5), AxisFilterType.MINI_THROTTLE_LEFT}
             };
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace SyteVia.HardwareManager
         {
             // A press on the exhaust-generator switch toggles between N1 and EGT, and a release
             // sets AUTO. Only hardware input counts; client requests are left out.
-            if (deviceType == DeviceType.Avionics)
+            if (deviceType == LogitechConstants.Avionics)
                 if (address == LogitechConstants.AVIONICS_LEVER_TWO
                     && (index == LogitechConstants.AVIONICS_INDEX_TWO_AUTO_EXH_GEN_N1 || index == LogitechConstants.AVIONICS_INDEX_TWO_AUTO_EXH_GEN_EGT)
                     && clientId == null)
@@ -224,14 +224,15 @@ namespace SyteVia.HardwareManager
             if (filterType != AxisFilterType.NONE && filterType != AxisFilterType.CAM
                && clientId == null)
             {
-                var filteredEvent = thresholdFilter.FilterData(filterType, address, index, value);
+                var filteredEvent = thresholdFilter?.FilterData(filterType, address, index, value);
 
-                hardwareEvents = CreateHardwareEventFromFilteredEvent((SyteVia.SDK.DeviceType)deviceType, address, index, filteredEvent);
+                if (filteredEvent != null)
+                    hardwareEvents = CreateHardwareEventFromFilteredEvent((SyteVia.SDK.DeviceType)deviceType, address, index, filteredEvent);
             }
             else if (filterType == AxisFilterType.CAM && clientId == null)
             {
                 var originalEvent =
-                    artificialEvents.GetDescriptor(deviceType, address, index) as HardwareEventDescriptor;
+                    artificialEvents.GetDescriptor((SyteVia.SDK.DeviceType)deviceType, address, index) as HardwareEventDescriptor;
                 var shouldDoBusinessAsUsual = false;
                 // Legacy throttle mode: a remapped result sends both the original and the remapped
                 // event, and auto or go-around presses on the selected chip are swallowed as an
@@ -266,12 +267,17 @@ namespace SyteVia.HardwareManager
                         .ToArray();
                 }
             }
-            else if (clientId != null)
+            else if (clientId != null && isScanState)
             {
-                // A client request only triggers a state scan; with no events built, the method
-                // returns true without dispatch.
-                if (isScanState)
-                    ScanState(new[] { (SyteVia.SDK.DeviceType)deviceType }, clientId.Value);
+                // A client's scan request only triggers a state scan; with no events built, the
+                // method returns true without dispatch.
+                ScanState(new[] { (SyteVia.SDK.DeviceType)deviceType }, clientId.Value);
+            }
+            else
+            {
+                // Any other input (a panel's switch, or a scanned state for one client) is
+                // resolved through the legacy profile and the SDK's address table.
+                hardwareEvents = ResolveHardwareEvents(deviceType, address, index, value);
             }
 
             if (hardwareEvents == null)
@@ -359,9 +365,9 @@ namespace SyteVia.HardwareManager
         {
             return deviceType switch
             {
-                DeviceType.ProLine1 => SettingsObject.PROLineACP1,
-                DeviceType.ProLine2 => SettingsObject.PROLineACP2,
-                DeviceType.ProLine3 => SettingsObject.PROLineACP3,
+                DeviceType.ACP1 => SettingsObject.PROLineACP1,
+                DeviceType.ACP2 => SettingsObject.PROLineACP2,
+                DeviceType.ACP3 => SettingsObject.PROLineACP3,
                 _ => false
             };
         }
@@ -488,7 +494,7 @@ namespace SyteVia.HardwareManager
             {
                 // Only the throttle device at address 9, the cam lever in the translator table,
                 // gets calibrated; any other input passes through as raw bytes.
-                if (deviceType != DeviceType.Throttle || address != 9)
+                if (deviceType != LogitechConstants.Throttle || address != 9)
                     return value.ToByteArray();
                 // With ThrottleQuadrant2020 set, the inner conditional is always true, so this is
                 // (value - 1400 - MotorCalibration) / -0.775 rounded; e.g. value 625 with
@@ -498,7 +504,7 @@ namespace SyteVia.HardwareManager
             }
             else
             {
-                if (deviceType != DeviceType.Throttle || address != 9)
+                if (deviceType != LogitechConstants.Throttle || address != 9)
                     return value.ToByteArray();
                 // Branch for ThrottleQuadrant2020 off: with ThrottleQuadrant2015 the offsets are
                 // 1400 and -0.775, otherwise 700 and -0.38; e.g. value 320 with calibration 0
@@ -515,7 +521,7 @@ namespace SyteVia.HardwareManager
             TLS.SendTraceTag(35, Category.Events, Verbosity.Debug, $"Legacy event received for: {deviceType}:{chipAddress}:{state}");
             // Only the avionics address covered by the legacy profile filter is handled; other
             // legacy events are ignored.
-            if (legacyProfileFilter != null && deviceType == DeviceType.Avionics && chipAddress == LogitechConstants.AVIONICS_ADDRESS_RSV_0_AND_1)
+            if (legacyProfileFilter != null && deviceType == LogitechConstants.Avionics && chipAddress == LogitechConstants.AVIONICS_ADDRESS_RSV_0_AND_1)
             {
                 var filteredEvents = legacyProfileFilter.FilterData(chipAddress, state);
                 foreach (var filteredEvent in filteredEvents)
@@ -560,7 +566,7 @@ namespace SyteVia.HardwareManager
                 try
                 {
                     IOutputDescriptor filteredOutput = null;
-                    if (output.Device != SyteVia.SDK.DeviceType.Buttons_Pool2)
+                    if (output.Device != SyteVia.SDK.DeviceType.CBCTRL)
                     {
                         filteredOutput = legacyProfileFilter?.GetFilteredOutput(output);
                         TLS.SendTraceTag(185, Category.Hardware, Verbosity.Verbose,
