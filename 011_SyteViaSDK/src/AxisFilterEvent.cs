@@ -2,7 +2,7 @@ namespace SyteVia.SDK
 {
     internal class AxisFilterEvent : FilterEvent
     {
-        public AxisFilterEvent(Event filterEvent, Group group) : base(FilterEventType.Axis, filterEvent, group, 0, 0)
+        public AxisFilterEvent(Event filterEvent, Group group) : base(FilterEventType.AnalogAxis, filterEvent, group, 0, 0)
         {
         }
 

@@ -282,7 +282,7 @@ namespace SyteVia.SDK
         };
 
         static Dictionary<string, int> AllBreakers = Breakers.ToDictionary(kvp => kvp.Name, kvp => kvp.Index);
-        static Dictionary<int, string> AllNames = AllBreakers.Reverse();
+        static Dictionary<int, string> AllNames = AllBreakers.ToDictionary(kvp => kvp.Value, kvp => kvp.Key);
 
         public static int GetBreakerIndex(string breakerName)
         {

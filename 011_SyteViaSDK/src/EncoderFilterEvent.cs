@@ -10,7 +10,7 @@ namespace SyteVia.SDK
         private readonly int rightIndex;
         private readonly bool incrementsLeft;
 
-        public EncoderFilterEvent(Event filterEvent, Group group, int leftIndex, int rightIndex, bool incrementsLeft, EncoderType type) : base(FilterEventType.Encoder, filterEvent, group, 0, 0)
+        public EncoderFilterEvent(Event filterEvent, Group group, int leftIndex, int rightIndex, bool incrementsLeft, EncoderType type) : base(FilterEventType.EncoderPair, filterEvent, group, 0, 0)
         {
             this.leftIndex = leftIndex;
             this.rightIndex = rightIndex;

@@ -9,7 +9,7 @@ namespace SyteVia.SDK
         List<EncoderFilterEvent> encoders;
 
         public EncoderHolder(Group group)
-            : base(FilterEventType.Encoder, Event.ACESSFEED, group, 0, 0)
+            : base(FilterEventType.EncoderPair, Event.ACESSFEED, group, 0, 0)
         {
 
         }

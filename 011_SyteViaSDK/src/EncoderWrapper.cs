@@ -1,5 +1,5 @@
 using System;
-using System.Runtime.InteropServices;
+using System.Diagnostics;
 using System.Threading;
 
 namespace SyteVia.SDK
@@ -29,7 +29,7 @@ namespace SyteVia.SDK
         static EncoderWrapper()
         {
             // Frequency is fixed at startup and divides tick differences into seconds.
-            QueryPerformanceFrequency(out Frequency);
+            Frequency = Stopwatch.Frequency;
             TimeForFastEncoder = 30;
         }
 
@@ -48,12 +48,6 @@ namespace SyteVia.SDK
                 this.lastState = value;
             }
         }
-
-        [DllImport("kernel32.dll", EntryPoint = "QueryPerformanceFrequency", SetLastError = true)]
-        public static extern bool QueryPerformanceFrequency(out long lpFrequency);
-
-        [DllImport("kernel32.dll", EntryPoint = "QueryPerformanceCounter", SetLastError = true)]
-        public static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
 
         private static readonly long Frequency;
 
@@ -198,8 +192,7 @@ namespace SyteVia.SDK
 
             }
 
-            long nextTime;
-            QueryPerformanceCounter(out nextTime);
+            long nextTime = Stopwatch.GetTimestamp();
 
             // Only a change of result counts as a pulse, so repeated identical results or idle
             // readings do not move the timer.

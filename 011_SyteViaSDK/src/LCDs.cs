@@ -1,4 +1,3 @@
-using SyteVia.SDK.Exceptions;
 #pragma warning disable IDE0060 // Remove unused parameter 
 #pragma warning disable CA1707 // Identifiers should not contain underscores
 

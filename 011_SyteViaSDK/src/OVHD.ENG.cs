@@ -1,7 +1,5 @@
 namespace SyteVia.SDK
 {
-    using DeviceHandler;
-    using Event;
     using System.Collections.Generic;
     
     public sealed partial class Switches

@@ -1,7 +1,5 @@
 namespace SyteVia.SDK
 {
-    using DeviceHandler;
-    using Event;
     
     public sealed partial class Switches
     {

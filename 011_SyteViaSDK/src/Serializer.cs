@@ -40,7 +40,7 @@ namespace SyteVia.SDK
         {
             // leaveOpen is true, so the reader is never disposed with the caller's stream, and the
             // stream stays usable after this call.
-            var reader = new BinaryReader(s, Encoding.Default, true);
+            var reader = new BinaryReader(s, Encoding.UTF8, true);
             // PeekInt is defined outside these files. The stream position must sit at the command
             // type here.
             var t = (CommandType)s.PeekInt();
@@ -98,7 +98,7 @@ namespace SyteVia.SDK
                 writer.Write(events.Count());
                 foreach (var eventDescriptor in events)
                 {
-                    eventDescriptor.Write(writer);
+                    ((ICommandSerializable)eventDescriptor).Write(writer);
                 }
                 writer.Flush();
             }
@@ -487,7 +487,7 @@ namespace SyteVia.SDK
             {
                 case ReplyCommandType.LicenseType:
                     var requestReplyCommand = new RequestReplyCommand(replyCommand);
-                    (requestReplyCommand as CommandBase).Deserialize(r);
+                    requestReplyCommand.Deserialize(r);
                     return requestReplyCommand;
                 case ReplyCommandType.None:
                 case ReplyCommandType.Last:

@@ -6,7 +6,7 @@ namespace SyteVia.SDK
         /// Event, group and indices here are fixed placeholders. The event's type is what marks it
         /// as suppressed.
         /// </summary>
-        public SuppressedFilterEvent() : base(FilterEventType.Suppressed, Event.ACESSFEED, Group.PUSHBACK, 0, 0)
+        public SuppressedFilterEvent() : base(FilterEventType.SuppressEvent, Event.ACESSFEED, Group.PUSHBACK, 0, 0)
         {
         }
     }

@@ -7,7 +7,7 @@ namespace SyteVia.SDK
     internal class SwitchFilterEvent : FilterEvent
     {
         public SwitchFilterEvent(Event filterEvent, Group group, int originalIndex, bool reverseEvent = false, Event? overrideOffEvent = null)
-            : this(FilterEventType.Switch, filterEvent, group, originalIndex, reverseEvent, overrideOffEvent)
+            : this(FilterEventType.SwitchFilter, filterEvent, group, originalIndex, reverseEvent, overrideOffEvent)
         {
         }
 
@@ -25,5 +25,15 @@ namespace SyteVia.SDK
         public bool ReverseEvent { get; private set; }
 
         public Event? OverrideOffEvent { get; private set; }
+
+        /// <summary>
+        /// The switch is on at state 1, or at state 0 when ReverseEvent is set.
+        /// </summary>
+        protected bool IsOn(int state) => state == (ReverseEvent ? 0 : 1);
+
+        public virtual byte[] GetValue(int state)
+        {
+            return System.BitConverter.GetBytes(IsOn(state));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Threading.Tasks.Dataflow;
 
@@ -29,8 +30,8 @@ namespace SyteVia.SDK.Communication
             this.callback = callback;
             this.state = state;
             this.deviceConnectionStateChangeListener = deviceConnectionStateChangeListener;
-            // FromCurrentSynchronizationContext inside this call captures the constructing
-            // thread's context. It throws when that thread has no context.
+            // Callbacks run on the constructing thread's synchronization context, or on the default
+            // scheduler when that thread has none.
             this.InternalSetupDataflowBlocks();
         }
 
@@ -87,7 +88,7 @@ namespace SyteVia.SDK.Communication
                 }
             }, new ExecutionDataflowBlockOptions
             {
-                TaskScheduler = TaskScheduler.FromCurrentSynchronizationContext() ?? null
+                TaskScheduler = SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default
             });
 
             this.transformBlock.LinkTo(this.callbackInvoker);
