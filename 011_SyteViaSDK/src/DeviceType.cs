@@ -6,6 +6,7 @@ namespace SyteVia.SDK
     /// </summary>
     public enum DeviceType
     {
+        None = 0,
         Glare = 1,
         Pedestal = 2,
         Overhead = 3,

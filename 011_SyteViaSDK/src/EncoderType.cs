@@ -8,6 +8,7 @@ namespace SyteVia.SDK
         None = 0,
         Simple = 1,
         Alps = 2,
-        Bourns = 3
+        Bourns = 3,
+        ID44 = 4
     }
 }

@@ -10,7 +10,7 @@ namespace SyteVia.SDK
     {
         /// <summary>
         /// First member, value 0. A member's value is its position counted from here, so KEYPAD0
-        /// below is 42 and SW_EDCP_2, the last member, is 1091.
+        /// below is 42 and SW_EDCP_2, the last panel event, is 1091.
         /// </summary>
         ATHR1OFF,
         ATHR2OFF,
@@ -1170,11 +1170,29 @@ namespace SyteVia.SDK
         MAX_E_MIP_SELECTOR_CAPT,
         MAX_E_MIP_SELECTOR_FO,
         /// <summary>
-        /// Last member, value 1091, and the comma after it is allowed. Append any new members after
+        /// Value 1091, the last of the panel events. Append any new members after
         /// this one so that all existing numbers stay the same. Casting an int to Event does not
-        /// check the range, so a number above 1091 or below 0 still produces an Event value, just
+        /// check the range, so a number above the last member or below 0 still produces an Event value, just
         /// one that has no name.
         /// </summary>
         SW_EDCP_2,
+        CAM_THROTTLE_START,
+        CAM_THROTTLE_END,
+        CAM_THROTTLE_FAST,
+        CAM_THROTTLE_SLOW,
+        CAM_THROTTLE_START_INV,
+        CAM_THROTTLE_END_INV,
+        CAM_THROTTLE_FAST_INV,
+        CAM_THROTTLE_SLOW_INV,
+        CAM_AXIS_START,
+        CAM_AXIS_END,
+        THROTTLE_LEFT_MIN,
+        THROTTLE_LEFT_MAX,
+        THROTTLE_RIGHT_MIN,
+        THROTTLE_RIGHT_MAX,
+        MINI_THROTTLE_LEFT_MAX,
+        MINI_THROTTLE_RIGHT_MAX,
+        MasterControllerComesToRPositionEvent,
+        SecondSlaveControllerComesToRPositionEvent,
     }
 }

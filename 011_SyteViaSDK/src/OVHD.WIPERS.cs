@@ -28,13 +28,13 @@ namespace SyteVia.SDK
                 public static readonly IEventDescriptor RAINRPLNTFO = new SwitchEventDescriptor(ID: 213, Name: "RAINRPLNTFO", device: DeviceType.Overhead);
                 /// <summary>
                 /// Captain-side IDs: OFF is 138, SLOW 136, FAST 137. The first officer's side is
-                /// ordered differently again (OFF 207, SLOW 218, FAST 215), so do not work out a
+                /// ordered differently again (OFF 217, SLOW 218, FAST 215), so do not work out a
                 /// position from an offset.
                 /// </summary>
                 public static readonly IEventDescriptor WIPERCSOFF = new SwitchEventDescriptor(ID: 138, Name: "WIPERCSOFF", device: DeviceType.Overhead);
                 public static readonly IEventDescriptor WIPERCSSLOW = new SwitchEventDescriptor(ID: 136, Name: "WIPERCSSLOW", device: DeviceType.Overhead);
                 public static readonly IEventDescriptor WIPERCSFAST = new SwitchEventDescriptor(ID: 137, Name: "WIPERCSFAST", device: DeviceType.Overhead);
-                public static readonly IEventDescriptor WIPERFOOFF = new SwitchEventDescriptor(ID: 207, Name: "WIPERFOOFF", device: DeviceType.Overhead);
+                public static readonly IEventDescriptor WIPERFOOFF = new SwitchEventDescriptor(ID: 217, Name: "WIPERFOOFF", device: DeviceType.Overhead);
                 public static readonly IEventDescriptor WIPERFOSLOW = new SwitchEventDescriptor(ID: 218, Name: "WIPERFOSLOW", device: DeviceType.Overhead);
                 public static readonly IEventDescriptor WIPERFOFAST = new SwitchEventDescriptor(ID: 215, Name: "WIPERFOFAST", device: DeviceType.Overhead);
             }

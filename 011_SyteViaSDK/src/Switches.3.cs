@@ -478,9 +478,9 @@ namespace SyteVia.SDK
                 /// The three audio switching positions are separate inputs, 228 to 230, so one of
                 /// them is set for each position of the selector.
                 /// </summary>
-                public static readonly IEventDescriptor AUDIOSWITCHINGCAPT = new SwitchEventDescriptor(DeviceType.Overhead, 230, nameof(AUDIOSWITCHINGCAPT));
-                public static readonly IEventDescriptor AUDIOSWITCHINGFO = new SwitchEventDescriptor(DeviceType.Overhead, 229, nameof(AUDIOSWITCHINGFO));
-                public static readonly IEventDescriptor AUDIOSWITCHINGNORM = new SwitchEventDescriptor(DeviceType.Overhead, 228, nameof(AUDIOSWITCHINGNORM));
+                public static readonly IEventDescriptor AUDIOSWITCHINGCAPT = new SwitchEventDescriptor(DeviceType.Overhead, 228, nameof(AUDIOSWITCHINGCAPT));
+                public static readonly IEventDescriptor AUDIOSWITCHINGFO = new SwitchEventDescriptor(DeviceType.Overhead, 230, nameof(AUDIOSWITCHINGFO));
+                public static readonly IEventDescriptor AUDIOSWITCHINGNORM = new SwitchEventDescriptor(DeviceType.Overhead, 229, nameof(AUDIOSWITCHINGNORM));
                 public static readonly IEventDescriptor FADEC1 = new SwitchEventDescriptor(DeviceType.Overhead, 225, nameof(FADEC1));
                 public static readonly IEventDescriptor FADEC2 = new SwitchEventDescriptor(DeviceType.Overhead, 224, nameof(FADEC2));
                 public static readonly IEventDescriptor BLUEPUMPOVRD = new SwitchEventDescriptor(DeviceType.Overhead, 232, nameof(BLUEPUMPOVRD));

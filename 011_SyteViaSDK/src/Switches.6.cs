@@ -39,12 +39,11 @@ namespace SyteVia.SDK
             public static readonly IEventDescriptor S_MIP_LE_FLAP_EXT_PTT = new SwitchEventDescriptor(DeviceType.Mip, 233, "S_MIP_LE_FLAP_EXT_PTT", false);
             public static readonly IEventDescriptor S_MIP_LE_FLAP_TRANSIT_PTT = new SwitchEventDescriptor(DeviceType.Mip, 234, "S_MIP_LE_FLAP_TRANSIT_PTT", false);
             /// <summary>
-            /// TEST is 38 while BRIGHT and DIM are 39 and 40, so the declaration order does not
-            /// follow the channel order.
+            /// BRIGHT, DIM and TEST are 38, 39 and 40.
             /// </summary>
-            public static readonly IEventDescriptor S_MIP_LIGHTTEST_BRIGHT = new SwitchEventDescriptor(DeviceType.Mip, 39, "S_MIP_LIGHTTEST_BRIGHT", false);
-            public static readonly IEventDescriptor S_MIP_LIGHTTEST_DIM = new SwitchEventDescriptor(DeviceType.Mip, 40, "S_MIP_LIGHTTEST_DIM", false);
-            public static readonly IEventDescriptor S_MIP_LIGHTTEST_TEST = new SwitchEventDescriptor(DeviceType.Mip, 38, "S_MIP_LIGHTTEST_TEST", false);
+            public static readonly IEventDescriptor S_MIP_LIGHTTEST_BRIGHT = new SwitchEventDescriptor(DeviceType.Mip, 38, "S_MIP_LIGHTTEST_BRIGHT", false);
+            public static readonly IEventDescriptor S_MIP_LIGHTTEST_DIM = new SwitchEventDescriptor(DeviceType.Mip, 39, "S_MIP_LIGHTTEST_DIM", false);
+            public static readonly IEventDescriptor S_MIP_LIGHTTEST_TEST = new SwitchEventDescriptor(DeviceType.Mip, 40, "S_MIP_LIGHTTEST_TEST", false);
             public static readonly IEventDescriptor S_MIP_LOWER_DU_CAPT_NORM = new SwitchEventDescriptor(DeviceType.Mip, 116, "S_MIP_LOWER_DU_CAPT_NORM", false);
             public static readonly IEventDescriptor S_MIP_LOWER_DU_CAPT_ND = new SwitchEventDescriptor(DeviceType.Mip, 117, "S_MIP_LOWER_DU_CAPT_ND", false);
             public static readonly IEventDescriptor S_MIP_LOWER_DU_CAPT_ENGPRI = new SwitchEventDescriptor(DeviceType.Mip, 115, "S_MIP_LOWER_DU_CAPT_ENGPRI", false);

@@ -232,7 +232,7 @@ namespace SyteVia.SDK
                         return new IEventDescriptor[]
                         {
                             Switches.CBCTRL.LINEB.B01, Switches.CBCTRL.LINEB.B02, Switches.CBCTRL.LINEB.B03, Switches.CBCTRL.LINEB.B04, Switches.CBCTRL.LINEB.B05, Switches.CBCTRL.LINEB.B06, Switches.CBCTRL.LINEB.B07,
-                            Switches.CBCTRL.LINEB.B08, Switches.CBCTRL.LINEB.B09, Switches.CBCTRL.LINEB.B10, Switches.CBCTRL.LINEB.B11, Switches.CBCTRL.LINEB.B12, Switches.CBCTRL.LINEB.B14
+                            Switches.CBCTRL.LINEB.B08, Switches.CBCTRL.LINEB.B09, Switches.CBCTRL.LINEB.B10, Switches.CBCTRL.LINEB.B11, Switches.CBCTRL.LINEB.B12, Switches.CBCTRL.LINEB.B13
                         };
                     }
                 }
@@ -254,11 +254,11 @@ namespace SyteVia.SDK
                 public static readonly IEventDescriptor B09 = new SwitchEventDescriptor(DeviceType.CBCTRL, 31, "B09", false);
                 public static readonly IEventDescriptor B11 = new SwitchEventDescriptor(DeviceType.CBCTRL, 32, "B11", false);
                 public static readonly IEventDescriptor B12 = new SwitchEventDescriptor(DeviceType.CBCTRL, 33, "B12", false);
-                public static readonly IEventDescriptor B14 = new SwitchEventDescriptor(DeviceType.CBCTRL, 34, "B14", false);
+                public static readonly IEventDescriptor B13 = new SwitchEventDescriptor(DeviceType.CBCTRL, 34, "B13", false);
             }
 
             /// <summary>
-            /// Row C uses indices 35 to 43 in unbroken order, directly after B14 at 34, while its
+            /// Row C uses indices 35 to 43 in unbroken order, directly after B13 at 34, while its
             /// labels skip C03 to C06 and C08.
             /// </summary>
             public sealed class LINEC
