@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Threading.Tasks.Dataflow;
 using SyteVia.Common;
 using SyteVia.SDK;
+using SyteVia.SDK.Interfaces;
 using SyteVia.SDK.Telemetry;
 
 namespace SyteVia.Broadcaster

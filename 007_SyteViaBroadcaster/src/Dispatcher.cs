@@ -287,7 +287,7 @@ namespace SyteVia.Broadcaster
                             TLS.SendTraceTag(0, Category.CLI_BROADCASTER, Verbosity.VERBOSE, "Dispatching of SetDigitaDimmerAsync for client {0} was not successful", cmd.ClientId);
                         }
                         return dimResult; 
-                    case CommandType.RequestReply:
+                    case CommandType.Request:
                         var reqCmd = cmd as RequestReplyCommand;
                         TLS.SendTraceTag(0, Category.CLI_BROADCASTER, Verbosity.VERBOSE, "Dispatching RequestReplyCommand on behalf of client {0}",
                             reqCmd.ClientId);

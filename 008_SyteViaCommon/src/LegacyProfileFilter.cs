@@ -140,7 +140,7 @@ namespace SyteVia.Common
             switch (evt.Type)
             {
                 case FilterEventType.AnalogAxis:
-                    v.Source = HardwareSource.AnalogEvent;
+                    v.Source = HardwareSource.Axis;
                     // Axes always report index 0. The raw state goes out as four bytes in machine
                     // byte order.
                     v.Index = 0;
@@ -158,7 +158,7 @@ namespace SyteVia.Common
                 case FilterEventType.SwitchFilter:
                     SwitchFilterEvent cast = evt as SwitchFilterEvent;
 
-                    v.Source = HardwareSource.Button;
+                    v.Source = HardwareSource.Switch;
                     if (cast.OverrideOffEvent.HasValue)
                     {
                         // Remapping must happen before Value and Index are set, because it
@@ -176,7 +176,7 @@ namespace SyteVia.Common
                 case FilterEventType.InvertedSwitchFilter:
                     InvertedSwitchFilterEvent castInverted = evt as InvertedSwitchFilterEvent;
 
-                    v.Source = HardwareSource.Button;
+                    v.Source = HardwareSource.Switch;
                     if (castInverted.OverrideOffEvent.HasValue)
                     {
                         // Same order rule as the plain switch: remap first, then fill Value and
