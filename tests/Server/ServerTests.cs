@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using SyteVia.Broadcaster;
+using SyteVia.Common;
+using SyteVia.EventRegistration;
+using SyteVia.HardwareManager;
+using SyteVia.SDK;
+using SyteVia.SDK.Command;
+using Xunit;
+using IODeviceType = SeldaVia.IO.DeviceType;
+
+namespace SeldaVia.Tests.Server
+{
+    /// <summary>
+    /// The server side as a host joins it: a ServerEndpoint on a loopback port, the
+    /// HardwareEventManager with a connection point, and SDK clients.
+    /// </summary>
+    [Collection("Server")]
+    public class ServerTests
+    {
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        [Fact]
+        public async Task ClientReceivesTheSwitchItRegistered()
+        {
+            var sw = Switches.MIP.ANTISKID;
+            var received = new TaskCompletionSource<IOEvent>();
+            var endpoint = StartEndpoint(out var port);
+            try
+            {
+                using (var client = new EventClient((e, s) => received.TrySetResult(e)))
+                {
+                    await client.ConnectAsync(IPAddress.Loopback, port);
+                    client.RegisterEvents(new[] { sw });
+                    await WaitForSubscription(sw);
+
+                    await HardwareEventManager.Local.SendHardwareEventAsync((IODeviceType)sw.Device, sw.ChipAddress, sw.Index, true);
+
+                    var ioEvent = await WithTimeout(received.Task);
+                    Assert.Equal(Event.ANTISKID, ioEvent.Event);
+                    Assert.Equal(Group.MIP, ioEvent.Group);
+                    Assert.True(BitConverter.ToBoolean(ioEvent.Value, 0));
+                }
+            }
+            finally
+            {
+                endpoint.Stop();
+            }
+        }
+
+        [Fact]
+        public async Task SetOutputsFromAClientReachesTheConnectionPoint()
+        {
+            var recorder = new RecordingConnectionPoint();
+            HardwareEventManager.Local.SetConnectionPoint(new SettingsObject { ConnectionPoint = recorder });
+            var endpoint = StartEndpoint(out var port);
+            try
+            {
+                using (var client = new EventClient((e, s) => { }))
+                {
+                    await client.ConnectAsync(IPAddress.Loopback, port);
+                    client.SetOutputs(Outputs.GLARE.FCU.LOC, true);
+
+                    var output = await WithTimeout(recorder.Output.Task);
+                    Assert.Equal("LOC", output.Item1.Name);
+                    Assert.Equal(new[] { 21 }, output.Item1.Index);
+                    Assert.True(output.Item2);
+                }
+            }
+            finally
+            {
+                endpoint.Stop();
+                HardwareEventManager.Local.SetConnectionPoint(null);
+            }
+        }
+
+        [Fact]
+        public async Task LegacyProfileMapsARawInputAndAnOutput()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(path,
+                "<profile>" +
+                "<switch device=\"Mip\" index=\"40\"><on function=\"MIP/ANTISKID\" /><parameter name=\"delay\" value=\"0\" /></switch>" +
+                "<switch device=\"Mip\" index=\"41\"><on function=\"NO SUCH FUNCTION\" /></switch>" +
+                "<outputsGroup><on event=\"FCU/LOC\" /><output index=\"7\" /></outputsGroup>" +
+                "</profile>");
+            var recorder = new RecordingConnectionPoint();
+            var resolved = new List<HardwareEvent>();
+            try
+            {
+                var filter = LegacyProfileFilterFactory.CreateFilter(new LegacyProfileStreamProvider(path));
+                Assert.Equal(new[] { "NO SUCH FUNCTION" }, LegacyProfileFilterFactory.UnknownFunctions);
+                HardwareEventManager.Local.SetConnectionPoint(new SettingsObject { ConnectionPoint = recorder, LegacyProfileFilter = filter });
+                HardwareEventManager.Local.OnResolvedEvent = e => resolved.Add(e);
+
+                await HardwareEventManager.Local.SendHardwareEventAsync(IODeviceType.Mip, 0, 40, true);
+                await HardwareEventManager.Local.SetOutputsAsync(new[] { Outputs.GLARE.FCU.LOC }, true);
+
+                var mapped = Assert.Single(resolved);
+                Assert.Equal(Event.ANTISKID, mapped.ResolvedEvent);
+                Assert.Equal(5, mapped.Event.Index);
+                var output = await WithTimeout(recorder.Output.Task);
+                Assert.Equal(new[] { 7 }, output.Item1.Index);
+            }
+            finally
+            {
+                HardwareEventManager.Local.OnResolvedEvent = null;
+                HardwareEventManager.Local.SetConnectionPoint(null);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public async Task ACommandSplitOverManyReadsIsStillDispatched()
+        {
+            var sw = Switches.MIP.BRKFAN;
+            var endpoint = StartEndpoint(out var port);
+            try
+            {
+                using (var tcp = new TcpClient { NoDelay = true })
+                {
+                    await tcp.ConnectAsync(IPAddress.Loopback, port);
+                    var bytes = Serializer.Serialize(new RegisterEventsCommand(new[] { sw }, false));
+                    var stream = tcp.GetStream();
+                    foreach (var b in bytes)
+                    {
+                        await stream.WriteAsync(new[] { b }, 0, 1);
+                        await Task.Delay(2);
+                    }
+
+                    await WaitForSubscription(sw);
+                }
+            }
+            finally
+            {
+                endpoint.Stop();
+            }
+        }
+
+        private static ServerEndpoint StartEndpoint(out int port)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var endpoint = new ServerEndpoint(IPAddress.Loopback, port);
+            endpoint.Start();
+            return endpoint;
+        }
+
+        private static async Task WaitForSubscription(IEventDescriptor sw)
+        {
+            var hardwareEvent = new HardwareEvent { Event = new HardwareEventDescriptor { Device = sw.Device, ChipAddress = sw.ChipAddress, Index = sw.Index } };
+            var deadline = DateTime.UtcNow + Timeout;
+            while (await EventRegistrar.GetSubscribedClients(hardwareEvent) == null)
+            {
+                Assert.True(DateTime.UtcNow < deadline, "The registration never reached the server");
+                await Task.Delay(20);
+            }
+        }
+
+        private static async Task<T> WithTimeout<T>(Task<T> task)
+        {
+            Assert.True(await Task.WhenAny(task, Task.Delay(Timeout)) == task, "Timed out");
+            return await task;
+        }
+
+        private class RecordingConnectionPoint : IHardwareConnectionPoint
+        {
+            public TaskCompletionSource<Tuple<IOutputDescriptor, bool>> Output { get; } = new TaskCompletionSource<Tuple<IOutputDescriptor, bool>>();
+
+            public void SetOutput(IOutputDescriptor output, bool state) => Output.TrySetResult(Tuple.Create(output, state));
+
+            public void SetDisplayText(IDisplayDescriptor display, string text) { }
+
+            public void SetDisplayString(IDisplayStringDescriptor displayString, string text) { }
+
+            public void ResetDevice(DeviceType device, bool hardReset) { }
+
+            public void SetBrightness(IBrightnessDimmerDescriptor brightnessDimmer, int level) { }
+
+            public void SetStepperPosition(IStepperDescriptor stepper, int speed, int steps) { }
+
+            public void SetLcdText(ILCDDescriptor lcd, string text) { }
+
+            public void SetServoPosition(IServoDescriptor servo, int position) { }
+
+            public void SetDigitalDimmer(IDigitalDimmerDescriptor digitalDimmer, int level) { }
+
+            public void ScanState(IEnumerable<DeviceType> devices, int clientId) { }
+        }
+    }
+}
