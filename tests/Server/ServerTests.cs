@@ -142,6 +142,25 @@ namespace SeldaVia.Tests.Server
             }
         }
 
+        [Fact]
+        public async Task StopDisconnectsTheConnectedClients()
+        {
+            var disconnected = new TaskCompletionSource<bool>();
+            var endpoint = StartEndpoint(out var port);
+            using (var client = new EventClient((e, s) => { }))
+            {
+                client.ConnectionStateChanged += (s, a) => { if (!a.Connected) disconnected.TrySetResult(true); };
+                await client.ConnectAsync(IPAddress.Loopback, port);
+                client.RegisterEvents(new[] { Switches.MIP.AUTOBRAKELO });
+                await WaitForSubscription(Switches.MIP.AUTOBRAKELO);
+
+                endpoint.Stop();
+
+                Assert.True(await WithTimeout(disconnected.Task));
+                Assert.Null(await EventRegistrar.GetSubscribedClients(new HardwareEvent { Event = new HardwareEventDescriptor { Device = DeviceType.Mip, Index = Switches.MIP.AUTOBRAKELO.Index } }));
+            }
+        }
+
         private static ServerEndpoint StartEndpoint(out int port)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
