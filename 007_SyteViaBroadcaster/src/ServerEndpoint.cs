@@ -35,7 +35,11 @@ namespace SyteVia.Broadcaster
             listener = new TcpListener(address, port);
             listener.Start();
             TLS.SendTraceTag(140, Category.ServerEndpoint, Verbosity.Info, "Listening on {0}:{1}", address, port);
-            AcceptClientsAsync(listener, cancellation.Token).NoWarning();
+            // On the thread pool, so that the clients are not served on the caller's (a form's)
+            // synchronization context.
+            var token = cancellation.Token;
+            var acceptingListener = listener;
+            Task.Run(() => AcceptClientsAsync(acceptingListener, token)).NoWarning();
         }
 
         /// <summary>
