@@ -15,7 +15,6 @@ namespace SyteVia.SDK.EventGenerator
 
     using SyteVia.Broadcaster;
     using SyteVia.Common;
-    using SyteVia.Common.Extensions;
 
     using SeldaVia.IO;
 
@@ -38,13 +37,15 @@ namespace SyteVia.SDK.EventGenerator
             this.ReflectionLoadEvents();
             this.UpdateEventsSelector();
 
-            this.endpoint = new ServerEndpoint(IPAddress.Parse("192.168.0.27"), 53000);
+            this.endpoint = new ServerEndpoint(IPAddress.Parse(Properties.Settings.Default.ServerAddress), Properties.Settings.Default.ServerPort);
+
+            // The form's thread has its synchronization context once the controls exist.
+            var uiScheduler = TaskScheduler.FromCurrentSynchronizationContext();
 
             SyteViaModules.Local.OnResolvedEvent = hardwareEvent =>
                 {
-                    // The scheduler comes from the synchronization context current on the thread
-                    // that raises the callback, at that moment. The list view is updated only
-                    // through it.
+                    // The callback is raised on a worker thread; the list view is updated only
+                    // through the form's scheduler.
                     Task.Factory.StartNew(
                         () =>
                             {
@@ -56,7 +57,7 @@ namespace SyteVia.SDK.EventGenerator
                             },
                         CancellationToken.None,
                         TaskCreationOptions.None,
-                        TaskScheduler.FromCurrentSynchronizationContext());
+                        uiScheduler);
                 };
         }
 
@@ -146,7 +147,7 @@ namespace SyteVia.SDK.EventGenerator
             bool value = this.cbValue.SelectedIndex == 0;
 
             SyteViaModules.Local.SendHardwareEventAsync(
-                eventDetails.EventDescriptor.Device,
+                (DeviceType)eventDetails.EventDescriptor.Device,
                 eventDetails.EventDescriptor.ChipAddress,
                 eventDetails.EventDescriptor.Index,
                 value,
