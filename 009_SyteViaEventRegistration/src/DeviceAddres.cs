@@ -364,7 +364,7 @@ namespace SyteVia.EventRegistration
 								activeEncoders.Add(da, new List<SDK.EncoderWrapper>());
 							}
 
-							// With the FCU2017 setting, every SIOEX encoder is decoded as ID44
+							// With the FCU2017 setting, every Glare (FCU) encoder is decoded as ID44
 							// whatever type the client asked for.
 							var encoderType = SyteVia.Common.SettingsObject.Instance.FCU2017 && encoderEvent.Device == SDK.DeviceType.Glare ?
 									SDK.EncoderType.ID44 : encoderEvent.EncoderType;
