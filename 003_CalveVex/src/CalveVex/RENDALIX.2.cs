@@ -39,39 +39,8 @@ namespace CalveVex
         private static System.Timers.Timer ZeroTRIM_Timer;
         private bool trimManual;
         //refueling
-        private bool actualFuel_flag = false;
-        private bool preselectedFuel_flag = false;
-        private bool RefuelPowerFAULT = false;
-        private bool RefuelPowerFAULT_flag = false;
-        private bool RefuelPowerON = false;
-        private bool RefuelPowerON_flag = false;
-        private bool RefuelStartFAULT = false;
-        private bool RefuelStartFAULT_flag = false;
-        private bool RefuelStartON = false;
-        private bool RefuelStartON_flag = false;
-        private bool refueling_end = false;
-        private bool refueling_end_flag = false;
-
-        private readonly IFSUIPCProcessor processor;
-        private Refueler REFUELER;
-
-        private IModuleParent _moduleParent;
-
-        private volatile bool _working;
-
-        private string[] _expectingEventsNames; 
-        
-        private Dictionary<NORLERIO.Client.JH_LEDs, int> _leds;
-
-        private Dictionary<NORLERIO.Client.JH_Text, string> _texts;
-
-        private NORLERIO.Client.Client _client;
 
         private Exception _exc;
-
-        private AutoResetEvent _startFireEvents;
-
-        private Thread _thread;
         public void Load(IModuleParent moduleParent)
         {
             _moduleParent = moduleParent;

@@ -129,6 +129,107 @@ namespace CalveVex
 		private AutoResetEvent _startFireEvents = new AutoResetEvent(false);
 		private Thread _thread;
 
+		//Refueling and rudder trim functions
+		public const string FUNCTION_REFUEL_PWR = "[REFUEL] PWR";
+		public const string FUNCTION_REFUEL_START = "[REFUEL] START";
+		public const string FUNCTION_REFUEL_PRESELECTED_INCREASE = "[REFUEL] PRESELECTED INCREASE";
+		public const string FUNCTION_REFUEL_PRESELECTED_DECREASE = "[REFUEL] PRESELECTED DECREASE";
+		public const string FUNCTION_RUDDERTRIM_RESET = "[PEDESTAL][LOWER] RUDDER TRIM RESET";
+
+		/// <summary>
+		/// Created by the host with its one simulator connection. The functions are the FMGS
+		/// server's switches and data, the refuel panel and the rudder trim reset; the events are
+		/// the constants above, the FMGS lamps and texts, and "TQ".
+		/// </summary>
+		public RENDALIX(IFSUIPCProcessor processor)
+		{
+			this.processor = processor;
+			FSUIPCSendControl = new Offset<long>("sendControl", 0x3110);
+			_client = new Client();
+			_client.TextChanged += _client_TextChanged;
+			_client.LEDStateChange += _client_LEDStateChange;
+
+			var flag = new[] { new FunctionParameter(0, "State", "Pressed (True) or released (False).", ParameterType.Flag) };
+			var functions = new List<ModuleFunction>();
+			foreach (string name in Enum.GetNames(typeof(JH_Switches)))
+				functions.Add(new ModuleFunction(FunctionType.Simple, name, "FMGS switch " + name, flag));
+			foreach (string name in Enum.GetNames(typeof(JH_Data)))
+				functions.Add(new ModuleFunction(FunctionType.Simple, name, "FMGS data " + name,
+					new[] { new FunctionParameter(0, "Value", "Value sent to the FMGS server.", ParameterType.Int) }));
+			foreach (string name in new[] { FUNCTION_REFUEL_PWR, FUNCTION_REFUEL_START, FUNCTION_RUDDERTRIM_RESET })
+				functions.Add(new ModuleFunction(FunctionType.Simple, name, name, new FunctionParameter[0]));
+			foreach (string name in new[] { FUNCTION_REFUEL_PRESELECTED_INCREASE, FUNCTION_REFUEL_PRESELECTED_DECREASE })
+				functions.Add(new ModuleFunction(FunctionType.Simple, name, name, flag));
+			_functions = functions.ToArray();
+
+			var events = new List<ModuleEvent>();
+			foreach (var field in typeof(RENDALIX).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+			{
+				if (!field.IsLiteral || !field.Name.StartsWith("EVENT_"))
+					continue;
+				string name = (string)field.GetValue(null);
+				events.Add(new ModuleEvent(field.Name.StartsWith("EVENT_DISPLAY_") ? EventType.TextChanged : EventType.RadioButton, name, name));
+			}
+			foreach (string name in Enum.GetNames(typeof(JH_LEDs)))
+			{
+				events.Add(new ModuleEvent(EventType.RadioButton, name + " ON", name + " ON"));
+				events.Add(new ModuleEvent(EventType.RadioButton, name + " OFF", name + " OFF"));
+			}
+			events.Add(new ModuleEvent(EventType.CalveVex, "TQ", "Throttle quadrant trim wheel"));
+			_events = events.ToArray();
+		}
+
+		public void ExecuteFunction(string functionName, object[] parameters)
+		{
+			try
+			{
+				switch (functionName)
+				{
+					case FUNCTION_REFUEL_PWR:
+						REFUELER.MasterPowerSwitch();
+						break;
+					case FUNCTION_REFUEL_START:
+						REFUELER.Start();
+						break;
+					case FUNCTION_REFUEL_PRESELECTED_INCREASE:
+						REFUELER.PreselectedFuelSet("increase", (bool)parameters[0]);
+						break;
+					case FUNCTION_REFUEL_PRESELECTED_DECREASE:
+						REFUELER.PreselectedFuelSet("decrease", (bool)parameters[0]);
+						break;
+					case FUNCTION_RUDDERTRIM_RESET:
+						RudderTrimTimer.Enabled = true;
+						break;
+					default:
+						if (Enum.TryParse(functionName, out JH_Switches sw))
+						{
+							_client.SendSwitch(sw, (bool)parameters[0] ? JH_SwitchControl.SW_DOWN : JH_SwitchControl.SW_UP);
+						}
+						else if (Enum.TryParse(functionName, out JH_Data data))
+						{
+							_client.SendData(data, Convert.ToInt32(parameters[0]));
+						}
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				_moduleParent.ReportError(this, ex);
+			}
+		}
+
+		/// <summary>
+		/// A lamp that has not changed is dropped, like an unchanged text.
+		/// </summary>
+		void _client_LEDStateChange(object sender, LEDStateChangeEventArgs e)
+		{
+			int state;
+			if (_leds.TryGetValue(e.LED, out state) && state == e.State)
+				return;
+			_leds[e.LED] = e.State;
+			_moduleParent.FireEvent(this, EventType.RadioButton, e.LED + (e.State == (int)JH_LEDState.LED_ON ? " ON" : " OFF"));
+		}
+
 		void _client_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			// Text that has not changed is dropped, so the parent fires only on real changes.

@@ -2,24 +2,16 @@ using System;
 using System.Net.Sockets;
 using System.Threading;
 using FSUIPC;
-using SyteVia.SDK;
 using SeldaVia.Framework;
-using SeldaVia5;
 
 namespace CalveVex
 {
     public partial class RENDALIX : IModule
     {      
-        /// <summary>
-        /// Static, so every instance shares one trim timer; both tick handlers below use it.
-        /// </summary>
-        private static System.Timers.Timer RudderTrimTimer;
         public Offset<long> FSUIPCSendControl;
 
-        private double rudder_trim_current;
         private bool rudder_trim_direction;
 
-        private readonly IFSUIPCProcessor processor;
 
 
         /// <summary>

@@ -146,6 +146,31 @@ namespace NORLERIO.Client
     }
 
     /// <summary>
+    /// Lamp ids of an LED packet (see Client.OnLEDStateChange).
+    /// </summary>
+    enum JH_LEDs : int
+    {
+    }
+
+    /// <summary>
+    /// Switch ids sent in the command slot of a switch packet (see Client.SendSwitch).
+    /// </summary>
+    enum JH_Switches : int
+    {
+        SW_MCDU_CLR,
+        SW_MCDUfo_CLR
+    }
+
+    /// <summary>
+    /// Switch state sent in the data slot of a switch packet.
+    /// </summary>
+    enum JH_SwitchControl : int
+    {
+        SW_UP,
+        SW_DOWN
+    }
+
+    /// <summary>
     /// LED_OFF is 0 and LED_ON is 1 by implicit numbering; LEDStateChange hands the raw int, so
     /// other values may still arrive.
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Net.Sockets;
 using System.Threading;
-using SyteVia.SDK;
+using SeldaVia.Framework;
 using System.Net.Configuration;
 using System.Collections.Generic;
 using System.IO;

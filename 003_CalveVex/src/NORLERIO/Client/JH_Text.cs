@@ -1,4 +1,3 @@
-using SyteVia.SDK;
 using System.Windows.Forms;
 
 namespace NORLERIO.Client
