@@ -13,8 +13,11 @@ namespace SeldaVia.Tests.Framework
     /// simulator's memory is a dictionary of addresses.
     /// </summary>
     [Collection("Refueler")]
-    public class RefuelerTests
+    public class RefuelerTests : IDisposable
     {
+        private readonly Func<string, int, IOffset<int>> intOffsetFactory = Refueler.IntOffsetFactory;
+        private readonly Func<string, int, IOffset<short>> shortOffsetFactory = Refueler.ShortOffsetFactory;
+
         private readonly ConcurrentDictionary<int, int> memory = new ConcurrentDictionary<int, int>();
 
         private sealed class MemoryOffset<T> : IOffset<T>
@@ -48,6 +51,12 @@ namespace SeldaVia.Tests.Framework
             public Task WaitTask => Task.FromResult(true);
         }
 
+        public void Dispose()
+        {
+            Refueler.IntOffsetFactory = intOffsetFactory;
+            Refueler.ShortOffsetFactory = shortOffsetFactory;
+        }
+
         private Refueler CreateRefueler(Processor processor)
         {
             Refueler.IntOffsetFactory = (group, address) => new MemoryOffset<int>(memory, address);
@@ -67,9 +76,15 @@ namespace SeldaVia.Tests.Framework
             var refueler = CreateRefueler(new Processor());
             var lights = new List<string>();
             refueler.PowerOnLedStateChanged += (s, e) => lights.Add("power " + e.On);
-            refueler.RefuelStartOnLedStateChanged += (s, e) => lights.Add("start " + e.On);
             var completed = new TaskCompletionSource<bool>();
-            refueler.RefuelingCompleted += (s, e) => { if (!e.WasCancelled) completed.TrySetResult(true); };
+            bool wasCancelled = true;
+            refueler.RefuelingCompleted += (s, e) => wasCancelled = e.WasCancelled;
+            refueler.RefuelStartOnLedStateChanged += (s, e) =>
+            {
+                lights.Add("start " + e.On);
+                if (!e.On)
+                    completed.TrySetResult(true);
+            };
 
             memory[0x0366] = 1;
             memory[0x0BC8] = 32767;
@@ -85,6 +100,7 @@ namespace SeldaVia.Tests.Framework
 
             refueler.Start();
             Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(10000)));
+            Assert.False(wasCancelled);
 
             Assert.InRange(refueler.ActualFuelOnBoard, refueler.PreselectedFuelKgs - 100, refueler.PreselectedFuelKgs + 100);
             Assert.True(memory[0x0B9C] > 0x00400000, "the right aux tank is filled first");
