@@ -1,7 +1,5 @@
 using FSUIPC;
 using SeldaVia.Framework;
-using SeldaVia5.Framework;
-using SeldaVia5.Framework.Extensions;
 using System;
 using System.Threading;
 using System.Timers;
@@ -127,6 +125,8 @@ namespace ASTAirbus
       REFUELER.PowerFaultLedStateChanged += PowerFAULTLedStateChanged;
       REFUELER.RefuelStartFaultLedStateChanged += RefuelStratFAULTLedStateChanged;
       REFUELER.RefuelStartOnLedStateChanged += RefuelStratONLedStateChanged;
+      // The host waits for this before it calls StartFireEvents.
+      Ready.Set();
     }
 
     #endregion Public Methods

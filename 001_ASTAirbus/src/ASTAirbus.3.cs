@@ -2,16 +2,12 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using FSUIPC;
-using SeldaVia.Logger;
 using SeldaVia.Framework;
 using System.Xml.Serialization;
 namespace ASTAirbus
 {
     public partial class ASTAirbus : IModule
     {
-        private static System.Timers.Timer RadioTimerCS;
-        private static System.Timers.Timer RadioTimerFO;
-        private static System.Timers.Timer RudderTrimTimer;
         /// <summary>
         /// Every command goes through this one offset. The value is written and then sent by
         /// processor.Process(), so each write has to be followed by Process before the next one, or
@@ -30,7 +26,6 @@ namespace ASTAirbus
         /// Direction for RudderTrimTimerA_Tick. True selects 66278 and false selects 66279.
         /// </summary>
         private bool rudder_trim_direction = false;
-        private readonly IFSUIPCProcessor processor;
         /// <summary>
         /// Fires when the captain's radio timer expires. It stops the timer and puts the VHF1
         /// standby flag back into its initial true state.
