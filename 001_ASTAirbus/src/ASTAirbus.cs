@@ -265,7 +265,7 @@ namespace ASTAirbus
                         for (int i = 0; i < _ledOffsets.Length; i++)
                         {
                             int current = _ledOffsets[i].Value;
-                            int changed = current ^ old[i];
+                            int changed = old[i] < 0 ? 0xff : current ^ old[i];
                             old[i] = current;
                             for (int bit = 0; bit < 8; bit++)
                             {
