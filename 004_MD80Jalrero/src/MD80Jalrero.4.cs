@@ -356,7 +356,7 @@ namespace MD80Jalrero
                         altLED_cs_old = altLED_cs_current;
                     }
 
-                    altLED_fo_current = ALT_LED_CS.Value;
+                    altLED_fo_current = ALT_LED_FO.Value;
                     if (altLED_fo_current != altLED_fo_old)
                     {
                         altLED_fo_flag = true;

@@ -2065,17 +2065,17 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_STALLTEST_SYS2:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
 						case FUNCTION_STALLTEST_OFF:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
 						case FUNCTION_STALLTEST_SYS1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
 						case FUNCTION_MAXSPEED_UP:
@@ -2090,12 +2090,12 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_LOGOLT_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69650;
 							break;
 						case FUNCTION_LOGOLT_ON:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69650;
 							break;
 						case FUNCTION_YAWDAMP_OFF:
@@ -2255,52 +2255,52 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_METER_SELANDHEAT_CAPT:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_AUX:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_FO:
 							MD82_ControlParameter.Value = (int)16777219;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_RUDLIM:
 							MD82_ControlParameter.Value = (int)16777220;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STALLPROBE_L:
 							MD82_ControlParameter.Value = (int)16777221;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STALLPROBE_R:
 							MD82_ControlParameter.Value = (int)16777222;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STATIC1:
 							MD82_ControlParameter.Value = (int)16777223;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STATIC2:
 							MD82_ControlParameter.Value = (int)16777224;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_RATPROBE:
 							MD82_ControlParameter.Value = (int)16777225;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_TAIL_DEICE:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69856;
 							break;
 						case FUNCTION_AIRFOIL_LSYS_OFF:
@@ -2328,7 +2328,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_WINDSHIELD_ANTIFOG_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69857;
 							break;
 						case FUNCTION_WINDSHIELD_ANTIFOG_ON:
@@ -2336,7 +2336,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_WINDSHIELD_ANTIICE_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69858;
 							break;
 						case FUNCTION_WINDSHIELD_ANTIICE_ON:
@@ -2344,7 +2344,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_WINDSHIELD_ENG_L_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69859;
 							_moduleParent.FireEvent((IModule)this, (EventType)0, EVENT_EAOP_L_ENG_ANTIICE_LED_OFF, null);
 							A4_current = 100;
@@ -2356,7 +2356,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_WINDSHIELD_ENG_R_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69860;
 							_moduleParent.FireEvent((IModule)this, (EventType)0, EVENT_EAOP_R_ENG_ANTIICE_LED_OFF, null);
 							C4_current = 100;
@@ -2368,7 +2368,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ENG_STARTPUMP_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69836;
 							break;
 						case FUNCTION_ENG_STARTPUMP_ON:
@@ -2392,22 +2392,22 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ENG_ROTARY_SYSA:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_SYSB:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_BOTH:
 							MD82_ControlParameter.Value = (int)16777219;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_OVRD:
@@ -2422,37 +2422,37 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ENG_START_L_GUARD:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_L_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_L_ON:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_R_GUARD:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_ENG_START_R_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_ENG_START_R_ON:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSL_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69842;
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSL_ON:
@@ -2460,7 +2460,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSM_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69843;
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSM_ON:
@@ -2468,7 +2468,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSR_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69844;
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSR_ON:
@@ -2476,7 +2476,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSL_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69848;
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSL_ON:
@@ -2484,7 +2484,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSM_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69849;
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSM_ON:
@@ -2492,7 +2492,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSR_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69850;
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSR_ON:
@@ -2511,7 +2511,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_APU_R_BUS_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69821;
 							coldDarkRight = 0;
 							nav2_flag = true;
@@ -2523,7 +2523,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_FIREAGENT_NO1_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69827;
 							break;
 						case FUNCTION_APU_FIREAGENT_NO1_DISH:
@@ -2531,7 +2531,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_FIREAGENT_NO2_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69828;
 							break;
 						case FUNCTION_APU_FIREAGENT_NO2_DISH:
@@ -2539,7 +2539,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_FIRECONT_NORM:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69829;
 							break;
 						case FUNCTION_APU_FIRECONT_AGENTARM:
@@ -2548,7 +2548,7 @@ namespace MD80Jalrero
 						case FUNCTION_APU_AIR_OFF:
 							apu_air_switch = 0;
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69830;
 							apu_air_switch_old = apu_air_switch;
 							break;
@@ -2572,7 +2572,7 @@ namespace MD80Jalrero
 						case FUNCTION_APU_MASTER_OFF:
 							apu_master_switch = 0;
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69831;
 							apu_master_switch_old = apu_master_switch;
 							break;
@@ -2588,7 +2588,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_DOORS_AUTO_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69832;
 							break;
 						case FUNCTION_APU_DOORS_AUTO_NONRAM:
@@ -2602,46 +2602,46 @@ namespace MD80Jalrero
 							// the two start-switch controls with the same argument.
 							MD82_SendControl.Value = 69833;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69833;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_BATTERY_ON:
 							MD82_SendControl.Value = 69833;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69833;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_APU_NORM:
 							MD82_ControlParameter.Value = (int)1;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69834;
 							break;
 						case FUNCTION_APU_APU_ECON:
@@ -2649,12 +2649,12 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_EMER_PWR_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69835;
 							break;
 						case FUNCTION_APU_EMER_PWR_ON:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69835;
 							break;
 						case FUNCTION_ELEC_PWR_CSD_L_GUARD:
@@ -2665,7 +2665,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_PWR_CSD_L_NORM:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69813;
 							break;
 						case FUNCTION_ELEC_PWR_CSD_R_GUARD:
@@ -2676,7 +2676,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_PWR_CSD_R_NORM:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69814;
 							break;
 						case FUNCTION_ELEC_PWR_CSD_TEMP:
@@ -2684,17 +2684,17 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_RESET:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_OFF:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_ON:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
 						case FUNCTION_ELEC_APU_GEN_RESET:
@@ -2702,7 +2702,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_APU_GEN_NORM:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69817;
 							break;
 						case FUNCTION_ELEC_PWR_R_GEN_RESET:
@@ -2710,47 +2710,47 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_PWR_R_GEN_OFF:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69818;
 							break;
 						case FUNCTION_ELEC_PWR_R_GEN_ON:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69818;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_APU:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_EXTPWR:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_L:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_R:
 							MD82_ControlParameter.Value = (int)16777219;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_BATT_VOLT:
 							MD82_ControlParameter.Value = (int)16777220;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_BATT_AMP:
 							MD82_ControlParameter.Value = (int)16777221;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_EXTPWR_L_BUS_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69822;
 							break;
 						case FUNCTION_ELEC_EXTPWR_L_BUS_ON:
@@ -2758,7 +2758,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_EXTPWR_R_BUS_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69823;
 							break;
 						case FUNCTION_ELEC_EXTPWR_R_BUS_ON:
@@ -2766,7 +2766,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_GALLERY_OFF:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69824;
 							break;
 						case FUNCTION_ELEC_GALLERY_ON:
@@ -2777,22 +2777,22 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_ACBUSXTIE_OPEN:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69825;
 							break;
 						case FUNCTION_ELEC_DCBUSXTIE_CLOSE:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69826;
 							break;
 						case FUNCTION_ELEC_DCBUSXTIE_OPEN:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69826;
 							break;
 						case FUNCTION_AIR_CONDITIONING_TEMPSEL_CABINSPLY:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69877;
 							break;
 						case FUNCTION_AIR_CONDITIONING_TEMPSEL_CABIN:
@@ -2800,12 +2800,12 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIR_CONDITIONING_RADIORAC_VENTI:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69878;
 							break;
 						case FUNCTION_AIR_CONDITIONING_RADIORACK_FAN:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69878;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_TEMP_COLD:
@@ -2822,47 +2822,47 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_OFF:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_HPBLDOFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_AUTO:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_OFF:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_HPBLDOFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_AUTO:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_COLD:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_AUTO:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_HOT:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_TAKEOFF_STBY:
@@ -2870,17 +2870,17 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIR_CONDITIONING_TAKEOFF_PRIMARY:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69870;
 							break;
 						case FUNCTION_AIR_CONDITIONING_AIRCONSHUTOFF_OVRD:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69866;
 							break;
 						case FUNCTION_AIR_CONDITIONING_AIRCONSHUTOFF_AUTO:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69866;
 							break;
 						case FUNCTION_AIR_CONDITIONING_RAMAIR_OFF:
@@ -2888,52 +2888,52 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIR_CONDITIONING_RAMAIR_ON:
 							MD82_ControlParameter.Value = (int)0;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69865;
 							break;
 						case FUNCTION_CADC_BOTH_ON2:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_CADC_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_CADC_BOTH_ON1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_FDCMD_BOTH_ON2:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_FDCMD_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_FDCMD_BOTH_ON1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_AHRS_LON_AUX:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_AHRS_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_AHRS_RON_AUX:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_FMS_BOTH_ON2:
@@ -2943,32 +2943,32 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FMS_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69809;
 							break;
 						case FUNCTION_FMS_BOTH_ON1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69809;
 							break;
 						case FUNCTION_EFIS_BOTH_ON2:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_EFIS_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_EFIS_BOTH_ON1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_RADIONAV_BOTH_ON2:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							// This assignment comes after the flush and is picked up by the final
 							// Process call below.
@@ -2976,107 +2976,107 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_RADIONAV_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							break;
 						case FUNCTION_RADIONAV_BOTH_ON1:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							break;
 						case FUNCTION_ENGSYNC_EPR:
 							MD82_ControlParameter.Value = (int)16777216;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_OFF:
 							MD82_ControlParameter.Value = (int)16777217;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_N1:
 							MD82_ControlParameter.Value = (int)16777218;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_N2:
 							MD82_ControlParameter.Value = (int)16777219;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_CIRCBRK_C1ON:
 							MD82_ControlParameter.Value = (int)16777258;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C1OFF:
 							MD82_ControlParameter.Value = (int)16777258;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C2ON:
 							MD82_ControlParameter.Value = (int)16777259;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C2OFF:
 							MD82_ControlParameter.Value = (int)16777259;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C3ON:
 							MD82_ControlParameter.Value = (int)16777260;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C3OFF:
 							MD82_ControlParameter.Value = (int)16777260;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C4ON:
 							MD82_ControlParameter.Value = (int)16777261;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C4OFF:
 							MD82_ControlParameter.Value = (int)16777261;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C5ON:
 							MD82_ControlParameter.Value = (int)16777262;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C5OFF:
 							MD82_ControlParameter.Value = (int)16777262;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C6ON:
 							MD82_ControlParameter.Value = (int)16777263;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C6OFF:
 							MD82_ControlParameter.Value = (int)16777263;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C7ON:
 							MD82_ControlParameter.Value = (int)16777264;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C7OFF:
 							MD82_ControlParameter.Value = (int)16777264;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C8ON:
 							MD82_ControlParameter.Value = (int)16777265;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C8OFF:
@@ -3085,62 +3085,62 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_CIRCBRK_C9ON:
 							MD82_ControlParameter.Value = (int)16777266;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C9OFF:
 							MD82_ControlParameter.Value = (int)16777266;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C10ON:
 							MD82_ControlParameter.Value = (int)16777267;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C10OFF:
 							MD82_ControlParameter.Value = (int)16777267;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C11ON:
 							MD82_ControlParameter.Value = (int)16777268;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C11OFF:
 							MD82_ControlParameter.Value = (int)16777268;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C12ON:
 							MD82_ControlParameter.Value = (int)16777269;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C12OFF:
 							MD82_ControlParameter.Value = (int)16777269;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C13ON:
 							MD82_ControlParameter.Value = (int)16777270;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C13OFF:
 							MD82_ControlParameter.Value = (int)16777270;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C14ON:
 							MD82_ControlParameter.Value = (int)16777271;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C14OFF:
 							MD82_ControlParameter.Value = (int)16777271;
-							processor.Process("MD82Controls");
+							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C15ON:
