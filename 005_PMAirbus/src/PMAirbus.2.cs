@@ -430,6 +430,9 @@ namespace PMAirbus
             REFUELER.PowerFaultLedStateChanged += PowerFAULTLedStateChanged;
             REFUELER.RefuelStartFaultLedStateChanged += RefuelStratFAULTLedStateChanged;
             REFUELER.RefuelStartOnLedStateChanged += RefuelStratONLedStateChanged;
+
+            // The host waits on Ready before StartFireEvents.
+            Ready.Set();
         }
         /// <summary>
         /// The LED value is stored before its flag is raised, so a reader that sees the flag finds

@@ -11,32 +11,18 @@ namespace PMAirbus
     public partial class PMAirbus : IModule
     {
         // ----------------- Custom variables
-        public Offset<BitArray> AirbusReadOnly051C = new Offset<BitArray>(OffsetCodes.AirbusReadOnly051C);
-        public Offset<BitArray> Airbus5526 = new Offset<BitArray>(OffsetCodes.Airbus5526);
-        public Offset<BitArray> FCU_Dashed_Display = new Offset<BitArray>(OffsetCodes.FCU_Dashed_Display);
+        public Offset<BitArray> AirbusReadOnly051C = new Offset<BitArray>(Group, OffsetCodes.AirbusReadOnly051C, 2);
+        public Offset<BitArray> Airbus5526 = new Offset<BitArray>(Group, OffsetCodes.Airbus5526, 2);
+        public Offset<BitArray> FCU_Dashed_Display = new Offset<BitArray>(Group, OffsetCodes.FCU_Dashed_Display, 2);
 
         // ----- CS INHG / HPA VARIABLEN
         private double  inHgCS_current = 0;
-        private bool    inHgCS_flag = false;
         private double  hPaCS_current = 0;
-        private bool    hPaCS_flag = false;
-        private bool    altpresureCS_modeSTD_flag  = false;
-        private bool    altpresureCS_modeQNH_flag = false;
 
         // ----- FO INHG / HPA VARIABLEN
         private double inHgFO_current = 0;
-        private bool inHgFO_flag = false;
         private double hPaFO_current = 0;
-        private bool hPaFO_flag = false;
-        private bool altpresureFO_modeSTD_flag = false;
-        private bool altpresureFO_modeQNH_flag = false;
 
-        private byte dimmer_pfd_cs;
-        private byte dimmer_nd_cs;
-        private byte dimmer_pfd_fo;
-        private byte dimmer_nd_fo;
-        private byte dimmer_sd;
-        private byte dimmer_ewd;
 
         private void DisplayQNH_CS()
         {
@@ -145,14 +131,10 @@ namespace PMAirbus
         // ---------- Parrent communication function
         private ModuleFunction[] _functions;
         private ModuleEvent[] _events;
-        private IModuleParent _moduleParent;
         public ModuleFunction[] Functions { get { return _functions; } }
         public ModuleEvent[] Events { get { return _events; } }
 
         // ---------- Custom Operation controlling
-        private volatile bool _working;
-        private System.Threading.AutoResetEvent _startFireEvents;
-        private System.Threading.Thread _thread;
 
         public void Stop()
         {

@@ -3,11 +3,8 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using FSUIPC;
 using SeldaVia.Framework;
-using Message = SeldaVia.Framework.Message;
 using System.Diagnostics.Eventing.Reader;
 using System.Timers;
-using Keys = SeldaVia.Framework.Keys;
-using SeldaVia.Framework.Core;
 
 namespace PMAirbus
 {  
@@ -794,19 +791,7 @@ namespace PMAirbus
 
         private bool obsCS;
 
-        private bool vhf1stby_flag;
-
         private bool obsFO;
-
-        /// <summary>
-        /// The three timers are static, so every instance of the class shares them. A handler
-        /// hooked on one instance still reads and writes the fields of that instance only.
-        /// </summary>
-        private static System.Timers.Timer RadioTimerCS;
-
-        private static System.Timers.Timer RadioTimerFO;
-
-        private static System.Timers.Timer RudderTrimTimer;
 
         /// <summary>
         /// The sign gives the trim direction and zero means centred. Other code supplies the value,
@@ -814,7 +799,6 @@ namespace PMAirbus
         /// </summary>
         private double rudder_trim_current;
         
-        private readonly IFSUIPCProcessor processor;
 
         /// <summary>
         /// Disabling the timer inside its own handler makes it fire once per start. Both radio
