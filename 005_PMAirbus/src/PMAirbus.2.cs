@@ -587,8 +587,8 @@ namespace PMAirbus
             dimmer_nd_cs = (byte)SeldaVia.Addins.AppSettings.Instance.Nd_cs_DIMMERdig;
             dimmer_pfd_fo = (byte)SeldaVia.Addins.AppSettings.Instance.Pfd_fo_DIMMERdig;
             dimmer_nd_fo = (byte)SeldaVia.Addins.AppSettings.Instance.Nd_fo_DIMMERdig;
-            dimmer_sd = (byte)SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
-            dimmer_ewd = (byte)SeldaVia.Addins.AppSettings.Instance.Sd_DIMMERdig;
+            dimmer_sd = (byte)SeldaVia.Addins.AppSettings.Instance.Sd_DIMMERdig;
+            dimmer_ewd = (byte)SeldaVia.Addins.AppSettings.Instance.Ewd_DIMMERdig;
 
             ovhdGALLEYShedFAULT_flag = true;
             ovhdGALLEYShedOFF_flag = true;

@@ -130,6 +130,21 @@ namespace SeldaVia.Tests.PMAirbus
         }
 
         [Fact]
+        public void AStartAndStopKeepEachDimmerSettingInItsPlace()
+        {
+            File.WriteAllText(_file, "");
+            var settings = SeldaVia.Addins.AppSettings.Instance;
+            settings.Sd_DIMMERdig = 30;
+            settings.Ewd_DIMMERdig = 70;
+
+            Start();
+            _module.Stop();
+
+            Assert.Equal(30, settings.Sd_DIMMERdig);
+            Assert.Equal(70, settings.Ewd_DIMMERdig);
+        }
+
+        [Fact]
         public void WithoutASimulatorStartFailsAndTheModuleIsNotReady()
         {
             var exception = Assert.Throws<Exception>(() => _module.Start(new string[0], new string[0]));
