@@ -8,9 +8,9 @@ using SeldaVia.Framework;
 namespace PMAirbus
 {
     /// <summary>
-    /// Addresses of the module's offsets. Names ending in four hex digits carry their address; the
+    /// Addresses of the module's offsets. A name holding four hex digits carries its address; the
     /// others are the simulator's documented offsets for what the name says, or free addresses of
-    /// the user range 0x66C0 and up (README).
+    /// the user range 0x66C0 to 0x66FF (README).
     /// </summary>
     public static class OffsetCodes
     {

@@ -130,6 +130,22 @@ namespace SeldaVia.Tests.PMAirbus
         }
 
         [Fact]
+        public void TheRmpShowsTheStandbyOfItsSourceAndSwapsIt()
+        {
+            File.WriteAllText(_file, "0x311A=45 23\n0x311C=50 24\n");
+            var name = global::PMAirbus.PMAirbus.EVENT_DISPLAY_RMP1_STBY;
+            Start(name);
+            Assert.True(_parent.WaitFor(EventType.Display, name, "123.45"));
+
+            _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_RMP1_VHF2, new object[0]);
+            Assert.True(_parent.WaitFor(EventType.Display, name, "124.50"));
+
+            // The swap is the simulator's COM2 swap control (66444), sent through 0x3110.
+            _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_RMP1_SWAP, new object[0]);
+            Assert.Equal(66444L, BitConverter.ToInt64(Bytes(Line("0x3110")), 0));
+        }
+
+        [Fact]
         public void AStartAndStopKeepEachDimmerSettingInItsPlace()
         {
             File.WriteAllText(_file, "");
