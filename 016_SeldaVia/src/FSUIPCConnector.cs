@@ -1,6 +1,5 @@
 using FSUIPC;
 using SyteVia.Common;
-using SyteVia.SDK;
 using SeldaVia.Framework;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using SyteVia.HardwareManager;
 using System;
 using System.Runtime.InteropServices;
 

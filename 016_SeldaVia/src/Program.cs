@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SyteVia.Common;
 using SeldaVia.IO;
-using SyteVia.SDK;
 using SyteVia.SDK.Telemetry;
 using System.Collections.Generic;
 
@@ -121,24 +120,24 @@ namespace SeldaVia
         private static readonly Dictionary<TaltarioDevice, string> deviceVidPids = new Dictionary<TaltarioDevice, string>
         {
             { TaltarioDevice.Glare, USB.IO_GLARE_VID_PID },
-            { TaltarioDevice.MIP, USB.IO_MIP_VID_PID },
+            { TaltarioDevice.Mip, USB.IO_MIP_VID_PID },
             { TaltarioDevice.Pedestal, USB.IO_PEDESTAL_VID_PID },
             { TaltarioDevice.Overhead, USB.IO_OVERHEAD_VID_PID },
-            { TaltarioDevice.Mcdu1, USB.IO_MCDU1_VID_PID },
-            { TaltarioDevice.Mcdu2, USB.IO_MCDU2_VID_PID },
-            { TaltarioDevice.MD80Mcp, USB.IO_MD80MCP_VID_PID },
-            { TaltarioDevice.ThrottleQuadrant, USB.IO_TQ_VID_PID },
-            { TaltarioDevice.Clock, USB.IO_CLOCK_VID_PID },
+            { TaltarioDevice.MCDU1, USB.IO_MCDU1_VID_PID },
+            { TaltarioDevice.MCDU2, USB.IO_MCDU2_VID_PID },
+            { TaltarioDevice.MD80MCP, USB.IO_MD80MCP_VID_PID },
+            { TaltarioDevice.TQ, USB.IO_TQ_VID_PID },
+            { TaltarioDevice.CLOCK, USB.IO_CLOCK_VID_PID },
             { TaltarioDevice.ATC, USB.IO_ATC_VID_PID },
-            { TaltarioDevice.Ecam1, USB.IO_ECAM_VID_PID },
-            { TaltarioDevice.EcamLowerdECP, USB.IO_LOWERPED_VID_PID },
-            { TaltarioDevice.RadioManagementPanel1, USB.IO_RMP1_VID_PID },
-            { TaltarioDevice.RadioManagementPanel2, USB.IO_RMP2_VID_PID },
-            { TaltarioDevice.RadioManagementPanel3, USB.IO_RMP3_VID_PID },
-            { TaltarioDevice.AudioManagementPanel1, USB.IO_ACP1_VID_PID },
-            { TaltarioDevice.AudioManagementPanel2, USB.IO_ACP2_VID_PID },
-            { TaltarioDevice.AudioManagementPanel3, USB.IO_ACP3_VID_PID },
-            { TaltarioDevice.Refuel, USB.IO_REFUEL_VID_PID },
+            { TaltarioDevice.ECAM, USB.IO_ECAM_VID_PID },
+            { TaltarioDevice.LOWERPED, USB.IO_LOWERPED_VID_PID },
+            { TaltarioDevice.RMP1, USB.IO_RMP1_VID_PID },
+            { TaltarioDevice.RMP2, USB.IO_RMP2_VID_PID },
+            { TaltarioDevice.RMP3, USB.IO_RMP3_VID_PID },
+            { TaltarioDevice.ACP1, USB.IO_ACP1_VID_PID },
+            { TaltarioDevice.ACP2, USB.IO_ACP2_VID_PID },
+            { TaltarioDevice.ACP3, USB.IO_ACP3_VID_PID },
+            { TaltarioDevice.REFUEL, USB.IO_REFUEL_VID_PID },
             { TaltarioDevice.PWRCTRL, USB.IO_PWRCTRL_VID_PID },
             { TaltarioDevice.CBCTRL, USB.IO_CBCTRL_VID_PID },
             { TaltarioDevice.DCDUCS, USB.IO_DCDUCS_VID_PID },
@@ -285,29 +284,29 @@ namespace SeldaVia
         /// </summary>
         private XmlConfiguration()
         {
-            GlareDevice = new Device(DeviceType.DeviceGlare);
-            PedestalDevice = new Device(DeviceType.DevicePedestal);
-            OverheadDevice = new Device(DeviceType.DeviceOverhead);
-            MCDU1Device = new Device(DeviceType.DeviceMCDU1);
-            MCDU2Device = new Device(DeviceType.DeviceMCDU2);
-            MD80MCPDevice = new Device(DeviceType.DeviceMD80MCP);
-            TQDevice = new Device(DeviceType.DeviceTQ);
-            MipDevice = new Device(DeviceType.DeviceMIP);
-            ClockDevice = new Device(DeviceType.DeviceClock);
-            EcamDevice = new Device(DeviceType.DeviceEcam);
-            LowerpedDevice = new Device(DeviceType.DeviceLowerped);
-            AtcDevice = new Device(DeviceType.DeviceAtc);
-            Rmp1Device = new Device(DeviceType.DeviceRmp1);
-            Rmp2Device = new Device(DeviceType.DeviceRmp2);
-            Rmp3Device = new Device(DeviceType.DeviceRmp3);
-            Acp1Device = new Device(DeviceType.DeviceAcp1);
-            Acp2Device = new Device(DeviceType.DeviceAcp2);
-            Acp3Device = new Device(DeviceType.DeviceAcp3);
-            RefuelDevice = new Device(DeviceType.DeviceRefuel);
-            PWRCTRLDevice = new Device(DeviceType.DevicePWRCTRL);
-            CBCTRLDevice = new Device(DeviceType.DeviceCBCTRL);
-            DCDUCSDevice = new Device(DeviceType.DeviceDCDUCS);
-            DCDUFODevice = new Device(DeviceType.DeviceDCDUFO);
+            GlareDevice = new Device(DeviceType.Glare);
+            PedestalDevice = new Device(DeviceType.Pedestal);
+            OverheadDevice = new Device(DeviceType.Overhead);
+            MCDU1Device = new Device(DeviceType.MCDU1);
+            MCDU2Device = new Device(DeviceType.MCDU2);
+            MD80MCPDevice = new Device(DeviceType.MD80MCP);
+            TQDevice = new Device(DeviceType.TQ);
+            MipDevice = new Device(DeviceType.Mip);
+            ClockDevice = new Device(DeviceType.CLOCK);
+            EcamDevice = new Device(DeviceType.ECAM);
+            LowerpedDevice = new Device(DeviceType.LOWERPED);
+            AtcDevice = new Device(DeviceType.ATC);
+            Rmp1Device = new Device(DeviceType.RMP1);
+            Rmp2Device = new Device(DeviceType.RMP2);
+            Rmp3Device = new Device(DeviceType.RMP3);
+            Acp1Device = new Device(DeviceType.ACP1);
+            Acp2Device = new Device(DeviceType.ACP2);
+            Acp3Device = new Device(DeviceType.ACP3);
+            RefuelDevice = new Device(DeviceType.REFUEL);
+            PWRCTRLDevice = new Device(DeviceType.PWRCTRL);
+            CBCTRLDevice = new Device(DeviceType.CBCTRL);
+            DCDUCSDevice = new Device(DeviceType.DCDUCS);
+            DCDUFODevice = new Device(DeviceType.DCDUFO);
         }
 
         /// <summary>
@@ -318,73 +317,73 @@ namespace SeldaVia
         {
             switch (deviceType)
             {
-                case DeviceType.DeviceGlare:
+                case DeviceType.Glare:
                     return new DeviceWorker2(GlareDevice, initialScan);
 
-                case DeviceType.DeviceOverhead:
+                case DeviceType.Overhead:
                     return new DeviceWorker2(OverheadDevice, initialScan);
 
-                case DeviceType.DevicePedestal:
+                case DeviceType.Pedestal:
                     return new DeviceWorker2(PedestalDevice, initialScan);
 
-                case DeviceType.DeviceMCDU1:
+                case DeviceType.MCDU1:
                     return new DeviceWorker3(MCDU1Device);
 
-                case DeviceType.DeviceMCDU2:
+                case DeviceType.MCDU2:
                     return new DeviceWorker3(MCDU2Device);
 
-                case DeviceType.DeviceMD80MCP:
+                case DeviceType.MD80MCP:
                     return new DeviceWorker2(MD80MCPDevice, initialScan);
 
-                case DeviceType.DeviceTQ:
+                case DeviceType.TQ:
                     return new DeviceWorker2(TQDevice, initialScan);
 
-                case DeviceType.DeviceMIP:
+                case DeviceType.Mip:
                     return new DeviceWorker2(MipDevice, initialScan);
 
-                case DeviceType.DeviceClock:
+                case DeviceType.CLOCK:
                     return new DeviceWorker2(ClockDevice, initialScan);
 
-                case DeviceType.DeviceEcam:
+                case DeviceType.ECAM:
                     return new DeviceWorker2(EcamDevice, initialScan);
 
-                case DeviceType.DeviceLowerped:
+                case DeviceType.LOWERPED:
                     return new DeviceWorker2(LowerpedDevice, initialScan);
 
-                case DeviceType.DeviceAtc:
+                case DeviceType.ATC:
                     return new DeviceWorker2(AtcDevice, initialScan);
 
-                case DeviceType.DeviceRmp1:
+                case DeviceType.RMP1:
                     return new DeviceWorker2(Rmp1Device, initialScan);
 
-                case DeviceType.DeviceRmp2:
+                case DeviceType.RMP2:
                     return new DeviceWorker2(Rmp2Device, initialScan);
 
-                case DeviceType.DeviceRmp3:
+                case DeviceType.RMP3:
                     return new DeviceWorker2(Rmp3Device, initialScan);
 
-                case DeviceType.DeviceAcp1:
+                case DeviceType.ACP1:
                     return new DeviceWorker2(Acp1Device, initialScan);
 
-                case DeviceType.DeviceAcp2:
+                case DeviceType.ACP2:
                     return new DeviceWorker2(Acp2Device, initialScan);
 
-                case DeviceType.DeviceAcp3:
+                case DeviceType.ACP3:
                     return new DeviceWorker2(Acp3Device, initialScan);
 
-                case DeviceType.DeviceRefuel:
+                case DeviceType.REFUEL:
                     return new DeviceWorker2(RefuelDevice, initialScan);
 
-                case DeviceType.DevicePWRCTRL:
+                case DeviceType.PWRCTRL:
                     return new DeviceWorker2(PWRCTRLDevice, initialScan);
 
-                case DeviceType.DeviceCBCTRL:
+                case DeviceType.CBCTRL:
                     return new DeviceWorker2(CBCTRLDevice, initialScan);
 
-                case DeviceType.DeviceDCDUCS:
+                case DeviceType.DCDUCS:
                     return new DeviceWorker2(DCDUCSDevice, initialScan);
 
-                case DeviceType.DeviceDCDUFO:
+                case DeviceType.DCDUFO:
                     return new DeviceWorker2(DCDUFODevice, initialScan);
 
                 default:

@@ -2072,6 +2072,18 @@ namespace SeldaVia.Addins
             set { this["defaultPROFILE"] = value; }
         }
 
+        /// <summary>
+        /// Folder of the profile files; empty means the "Profiles" folder beside the settings file.
+        /// </summary>
+        [ConfigurationProperty(
+            "profilesFOLDER", DefaultValue = ""
+        )]
+        public string ProfilesFOLDER
+        {
+            get { return (string)this["profilesFOLDER"]; }
+            set { this["profilesFOLDER"] = value; }
+        }
+
         [ConfigurationProperty(
             "runDEFAULT", DefaultValue = true
         )]
@@ -2101,14 +2113,13 @@ namespace SeldaVia.Addins
 
         /// <summary>
         /// The default is a 32-entry int array, including three entries of -1. Because the file
-        /// holds text, the ArrayConverter below is needed to turn the attribute into an int[] and
-        /// back.
+        /// holds text, the IntArrayConverter below turns the attribute into an int[] and back.
         /// </summary>
         [ConfigurationProperty(
             "cbs",
             DefaultValue = new int[] { 4, 5, 6, 7, 8, 9, 10, 11, 24, 23, 2, 3, 27, 30, 32, 33, 47, 59, 61, 63, 52, 68, 88, -1, -1, -1, 83, 84, 85, 86, 87, 98 }
         )]
-        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ArrayConverter))]
+        [System.ComponentModel.TypeConverter(typeof(IntArrayConverter))]
         public int[] CBs
         {
             // The getter returns the stored array object itself, so a caller that modifies its
@@ -2129,10 +2140,11 @@ namespace SeldaVia.Addins
             System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
                 new ExeConfigurationFileMap
                 {
-                    ExeConfigFilename = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\SyteVia Profiler 5.1\\Settings.config"
+                    ExeConfigFilename = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SyteVia Profiler 5.1", "Settings.config")
                 },
                 ConfigurationUserLevel.None
             );
+            Directory.CreateDirectory(Path.GetDirectoryName(config.FilePath));
             // Save never writes this instance directly. It opens a fresh Configuration, takes that
             // object's own section and copies every value across. A ConfigurationSection belongs
             // to the Configuration that loaded or added it, so the object returned by Instance
@@ -2176,6 +2188,7 @@ namespace SeldaVia.Addins
             section.A340 = A340;
             section.Md80 = Md80;
             section.DefaultPROFILE = DefaultPROFILE;
+            section.ProfilesFOLDER = ProfilesFOLDER;
             section.RunDEFAULT = RunDEFAULT;
             section.UseDefaultProfileInLegacyMode = UseDefaultProfileInLegacyMode;
             section.ColdDark = ColdDark;
@@ -2436,7 +2449,7 @@ namespace SeldaVia.Addins
             section.GlareWings = GlareWings;
 
 
-            // The array is written through ArrayConverter, the converter declared on the CBs
+            // The array is written through IntArrayConverter, the converter declared on the CBs
             // property. Whatever the caller assigned is saved as is, including its length.
             section.CBs = CBs;
 
@@ -2463,7 +2476,7 @@ namespace SeldaVia.Addins
                         System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
                             new ExeConfigurationFileMap
                             {
-                                ExeConfigFilename = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\SyteVia Profiler 5.1\\Settings.config"
+                                ExeConfigFilename = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SyteVia Profiler 5.1", "Settings.config")
                             },
                             ConfigurationUserLevel.None
                         );

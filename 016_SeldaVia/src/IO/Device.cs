@@ -177,7 +177,7 @@ namespace SeldaVia.IO
                     AddADC(21, "axe 6");
 
                     break;
-                case DeviceType.Glare_Ad:
+                case DeviceType.MD80MCP:
                     VID = USB.IO_MD80MCP_VID;
                     PID = USB.IO_MD80MCP_PID;
 
@@ -476,7 +476,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.MIP:
+                case DeviceType.Mip:
                     VID = USB.IO_MIP_VID;
                     PID = USB.IO_MIP_PID;
 
@@ -548,7 +548,7 @@ namespace SeldaVia.IO
                     displayCount = 0;
 
                     break;
-                case DeviceType.Clock:
+                case DeviceType.CLOCK:
                     VID = USB.IO_CLOCK_VID;
                     PID = USB.IO_CLOCK_PID;
 
@@ -605,7 +605,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.LowerPedestal:
+                case DeviceType.LOWERPED:
                     VID = USB.IO_LOWERPED_VID;
                     PID = USB.IO_LOWERPED_PID;
 
@@ -784,7 +784,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.Refuel:
+                case DeviceType.REFUEL:
                     VID = USB.IO_REFUEL_VID;
                     PID = USB.IO_REFUEL_PID;
 
@@ -802,7 +802,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.PowerControl:
+                case DeviceType.PWRCTRL:
                     VID = USB.IO_PWRCTRL_VID;
                     PID = USB.IO_PWRCTRL_PID;
 
@@ -820,7 +820,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.CircuitBreaker:
+                case DeviceType.CBCTRL:
                     VID = USB.IO_CBCTRL_VID;
                     PID = USB.IO_CBCTRL_PID;
 
@@ -838,7 +838,7 @@ namespace SeldaVia.IO
                     });
 
                     break;
-                case DeviceType.DCDU1:
+                case DeviceType.DCDUCS:
                     VID = USB.IO_DCDUCS_VID;
                     PID = USB.IO_DCDUCS_PID;
 
@@ -853,7 +853,7 @@ namespace SeldaVia.IO
 
                     break;
 
-                case DeviceType.DCDU2:
+                case DeviceType.DCDUFO:
                     VID = USB.IO_DCDUFO_VID;
                     PID = USB.IO_DCDUFO_PID;
 
@@ -952,7 +952,7 @@ namespace SeldaVia.IO
                     return true;
                 // Glare_Ad reads the Glare* settings and only the first five ADC bits. config2
                 // stays 0.
-                case DeviceType.Glare_Ad:
+                case DeviceType.MD80MCP:
 
                     if (AppSettings.Instance.GlareADC1) { config1 |= 0x01; }
                     if (AppSettings.Instance.GlareADC2) { config1 |= 0x02; }
@@ -961,7 +961,7 @@ namespace SeldaVia.IO
                     if (AppSettings.Instance.GlareADC5) { config1 |= 0x10; }
 
                     return true;
-                case DeviceType.MIP:
+                case DeviceType.Mip:
 
                     if (AppSettings.Instance.MipADC1) { config1 |= 0x01; }
                     if (AppSettings.Instance.MipADC2) { config1 |= 0x02; }
@@ -1035,7 +1035,7 @@ namespace SeldaVia.IO
                     config2 = 0x00;
 
                     return true;
-                case DeviceType.LowerPedestal:
+                case DeviceType.LOWERPED:
 
                     if (AppSettings.Instance.PedestalSPDBRK) { config1 |= 0x01; }
                     if (AppSettings.Instance.PedestalFLAPS) { config1 |= 0x02; }
@@ -1312,7 +1312,7 @@ namespace SeldaVia.IO
         /// sends command 0x31 and copies bytes 1 to 4 of the reply. Every failure path returns four
         /// zero bytes.
         /// </summary>
-        public static byte[] GetDeviceSN(string vidpid)
+        public static unsafe byte[] GetDeviceSN(string vidpid)
         {
             byte[] boardSN = new byte[4] { 0, 0, 0, 0 };
 

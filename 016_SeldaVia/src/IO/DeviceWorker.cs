@@ -9,7 +9,7 @@ namespace SeldaVia.IO
     using System.Threading.Tasks;
     using System.Windows.Forms;
 
-    using SyteVia.SDK;
+    using SeldaVia.Framework;
     using SyteVia.SDK.Telemetry;
 
     using SeldaVia.Addins;
@@ -691,10 +691,10 @@ namespace SeldaVia.IO
                 // Sends a different reset to any Steppermotor, this is because at the moment they don't start setting the same position at Reset
                 switch (this.Device.Type)
                 {
-                    case DeviceType.PCUInstrumentPanel8Usb:
+                    case DeviceType.Mip:
                         this.Write(new byte[] { 0x63, 0x00, 0x1E, 0x00, 0x00, 0x00 }); // Same code as PF4
                         break;
-                    case DeviceType.PCUInstrumentPanel8TQUsb:
+                    case DeviceType.TQ:
                         // These settings are not exclusive: if more than one is on, more than one
                         // reset packet is sent.
                         if (AppSettings.Instance.Tq2015)

@@ -14,12 +14,6 @@ namespace SeldaVia.Profiler
     class Encoder : Item
     {
         #region static
-        [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern bool QueryPerformanceFrequency(out long lpFrequency);
-
-        [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
-
         static long __frequency;
 
         /// <summary>
@@ -40,7 +34,7 @@ namespace SeldaVia.Profiler
         static readonly long __timeForFastEncoder;
         static Encoder()
         {
-            QueryPerformanceFrequency(out __frequency);
+            __frequency = System.Diagnostics.Stopwatch.Frequency;
             // The fast threshold is compared with elapsed time in seconds, so four
             // direction-change pulses within 30 s count as fast.
             __timeForFastEncoder = 30;
@@ -253,7 +247,7 @@ namespace SeldaVia.Profiler
             }
 
             long now;
-            QueryPerformanceCounter(out now);
+            now = System.Diagnostics.Stopwatch.GetTimestamp();
             if (result != null)
             {
                 // Timing is updated only when the direction changes, and fast is checked only on

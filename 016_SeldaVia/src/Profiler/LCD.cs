@@ -1,5 +1,4 @@
 using SeldaVia.IO;
-using SeldaVia.Properties;
 using SeldaVia.UI;
 using System;
 using System.Runtime.InteropServices;
@@ -280,16 +279,10 @@ namespace SeldaVia.Profiler
         }
 
         #region timming
-        [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern bool QueryPerformanceFrequency(out long lpFrequency);
-
-        [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
-
         static long __frequency;
         static LCD()
         {
-            QueryPerformanceFrequency(out __frequency);
+            __frequency = System.Diagnostics.Stopwatch.Frequency;
         }
 
         /// <summary>
@@ -303,11 +296,11 @@ namespace SeldaVia.Profiler
 
             long dtCounter = 0, wantedCounter = 0, dNow = 0, now = 0;
             wantedCounter = uSeconds * multipier;
-            QueryPerformanceCounter(out now );
+            now = System.Diagnostics.Stopwatch.GetTimestamp();
 
             do
             {
-                QueryPerformanceCounter(out dNow);
+                dNow = System.Diagnostics.Stopwatch.GetTimestamp();
                 // If the counter reads lower than the start value, the start is treated as zero so
                 // the loop still ends.
                 if (dNow < now)

@@ -605,95 +605,95 @@ namespace SeldaVia.Profiler
 					AddDeviceAndSwitch(sw);
 					switch (sw.Device)
 					{
-						case SeldaVia.IO.DeviceType.IODevice:
+						case SeldaVia.IO.DeviceType.Glare:
 							iodevice = true;
 							inputEventIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.HMIODevice:
+						case SeldaVia.IO.DeviceType.Mip:
 							hmiodevice = true;
 							inputEventHMIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							gpiodevice = true;
 							inputEventGPIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							sidedevice = true;
 							inputEventSIDEDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BSSIE16Device:
+						case SeldaVia.IO.DeviceType.MCDU1:
 							bssie16device = true;
 							inputEventBSSIE16Device = true;
 							break;
-						case SeldaVia.IO.DeviceType.ADCDevice:
+						case SeldaVia.IO.DeviceType.MCDU2:
 							adcdevice = true;
 							inputEventAdcDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.AADevice:
+						case SeldaVia.IO.DeviceType.MD80MCP:
 							aadevice = true;
 							inputEventAADevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.STEPDevice:
+						case SeldaVia.IO.DeviceType.TQ:
 							stepdevice = true;
 							inputEventStepDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
+						case SeldaVia.IO.DeviceType.CLOCK:
 							wjhio5zidevice = true;
 							inputEventWJHIO5ZIDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.ARMDevice:
+						case SeldaVia.IO.DeviceType.ECAM:
 							armdevice = true;
 							inputEventARMDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.PSIDISCDevice:
+						case SeldaVia.IO.DeviceType.LOWERPED:
 							psidiscdevice = true;
 							inputEventPSIDISCDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.PSIPCDevice:
+						case SeldaVia.IO.DeviceType.ATC:
 							psipcdevice = true;
 							inputEventPSIPCDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BADevice:
+						case SeldaVia.IO.DeviceType.RMP1:
 							badevice = true;
 							inputEventBADevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
+						case SeldaVia.IO.DeviceType.RMP2:
 							armnavtzidevice = true;
 							inputEventARMNAVTZIDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.CDNTACIODevice:
+						case SeldaVia.IO.DeviceType.RMP3:
 							cdntaciodevice = true;
 							inputEventCDNTACIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.IRGIODevice:
+						case SeldaVia.IO.DeviceType.ACP1:
 							irgiodevice = true;
 							inputEventIRGIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.IRGONEWIREDevice:
+						case SeldaVia.IO.DeviceType.ACP2:
 							irgonewiredevice = true;
 							inputEventIRGONEWIREDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BSSIODevice:
+						case SeldaVia.IO.DeviceType.ACP3:
 							bssiodevice = true;
 							inputEventBSSIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.TCIDevice:
+						case SeldaVia.IO.DeviceType.REFUEL:
 							tcidevice = true;
 							inputEventTCIDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.FRTIODevice:
+						case SeldaVia.IO.DeviceType.PWRCTRL:
 							frtiodevice = true;
 							inputEventFRTIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.MISCIODevice:
+						case SeldaVia.IO.DeviceType.CBCTRL:
 							misciodevice = true;
 							inputEventMISCIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.LOGHMDevice:
+						case SeldaVia.IO.DeviceType.DCDUCS:
 							loghmdevice = true;
 							inputEventLOGHMDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.LOGOBSDevice:
+						case SeldaVia.IO.DeviceType.DCDUFO:
 							logobsdevice = true;
 							inputEventLOGOBSDevice = true;
 							break;
@@ -710,47 +710,47 @@ namespace SeldaVia.Profiler
 					AddDeviceAndEncoder(encoder);
 					switch (encoder.Device)
 					{
-						case SeldaVia.IO.DeviceType.IODevice:
+						case SeldaVia.IO.DeviceType.Glare:
 							iodevice = true;
 							chipEventIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.HMIODevice:
+						case SeldaVia.IO.DeviceType.Mip:
 							hmiodevice = true;
 							chipEventHMIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							gpiodevice = true;
 							chipEventGPIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							sidedevice = true;
 							chipEventSIDEDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.AADevice:
+						case SeldaVia.IO.DeviceType.MD80MCP:
 							aadevice = true;
 							chipEventAADevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.STEPDevice:
+						case SeldaVia.IO.DeviceType.TQ:
 							stepdevice = true;
 							chipEventStepDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
+						case SeldaVia.IO.DeviceType.CLOCK:
 							wjhio5zidevice = true;
 							chipEventWJHIO5ZIDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.PSIDISCDevice:
+						case SeldaVia.IO.DeviceType.LOWERPED:
 							psidiscdevice = true;
 							chipEventPSIDISCDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BADevice:
+						case SeldaVia.IO.DeviceType.RMP1:
 							badevice = true;
 							chipEventBADevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
+						case SeldaVia.IO.DeviceType.RMP2:
 							armnavtzidevice = true;
 							chipEventARMNAVTZIDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.CDNTACIODevice:
+						case SeldaVia.IO.DeviceType.RMP3:
 							cdntaciodevice = true;
 							chipEventCDNTACIODevice = true;
 							break;
@@ -765,55 +765,55 @@ namespace SeldaVia.Profiler
 					AddDeviceAndAnalogAxe(axe);
 					switch (axe.Device)
 					{
-						case SeldaVia.IO.DeviceType.IODevice:
+						case SeldaVia.IO.DeviceType.Glare:
 							iodevice = true;
 							inputEventIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.HMIODevice:
+						case SeldaVia.IO.DeviceType.Mip:
 							hmiodevice = true;
 							inputEventHMIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							gpiodevice = true;
 							inputEventGPIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							sidedevice = true;
 							inputEventSIDEDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BSSIE16Device:
+						case SeldaVia.IO.DeviceType.MCDU1:
 							bssie16device = true;
 							inputEventBSSIE16Device = true;
 							break;
-						case SeldaVia.IO.DeviceType.ADCDevice:
+						case SeldaVia.IO.DeviceType.MCDU2:
 							adcdevice = true;
 							inputEventAdcDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.AADevice:
+						case SeldaVia.IO.DeviceType.MD80MCP:
 							aadevice = true;
 							inputEventAADevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.STEPDevice:
+						case SeldaVia.IO.DeviceType.TQ:
 							stepdevice = true;
 							inputEventStepDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.ARMDevice:
+						case SeldaVia.IO.DeviceType.ECAM:
 							armdevice = true;
 							inputEventARMDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.PSIDISCDevice:
+						case SeldaVia.IO.DeviceType.LOWERPED:
 							psidiscdevice = true;
 							inputEventPSIDISCDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.IRGIODevice:
+						case SeldaVia.IO.DeviceType.ACP1:
 							irgiodevice = true;
 							inputEventIRGIODevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.IRGONEWIREDevice:
+						case SeldaVia.IO.DeviceType.ACP2:
 							irgonewiredevice = true;
 							inputEventIRGONEWIREDevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.BSSIODevice:
+						case SeldaVia.IO.DeviceType.ACP3:
 							bssiodevice = true;
 							inputEventBSSIODevice = true;
 							break;
@@ -833,73 +833,73 @@ namespace SeldaVia.Profiler
 					{
 						switch (output.Device)
 						{
-							case SeldaVia.IO.DeviceType.IODevice:
+							case SeldaVia.IO.DeviceType.Glare:
 								iodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.HMIODevice:
+							case SeldaVia.IO.DeviceType.Mip:
 								hmiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.GPIODevice:
+							case SeldaVia.IO.DeviceType.Pedestal:
 								gpiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.SIDEDevice:
+							case SeldaVia.IO.DeviceType.Overhead:
 								sidedevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.BSSIE16Device:
+							case SeldaVia.IO.DeviceType.MCDU1:
 								bssie16device = true;
 								break;
-							case SeldaVia.IO.DeviceType.ADCDevice:
+							case SeldaVia.IO.DeviceType.MCDU2:
 								adcdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.AADevice:
+							case SeldaVia.IO.DeviceType.MD80MCP:
 								aadevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.STEPDevice:
+							case SeldaVia.IO.DeviceType.TQ:
 								stepdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
+							case SeldaVia.IO.DeviceType.CLOCK:
 								wjhio5zidevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.ARMDevice:
+							case SeldaVia.IO.DeviceType.ECAM:
 								armdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.PSIDISCDevice:
+							case SeldaVia.IO.DeviceType.LOWERPED:
 								psidiscdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.PSIPCDevice:
+							case SeldaVia.IO.DeviceType.ATC:
 								psipcdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.BADevice:
+							case SeldaVia.IO.DeviceType.RMP1:
 								badevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
+							case SeldaVia.IO.DeviceType.RMP2:
 								armnavtzidevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.CDNTACIODevice:
+							case SeldaVia.IO.DeviceType.RMP3:
 								cdntaciodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.IRGIODevice:
+							case SeldaVia.IO.DeviceType.ACP1:
 								irgiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.IRGONEWIREDevice:
+							case SeldaVia.IO.DeviceType.ACP2:
 								irgonewiredevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.BSSIODevice:
+							case SeldaVia.IO.DeviceType.ACP3:
 								bssiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.TCIDevice:
+							case SeldaVia.IO.DeviceType.REFUEL:
 								tcidevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.FRTIODevice:
+							case SeldaVia.IO.DeviceType.PWRCTRL:
 								frtiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.MISCIODevice:
+							case SeldaVia.IO.DeviceType.CBCTRL:
 								misciodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.LOGHMDevice:
+							case SeldaVia.IO.DeviceType.DCDUCS:
 								loghmdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.LOGOBSDevice:
+							case SeldaVia.IO.DeviceType.DCDUFO:
 								logobsdevice = true;
 								break;
 						}
@@ -913,37 +913,37 @@ namespace SeldaVia.Profiler
 					{
 						switch (display.Device)
 						{
-							case SeldaVia.IO.DeviceType.IODevice:
+							case SeldaVia.IO.DeviceType.Glare:
 								iodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.GPIODevice:
+							case SeldaVia.IO.DeviceType.Pedestal:
 								gpiodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.SIDEDevice:
+							case SeldaVia.IO.DeviceType.Overhead:
 								sidedevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.AADevice:
+							case SeldaVia.IO.DeviceType.MD80MCP:
 								aadevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
+							case SeldaVia.IO.DeviceType.CLOCK:
 								wjhio5zidevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.PSIDISCDevice:
+							case SeldaVia.IO.DeviceType.LOWERPED:
 								psidiscdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.PSIPCDevice:
+							case SeldaVia.IO.DeviceType.ATC:
 								psipcdevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.BADevice:
+							case SeldaVia.IO.DeviceType.RMP1:
 								badevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
+							case SeldaVia.IO.DeviceType.RMP2:
 								armnavtzidevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.CDNTACIODevice:
+							case SeldaVia.IO.DeviceType.RMP3:
 								cdntaciodevice = true;
 								break;
-							case SeldaVia.IO.DeviceType.TCIDevice:
+							case SeldaVia.IO.DeviceType.REFUEL:
 								tcidevice = true;
 								break;
 						}
@@ -955,13 +955,13 @@ namespace SeldaVia.Profiler
 					AddDeviceAndLCD(lcd);
 					switch (lcd.Device)
 					{
-						case SeldaVia.IO.DeviceType.IODevice:
+						case SeldaVia.IO.DeviceType.Glare:
 							iodevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							gpiodevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							sidedevice = true;
 							break;
 					}
@@ -972,16 +972,16 @@ namespace SeldaVia.Profiler
 					AddDeviceAndSERVO(servo);
 					switch (servo.Device)
 					{
-						case SeldaVia.IO.DeviceType.IODevice:
+						case SeldaVia.IO.DeviceType.Glare:
 							iodevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.HMIODevice:
+						case SeldaVia.IO.DeviceType.Mip:
 							hmiodevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							gpiodevice = true;
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							sidedevice = true;
 							break;
 					}
@@ -1040,287 +1040,287 @@ namespace SeldaVia.Profiler
 				// A board is created and started only when the profile uses it and it appears in
 				// ConnectedDevices. A used but unplugged board is skipped without error, and its
 				// outputs are dropped by the null-conditional calls later.
-				if (iodevice && ConnectedDevices.Contains(TaltarioDevice.IODevice))
+				if (iodevice && ConnectedDevices.Contains(TaltarioDevice.Glare))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice] = _configuration.Create(SeldaVia.IO.DeviceType.IODevice, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare] = _configuration.Create(SeldaVia.IO.DeviceType.Glare, true);
 					// Only IO, HMIO, GPIO and SIDE workers receive the SERVO list, and only GPIO
 					// and SIDE also receive the LCD list.
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice].SERVOs = SERVOs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare].SERVOs = SERVOs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare].Start(true);
 				}
-				if (hmiodevice && ConnectedDevices.Contains(TaltarioDevice.HMIODevice))
+				if (hmiodevice && ConnectedDevices.Contains(TaltarioDevice.Mip))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.HMIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice].SERVOs = SERVOs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip] = _configuration.Create(SeldaVia.IO.DeviceType.Mip, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].SERVOs = SERVOs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventHMIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventHMIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].Start(true);
 				}
-				if (gpiodevice && ConnectedDevices.Contains(TaltarioDevice.GPIODevice))
+				if (gpiodevice && ConnectedDevices.Contains(TaltarioDevice.Pedestal))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.GPIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].LCDs = LCDs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].SERVOs = SERVOs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal] = _configuration.Create(SeldaVia.IO.DeviceType.Pedestal, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].LCDs = LCDs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].SERVOs = SERVOs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventGPIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventGPIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal].Start(true);
 				}
-				if (sidedevice && ConnectedDevices.Contains(TaltarioDevice.SIDEDevice))
+				if (sidedevice && ConnectedDevices.Contains(TaltarioDevice.Overhead))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice] = _configuration.Create(SeldaVia.IO.DeviceType.SIDEDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].LCDs = LCDs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].SERVOs = SERVOs;
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead] = _configuration.Create(SeldaVia.IO.DeviceType.Overhead, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].LCDs = LCDs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].SERVOs = SERVOs;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventSIDEDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventSIDEDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead].Start(true);
 				}
-				if (bssie16device && ConnectedDevices.Contains(TaltarioDevice.BSSIE16Device))
+				if (bssie16device && ConnectedDevices.Contains(TaltarioDevice.MCDU1))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIE16Device] = _configuration.Create(SeldaVia.IO.DeviceType.BSSIE16Device, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIE16Device].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU1] = _configuration.Create(SeldaVia.IO.DeviceType.MCDU1, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU1].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventBSSIE16Device)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIE16Device].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU1].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIE16Device].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU1].Start(true);
 				}
-				if (adcdevice && ConnectedDevices.Contains(TaltarioDevice.ADCDevice))
+				if (adcdevice && ConnectedDevices.Contains(TaltarioDevice.MCDU2))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ADCDevice] = _configuration.Create(SeldaVia.IO.DeviceType.ADCDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ADCDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU2] = _configuration.Create(SeldaVia.IO.DeviceType.MCDU2, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU2].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventAdcDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ADCDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU2].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ADCDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MCDU2].Start(true);
 				}
-				if (aadevice && ConnectedDevices.Contains(TaltarioDevice.AADevice))
+				if (aadevice && ConnectedDevices.Contains(TaltarioDevice.MD80MCP))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice] = _configuration.Create(SeldaVia.IO.DeviceType.AADevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP] = _configuration.Create(SeldaVia.IO.DeviceType.MD80MCP, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventAADevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventAADevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP].Start(true);
 				}
-				if (stepdevice && ConnectedDevices.Contains(TaltarioDevice.STEPDevice))
+				if (stepdevice && ConnectedDevices.Contains(TaltarioDevice.TQ))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice] = _configuration.Create(SeldaVia.IO.DeviceType.STEPDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ] = _configuration.Create(SeldaVia.IO.DeviceType.TQ, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventStepDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventStepDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].Start(true);
 				}
-				if (wjhio5zidevice && ConnectedDevices.Contains(TaltarioDevice.WJHIO5ZIDevice))
+				if (wjhio5zidevice && ConnectedDevices.Contains(TaltarioDevice.CLOCK))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice] = _configuration.Create(SeldaVia.IO.DeviceType.WJHIO5ZIDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK] = _configuration.Create(SeldaVia.IO.DeviceType.CLOCK, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventWJHIO5ZIDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventWJHIO5ZIDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK].Start(true);
 				}
-				if (armdevice && ConnectedDevices.Contains(TaltarioDevice.ARMDevice))
+				if (armdevice && ConnectedDevices.Contains(TaltarioDevice.ECAM))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMDevice] = _configuration.Create(SeldaVia.IO.DeviceType.ARMDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ECAM] = _configuration.Create(SeldaVia.IO.DeviceType.ECAM, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ECAM].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventARMDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ECAM].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ECAM].Start(true);
 				}
-				if (psidiscdevice && ConnectedDevices.Contains(TaltarioDevice.PSIDISCDevice))
+				if (psidiscdevice && ConnectedDevices.Contains(TaltarioDevice.LOWERPED))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice] = _configuration.Create(SeldaVia.IO.DeviceType.PSIDISCDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED] = _configuration.Create(SeldaVia.IO.DeviceType.LOWERPED, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventPSIDISCDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventPSIDISCDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED].Start(true);
 				}
-				if (psipcdevice && ConnectedDevices.Contains(TaltarioDevice.PSIPCDevice))
+				if (psipcdevice && ConnectedDevices.Contains(TaltarioDevice.ATC))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIPCDevice] = _configuration.Create(SeldaVia.IO.DeviceType.PSIPCDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIPCDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ATC] = _configuration.Create(SeldaVia.IO.DeviceType.ATC, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ATC].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventPSIPCDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIPCDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ATC].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIPCDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ATC].Start(true);
 				}
-				if (badevice && ConnectedDevices.Contains(TaltarioDevice.BADevice))
+				if (badevice && ConnectedDevices.Contains(TaltarioDevice.RMP1))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice] = _configuration.Create(SeldaVia.IO.DeviceType.BADevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1] = _configuration.Create(SeldaVia.IO.DeviceType.RMP1, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventBADevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventBADevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1].Start(true);
 				}
-				if (armnavtzidevice && ConnectedDevices.Contains(TaltarioDevice.ARMNAVTZIDevice))
+				if (armnavtzidevice && ConnectedDevices.Contains(TaltarioDevice.RMP2))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice] = _configuration.Create(SeldaVia.IO.DeviceType.ARMNAVTZIDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2] = _configuration.Create(SeldaVia.IO.DeviceType.RMP2, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventARMNAVTZIDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventARMNAVTZIDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2].Start(true);
 				}
-				if (cdntaciodevice && ConnectedDevices.Contains(TaltarioDevice.CDNTACIODevice))
+				if (cdntaciodevice && ConnectedDevices.Contains(TaltarioDevice.RMP3))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.CDNTACIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3] = _configuration.Create(SeldaVia.IO.DeviceType.RMP3, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventCDNTACIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3].InputChangeStateEvent += _InputChangeStateEvent;
 					}
 					if (chipEventCDNTACIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice].ChipChangeStateEvent += _ChipChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3].ChipChangeStateEvent += _ChipChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3].Start(true);
 				}
-				if (irgiodevice && ConnectedDevices.Contains(TaltarioDevice.IRGIODevice))
+				if (irgiodevice && ConnectedDevices.Contains(TaltarioDevice.ACP1))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.IRGIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP1] = _configuration.Create(SeldaVia.IO.DeviceType.ACP1, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP1].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventIRGIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP1].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP1].Start(true);
 				}
-				if (irgonewiredevice && ConnectedDevices.Contains(TaltarioDevice.IRGONEWIREDevice))
+				if (irgonewiredevice && ConnectedDevices.Contains(TaltarioDevice.ACP2))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGONEWIREDevice] = _configuration.Create(SeldaVia.IO.DeviceType.IRGONEWIREDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGONEWIREDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP2] = _configuration.Create(SeldaVia.IO.DeviceType.ACP2, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP2].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventIRGONEWIREDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGONEWIREDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP2].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.IRGONEWIREDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP2].Start(true);
 				}
-				if (bssiodevice && ConnectedDevices.Contains(TaltarioDevice.BSSIODevice))
+				if (bssiodevice && ConnectedDevices.Contains(TaltarioDevice.ACP3))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.BSSIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP3] = _configuration.Create(SeldaVia.IO.DeviceType.ACP3, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP3].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventBSSIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP3].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.BSSIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.ACP3].Start(true);
 				}
-				if (tcidevice && ConnectedDevices.Contains(TaltarioDevice.TCIDevice))
+				if (tcidevice && ConnectedDevices.Contains(TaltarioDevice.REFUEL))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TCIDevice] = _configuration.Create(SeldaVia.IO.DeviceType.TCIDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TCIDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.REFUEL] = _configuration.Create(SeldaVia.IO.DeviceType.REFUEL, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.REFUEL].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventTCIDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.TCIDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.REFUEL].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.TCIDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.REFUEL].Start(true);
 				}
-				if (frtiodevice && ConnectedDevices.Contains(TaltarioDevice.FRTIODevice))
+				if (frtiodevice && ConnectedDevices.Contains(TaltarioDevice.PWRCTRL))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.FRTIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.FRTIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.FRTIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PWRCTRL] = _configuration.Create(SeldaVia.IO.DeviceType.PWRCTRL, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PWRCTRL].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventFRTIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.FRTIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.PWRCTRL].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.FRTIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.PWRCTRL].Start(true);
 				}
-				if (misciodevice && ConnectedDevices.Contains(TaltarioDevice.MISCIODevice))
+				if (misciodevice && ConnectedDevices.Contains(TaltarioDevice.CBCTRL))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MISCIODevice] = _configuration.Create(SeldaVia.IO.DeviceType.MISCIODevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MISCIODevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CBCTRL] = _configuration.Create(SeldaVia.IO.DeviceType.CBCTRL, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CBCTRL].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventMISCIODevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.MISCIODevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.CBCTRL].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.MISCIODevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.CBCTRL].Start(true);
 				}
-				if (loghmdevice && ConnectedDevices.Contains(TaltarioDevice.LOGHMDevice))
+				if (loghmdevice && ConnectedDevices.Contains(TaltarioDevice.DCDUCS))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGHMDevice] = _configuration.Create(SeldaVia.IO.DeviceType.LOGHMDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGHMDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUCS] = _configuration.Create(SeldaVia.IO.DeviceType.DCDUCS, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUCS].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventLOGHMDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGHMDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUCS].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGHMDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUCS].Start(true);
 				}
-				if (logobsdevice && ConnectedDevices.Contains(TaltarioDevice.LOGOBSDevice))
+				if (logobsdevice && ConnectedDevices.Contains(TaltarioDevice.DCDUFO))
 				{
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGOBSDevice] = _configuration.Create(SeldaVia.IO.DeviceType.LOGOBSDevice, true);
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGOBSDevice].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUFO] = _configuration.Create(SeldaVia.IO.DeviceType.DCDUFO, true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUFO].DeviceWorkerErrorEvent += _DeviceWorkerErrorEvent;
 					if (inputEventLOGOBSDevice)
 					{
-						HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGOBSDevice].InputChangeStateEvent += _InputChangeStateEvent;
+						HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUFO].InputChangeStateEvent += _InputChangeStateEvent;
 					}
-					HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOGOBSDevice].Start(true);
+					HardwareMonitor.Local[SeldaVia.IO.DeviceType.DCDUFO].Start(true);
 				}
 				// Module startup waits until every started hardware worker reports ready, so the
 				// first events have a worker to land on.
@@ -1552,27 +1552,27 @@ namespace SeldaVia.Profiler
 			Working = false;
 			// On stop, each servo-capable board parks its three gauges. Outputs 0 and 1 go to
 			// their min + 50, and output 2, which runs reversed, goes to min + range + 50.
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(0, 0,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(0, 0,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(0, 1,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(0, 1,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(0, 2,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(0, 2,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange +
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + 50);
 
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(0, 0,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(0, 0,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(0, 1,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(0, 1,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(0, 2,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(0, 2,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange +
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + 50);
 
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(0, 0,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(0, 0,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(0, 1,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(0, 1,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin + 50);
-			HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(0, 2,
+			HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(0, 2,
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange +
 				 SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + 50);
 
@@ -1621,7 +1621,7 @@ namespace SeldaVia.Profiler
 				{
 					switch (servo.Device)
 					{
-						case SeldaVia.IO.DeviceType.GPIODevice:
+						case SeldaVia.IO.DeviceType.Pedestal:
 							// Only servo outputs 0, 1 and 2 have a calibration, and any other
 							// index is ignored.
 							switch (servo.OutputIndex)
@@ -1634,13 +1634,13 @@ namespace SeldaVia.Profiler
 										// commanded to 55 after truncation. The value 255 gives
 										// min + range.
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
 									}
 									break;
 								case 1:
 									{
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
 									}
 									break;
 								case 2:
@@ -1650,53 +1650,53 @@ namespace SeldaVia.Profiler
 										// 10, the value 128 gives 90 - 45.2 = 44.8, and the servo
 										// is commanded to 54.
 										double vpercent = SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange - ((double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange));
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
 									}
 									break;
 							}
 							break;
-						case SeldaVia.IO.DeviceType.SIDEDevice:
+						case SeldaVia.IO.DeviceType.Overhead:
 							switch (servo.OutputIndex)
 							{
 								case 0:
 									{
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
 									}
 									break;
 								case 1:
 									{
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
 									}
 									break;
 								case 2:
 									{
 										double vpercent = SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange - ((double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange));
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
 									}
 									break;
 							}
 							break;
-						case SeldaVia.IO.DeviceType.HMIODevice:
+						case SeldaVia.IO.DeviceType.Mip:
 							switch (servo.OutputIndex)
 							{
 								case 0:
 									{
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeACCUmin));
 									}
 									break;
 								case 1:
 									{
 										double vpercent = (double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTrange);
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(vpercent + SeldaVia.Addins.AppSettings.Instance.SdktgaugeLEFTmin));
 									}
 									break;
 								case 2:
 									{
 										double vpercent = SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange - ((double)value / (255d / SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTrange));
-										HardwareMonitor.Local[SeldaVia.IO.DeviceType.HMIODevice]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
+										HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip]?.CommandServo(servo.DeviceAddress, servo.OutputIndex, (int)(SeldaVia.Addins.AppSettings.Instance.SdktgaugeRIGHTmin + vpercent));
 									}
 									break;
 							}
@@ -1758,57 +1758,57 @@ namespace SeldaVia.Profiler
 						{
 							switch (display.Displays[index].Device)
 							{
-								case SeldaVia.IO.DeviceType.IODevice:
+								case SeldaVia.IO.DeviceType.Glare:
 									idevicesIndexes.Add(
 										 display.Displays[index].Index);
 									idevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.GPIODevice:
+								case SeldaVia.IO.DeviceType.Pedestal:
 									gpiodevicesIndexes.Add(
 										 display.Displays[index].Index);
 									gpiodevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.SIDEDevice:
+								case SeldaVia.IO.DeviceType.Overhead:
 									sdevicesIndexes.Add(
 										 display.Displays[index].Index);
 									sdevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.AADevice:
+								case SeldaVia.IO.DeviceType.MD80MCP:
 									aadevicesIndexes.Add(
 										 display.Displays[index].Index);
 									aadevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
+								case SeldaVia.IO.DeviceType.CLOCK:
 									wjhio5zidevicesIndexes.Add(
 										 display.Displays[index].Index);
 									wjhio5zidevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.PSIPCDevice:
+								case SeldaVia.IO.DeviceType.ATC:
 									psipcdevicesIndexes.Add(
 										 display.Displays[index].Index);
 									psipcdevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.PSIDISCDevice:
+								case SeldaVia.IO.DeviceType.LOWERPED:
 									psidiscdevicesIndexes.Add(
 										 display.Displays[index].Index);
 									psidiscdevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.BADevice:
+								case SeldaVia.IO.DeviceType.RMP1:
 									badevicesIndexes.Add(
 										 display.Displays[index].Index);
 									badevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
+								case SeldaVia.IO.DeviceType.RMP2:
 									armnavtzidevicesIndexes.Add(
 										 display.Displays[index].Index);
 									armnavtzidevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.CDNTACIODevice:
+								case SeldaVia.IO.DeviceType.RMP3:
 									cdntaciodevicesIndexes.Add(
 										 display.Displays[index].Index);
 									cdntaciodevicesText.Add(texT[index]);
 									break;
-								case SeldaVia.IO.DeviceType.TCIDevice:
+								case SeldaVia.IO.DeviceType.REFUEL:
 									tcidevicesIndexes.Add(
 										 display.Displays[index].Index);
 									tcidevicesText.Add(texT[index]);
@@ -1819,57 +1819,57 @@ namespace SeldaVia.Profiler
 						// empty update.
 						if (idevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.IODevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.Glare]?.SetDisplaysText(
 								 idevicesIndexes.ToArray(), idevicesText.ToArray());
 						}
 						if (gpiodevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.GPIODevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.Pedestal]?.SetDisplaysText(
 								 gpiodevicesIndexes.ToArray(), gpiodevicesText.ToArray());
 						}
 						if (sdevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.SetDisplaysText(
 								 sdevicesIndexes.ToArray(), sdevicesText.ToArray());
 						}
 						if (aadevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.AADevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.MD80MCP]?.SetDisplaysText(
 								 aadevicesIndexes.ToArray(), aadevicesText.ToArray());
 						}
 						if (wjhio5zidevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.WJHIO5ZIDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.CLOCK]?.SetDisplaysText(
 								 wjhio5zidevicesIndexes.ToArray(), wjhio5zidevicesText.ToArray());
 						}
 						if (psipcdevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIPCDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.ATC]?.SetDisplaysText(
 								 psipcdevicesIndexes.ToArray(), psipcdevicesText.ToArray());
 						}
 						if (psidiscdevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.PSIDISCDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.LOWERPED]?.SetDisplaysText(
 								 psidiscdevicesIndexes.ToArray(), psidiscdevicesText.ToArray());
 						}
 						if (badevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.BADevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP1]?.SetDisplaysText(
 								 badevicesIndexes.ToArray(), badevicesText.ToArray());
 						}
 						if (armnavtzidevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.ARMNAVTZIDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP2]?.SetDisplaysText(
 								 armnavtzidevicesIndexes.ToArray(), armnavtzidevicesText.ToArray());
 						}
 						if (cdntaciodevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.CDNTACIODevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.RMP3]?.SetDisplaysText(
 								 cdntaciodevicesIndexes.ToArray(), cdntaciodevicesText.ToArray());
 						}
 						if (tcidevicesText.Count > 0)
 						{
-							HardwareMonitor.Local[SeldaVia.IO.DeviceType.TCIDevice]?.SetDisplaysText(
+							HardwareMonitor.Local[SeldaVia.IO.DeviceType.REFUEL]?.SetDisplaysText(
 								 tcidevicesIndexes.ToArray(), tcidevicesText.ToArray());
 						}
 					}
@@ -1882,17 +1882,17 @@ namespace SeldaVia.Profiler
 						{
 							switch (display.Displays[index].Device)
 							{
-								case SeldaVia.IO.DeviceType.IODevice:
-								case SeldaVia.IO.DeviceType.GPIODevice:
-								case SeldaVia.IO.DeviceType.SIDEDevice:
-								case SeldaVia.IO.DeviceType.AADevice:
-								case SeldaVia.IO.DeviceType.WJHIO5ZIDevice:
-								case SeldaVia.IO.DeviceType.PSIDISCDevice:
-								case SeldaVia.IO.DeviceType.PSIPCDevice:
-								case SeldaVia.IO.DeviceType.BADevice:
-								case SeldaVia.IO.DeviceType.ARMNAVTZIDevice:
-								case SeldaVia.IO.DeviceType.CDNTACIODevice:
-								case SeldaVia.IO.DeviceType.TCIDevice:
+								case SeldaVia.IO.DeviceType.Glare:
+								case SeldaVia.IO.DeviceType.Pedestal:
+								case SeldaVia.IO.DeviceType.Overhead:
+								case SeldaVia.IO.DeviceType.MD80MCP:
+								case SeldaVia.IO.DeviceType.CLOCK:
+								case SeldaVia.IO.DeviceType.LOWERPED:
+								case SeldaVia.IO.DeviceType.ATC:
+								case SeldaVia.IO.DeviceType.RMP1:
+								case SeldaVia.IO.DeviceType.RMP2:
+								case SeldaVia.IO.DeviceType.RMP3:
+								case SeldaVia.IO.DeviceType.REFUEL:
 									HardwareMonitor.Local[
 										 display.Displays[index].Device]?.
 										 SetDisplayValue(
@@ -1948,7 +1948,7 @@ namespace SeldaVia.Profiler
 							FireDisplayEvent(_devicesDisplays, _devicesLCDs, module.Name,
 								 eventName, (string)result);
 							break;
-						case EventType.SERVO:
+						case EventType.Servo:
 							FireServoEvent(_devicesSERVOs, module.Name,
 								 eventName, (int)result);
 							break;
@@ -1962,16 +1962,16 @@ namespace SeldaVia.Profiler
 								case "TQ":
 									// The motor is commanded only when the STEP worker exists and
 									// reports IsWorking.
-									if (HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice] != null
-											&& HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].IsWorking)
+									if (HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ] != null
+											&& HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].IsWorking)
 									{
 										if (values[1] == 0)
 										{
-											HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].StopStepperMotor();
+											HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].StopStepperMotor();
 										}
 										else
 										{
-											HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].CommandStepperMotor(
+											HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].CommandStepperMotor(
 												 values[0], values[1], values[2], values[3]);
 										}
 									}
@@ -1980,7 +1980,7 @@ namespace SeldaVia.Profiler
 									// Builds an ADC input from values[0] and runs it through the
 									// normal input handler, so axis mappings can be exercised
 									// without the board.
-									InputChangeStateEventArgs e = new InputChangeStateEventArgs(HardwareMonitor.Local[SeldaVia.IO.DeviceType.STEPDevice].Device, 0, 1, values[0]);
+									InputChangeStateEventArgs e = new InputChangeStateEventArgs(HardwareMonitor.Local[SeldaVia.IO.DeviceType.TQ].Device, 0, 1, values[0]);
 									_InputChangeStateEvent(this, e);
 									break;
 							}
@@ -2012,9 +2012,9 @@ namespace SeldaVia.Profiler
 				return;
 			}
 			// Only the SIDE board accepts a backlight command, and other boards are ignored.
-			if (device == SeldaVia.IO.DeviceType.SIDEDevice)
+			if (device == SeldaVia.IO.DeviceType.Overhead)
 			{
-				HardwareMonitor.Local[SeldaVia.IO.DeviceType.SIDEDevice]?.LCDSetBacklight(bklt);
+				HardwareMonitor.Local[SeldaVia.IO.DeviceType.Overhead]?.LCDSetBacklight(bklt);
 			}
 		}
 		public void SetDisplaysBrightness(IModule module,
@@ -2025,13 +2025,13 @@ namespace SeldaVia.Profiler
 				return;
 			}
 			// Brightness is forwarded only to these board types, and other types are ignored.
-			if (device == SeldaVia.IO.DeviceType.IODevice ||
-				 device == SeldaVia.IO.DeviceType.GPIODevice ||
-				 device == SeldaVia.IO.DeviceType.SIDEDevice ||
-				 device == SeldaVia.IO.DeviceType.BSSIE16Device ||
-				 device == SeldaVia.IO.DeviceType.ADCDevice ||
-				 device == SeldaVia.IO.DeviceType.AADevice ||
-				 device == SeldaVia.IO.DeviceType.HMIODevice)
+			if (device == SeldaVia.IO.DeviceType.Glare ||
+				 device == SeldaVia.IO.DeviceType.Pedestal ||
+				 device == SeldaVia.IO.DeviceType.Overhead ||
+				 device == SeldaVia.IO.DeviceType.MCDU1 ||
+				 device == SeldaVia.IO.DeviceType.MCDU2 ||
+				 device == SeldaVia.IO.DeviceType.MD80MCP ||
+				 device == SeldaVia.IO.DeviceType.Mip)
 			{
 				HardwareMonitor.Local[device]?.SetDisplayBrightness(level);
 			}
@@ -2044,14 +2044,14 @@ namespace SeldaVia.Profiler
 				return;
 			}
 			// Reset is forwarded only to these board types, and other types are ignored.
-			if (device == SeldaVia.IO.DeviceType.IODevice ||
-				 device == SeldaVia.IO.DeviceType.GPIODevice ||
-				 device == SeldaVia.IO.DeviceType.SIDEDevice ||
-				 device == SeldaVia.IO.DeviceType.BSSIE16Device ||
-				 device == SeldaVia.IO.DeviceType.ADCDevice ||
-				 device == SeldaVia.IO.DeviceType.AADevice ||
-				 device == SeldaVia.IO.DeviceType.STEPDevice ||
-				 device == SeldaVia.IO.DeviceType.HMIODevice)
+			if (device == SeldaVia.IO.DeviceType.Glare ||
+				 device == SeldaVia.IO.DeviceType.Pedestal ||
+				 device == SeldaVia.IO.DeviceType.Overhead ||
+				 device == SeldaVia.IO.DeviceType.MCDU1 ||
+				 device == SeldaVia.IO.DeviceType.MCDU2 ||
+				 device == SeldaVia.IO.DeviceType.MD80MCP ||
+				 device == SeldaVia.IO.DeviceType.TQ ||
+				 device == SeldaVia.IO.DeviceType.Mip)
 			{
 				HardwareMonitor.Local[device]?.ResetDevice();
 			}
@@ -2066,7 +2066,7 @@ namespace SeldaVia.Profiler
 				return;
 			}
 			// Only the WJHIO5ZI board accepts a clock setting.
-			if (device == SeldaVia.IO.DeviceType.WJHIO5ZIDevice)
+			if (device == SeldaVia.IO.DeviceType.CLOCK)
 			{
 				HardwareMonitor.Local[device]?.SetClock(time, sec, min, hour, day, month, year);
 			}

@@ -1,0 +1,14 @@
+namespace SeldaVia.IO
+{
+    /// <summary>
+    /// Worker for the MCDU keyboards: 8 keys per input chip, 88 keys over 11 chips; the keys that
+    /// are down when the device connects are reported.
+    /// </summary>
+    internal class DeviceWorker3 : DeviceWorker2
+    {
+        public DeviceWorker3(Device device)
+            : base(device, true, 8)
+        {
+        }
+    }
+}
