@@ -559,7 +559,7 @@ namespace SeldaVia.Profiler
 				bool hmiodevice = false;
 				bool inputEventHMIODevice = false;
 				bool chipEventHMIODevice = false;
-				bool wjhio5zidevice = true;
+				bool wjhio5zidevice = false;
 				bool inputEventWJHIO5ZIDevice = false;
 				bool chipEventWJHIO5ZIDevice = false;
 				bool armdevice = false;
