@@ -410,7 +410,7 @@ namespace CalveVex
 							// wraps around instead of going negative.
 							UTC_year = (byte)(UTC_YEAR.Value - 2000); // years since 2000
 
-							_moduleParent.SetClock(this, SeldaVia.IO.DeviceType.JL2040G_CDU_1, 0, (byte)UTC_second, (byte)UTC_minute, (byte)UTC_hour, (byte)UTC_day, (byte)UTC_month, (byte)UTC_year);
+							_moduleParent.SetClock(this, SeldaVia.IO.DeviceType.CLOCK, 0, (byte)UTC_second, (byte)UTC_minute, (byte)UTC_hour, (byte)UTC_day, (byte)UTC_month, (byte)UTC_year);
 							airportICAO_old = airportICAO_current;
 						}
 

@@ -1027,6 +1027,26 @@ namespace SeldaVia.Addins
         }
 
         /// <summary>
+        /// Address and port of the FMGS server that the CalveVex module's client connects to.
+        /// </summary>
+        [ConfigurationProperty(
+            "skalarkiServerIP", DefaultValue = "127.0.0.1"
+        )]
+        public string SkalarkiServerIP
+        {
+            get { return (string)this["skalarkiServerIP"]; }
+            set { this["skalarkiServerIP"] = value; }
+        }
+        [ConfigurationProperty(
+            "skalarkiServerPORT", DefaultValue = 8888
+        )]
+        public int SkalarkiServerPORT
+        {
+            get { return (int)this["skalarkiServerPORT"]; }
+            set { this["skalarkiServerPORT"] = value; }
+        }
+
+        /// <summary>
         /// The first two tq ADC flags default to true and the last two to false, so a fresh file
         /// starts with two of the four enabled.
         /// </summary>
@@ -2309,6 +2329,8 @@ namespace SeldaVia.Addins
             // unchanged.
             section.TaltarioServerIP = TaltarioServerIP;
             section.TaltarioServerPORT = TaltarioServerPORT;
+            section.SkalarkiServerIP = SkalarkiServerIP;
+            section.SkalarkiServerPORT = SkalarkiServerPORT;
             section.TqADC1 = TqADC1;
             section.TqADC2 = TqADC2;
             section.TqADC3 = TqADC3;

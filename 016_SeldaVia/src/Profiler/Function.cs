@@ -80,7 +80,7 @@ namespace SeldaVia.Profiler
 
         /// <summary>
         /// Built once on first read and cached; later changes to Parameters are not reflected. Each
-        /// element holds the Parameter object itself, not its Value.
+        /// element holds the Value of its Parameter.
         /// </summary>
         public object[] ParametersValue {
             get {
@@ -91,7 +91,7 @@ namespace SeldaVia.Profiler
                     else {
                         this._parametersValues = new object[Parameters.Length];
                         for (int i = 0; i < Parameters.Length; ++i)
-                            _parametersValues[i] = Parameters[i];
+                            _parametersValues[i] = Parameters[i].Value;
                     }
                 }
 
