@@ -9,13 +9,13 @@ using SyteVia.Common;
 using SyteVia.EventRegistration;
 using SyteVia.HardwareManager;
 using SyteVia.SDK;
-using SyteVia.SDK.EventGenerator;
+using EventGeneratorForm = SyteVia.SDK.EventGenerator.MainForm;
 using Xunit;
 
 namespace SeldaVia.Tests.EventGenerator
 {
     /// <summary>
-    /// The Event Generator's window through its own handlers, with the server it starts on the
+    /// The Event Generator's window (MainForm) through its own handlers, with the server it starts on the
     /// configured loopback port.
     /// </summary>
     [Collection("Server")]
@@ -93,13 +93,13 @@ namespace SeldaVia.Tests.EventGenerator
             }
         }
 
-        private static void WithForm(Action<MainForm> test)
+        private static void WithForm(Action<EventGeneratorForm> test)
         {
             var previous = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
             {
-                using (var form = new MainForm())
+                using (var form = new EventGeneratorForm())
                 {
                     var handle = form.Handle;
                     test(form);
@@ -133,14 +133,14 @@ namespace SeldaVia.Tests.EventGenerator
             return true;
         }
 
-        private static T Field<T>(MainForm form, string name)
+        private static T Field<T>(EventGeneratorForm form, string name)
         {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)typeof(EventGeneratorForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        private static void Click(MainForm form, string button)
+        private static void Click(EventGeneratorForm form, string button)
         {
-            typeof(MainForm).GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            typeof(EventGeneratorForm).GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
         }
     }
 }
