@@ -36,7 +36,8 @@ namespace SeldaVia.Tests.SDK
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             var received = new TaskCompletionSource<IOEvent>();
-            using (var client = new EventClient((e, state) => received.TrySetResult(e)))
+            // Made on a thread without a synchronization context, as in a console program.
+            using (var client = await Task.Run(() => new EventClient((e, state) => received.TrySetResult(e))))
             {
                 Assert.Throws<InvalidOperationException>(() => client.SetLcdText(LCDs.Overhead.ADIRS, "NAV"));
 
