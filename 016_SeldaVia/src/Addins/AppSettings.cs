@@ -20,10 +20,11 @@ namespace SeldaVia.Addins
         private static readonly string SECTION_NAME = "profilerSettings";
         private static AppSettings __instance = null;
         /// <summary>
-        /// The constructor is private, so instances come only from Instance, from Save or from the
-        /// configuration system when it loads the section.
+        /// Instances come from Instance, from Save or from the configuration system when it loads
+        /// or writes the section; the constructor is public because Mono's configuration system
+        /// creates sections through their public constructor.
         /// </summary>
-        private AppSettings() { }
+        public AppSettings() { }
 
         #region options
 
