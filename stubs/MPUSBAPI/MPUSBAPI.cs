@@ -363,6 +363,12 @@ namespace SeldaVia.IO
                 }
                 read.Add(board);
             }
+            if (file != loadedFile)
+            {
+                // Another boards file is another set of boards.
+                outputs.Clear();
+                replies.Clear();
+            }
             boards = read;
             loadedFile = file;
             loadedStamp = info.LastWriteTimeUtc;
