@@ -1,5 +1,4 @@
 using Microsoft.FlightSimulator.SimConnect;
-using TaltarioEventHandler;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
