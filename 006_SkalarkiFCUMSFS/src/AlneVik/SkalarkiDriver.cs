@@ -504,14 +504,22 @@ namespace AlneVik
             int number;
             bool valid = IPAddress.TryParse(ip, out address) & int.TryParse(port, out number);
             servers.Add(valid ? new IPEndPoint(address, number) : null);
-            var eventClient = new EventClient();
+            eventClients.Add(NewEventClient());
+            connecting.Add(null);
+        }
+
+        /// <summary>
+        /// A client that only drives outputs: it registers no inputs, so its callback has nothing to do.
+        /// </summary>
+        private EventClient NewEventClient()
+        {
+            var eventClient = new EventClient((e, state) => { });
             eventClient.ConnectionStateChanged += (s, e) =>
             {
                 refresh |= e.Connected;
                 ShowStatus();
             };
-            eventClients.Add(eventClient);
-            connecting.Add(null);
+            return eventClient;
         }
 
         /// <summary>
@@ -546,7 +554,7 @@ namespace AlneVik
                 }
             }
             CloseSimConnect();
-            eventClients.ForEach(c => c.Disconnect());
+            eventClients.ForEach(c => c.Dispose());
         }
 
         private void OpenSimConnect()
@@ -619,17 +627,24 @@ namespace AlneVik
                 {
                     statics[j].SetValue(null, before[j]);
                 }
-                switch (aircraftSet)
+                try
                 {
-                    case AircraftSet.FBW:
-                        FBW_OutputSet.FBWSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
-                        break;
-                    case AircraftSet.FENIX:
-                        FENIX_OutputSet.FENIXSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
-                        break;
-                    default:
-                        ASOBO_OutputSet.ASOBOSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
-                        break;
+                    switch (aircraftSet)
+                    {
+                        case AircraftSet.FBW:
+                            FBW_OutputSet.FBWSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
+                            break;
+                        case AircraftSet.FENIX:
+                            FENIX_OutputSet.FENIXSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
+                            break;
+                        default:
+                            ASOBO_OutputSet.ASOBOSetOutputs(lvarData, oldLvarData, connected[i], firstStart);
+                            break;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The server went away during the frame; it gets the whole state when it is back.
                 }
             }
             if (connected.Count > 0)
@@ -651,6 +666,12 @@ namespace AlneVik
             {
                 if (servers[i] != null && !eventClients[i].IsConnected && (connecting[i] == null || connecting[i].IsCompleted))
                 {
+                    // A client whose connection failed or ended is not used again: a new one connects.
+                    if (connecting[i] != null)
+                    {
+                        eventClients[i].Dispose();
+                        eventClients[i] = NewEventClient();
+                    }
                     connecting[i] = eventClients[i].ConnectAsync(servers[i].Address, servers[i].Port);
                 }
             }
@@ -658,6 +679,10 @@ namespace AlneVik
 
         private void ShowStatus()
         {
+            if (closing)
+            {
+                return;
+            }
             if (InvokeRequired)
             {
                 BeginInvoke((Action)ShowStatus);
