@@ -426,7 +426,7 @@ namespace AlneVik
         private SimConnect simConnect;
         private volatile bool closing;
         private volatile bool refresh;
-        private bool haveFrame;
+        private ReadFromSim? lastFrame;
         private string aircraftPath = "";
         private AircraftSet aircraftSet;
         private ReadFromSim oldLvarData;
@@ -535,11 +535,11 @@ namespace AlneVik
                     OpenSimConnect();
                 }
                 ConnectServers();
-                if (refresh && haveFrame)
+                if (refresh && lastFrame.HasValue)
                 {
                     refresh = false;
                     firstStart = true;
-                    Dispatch(oldLvarData);
+                    Dispatch(lastFrame.Value);
                 }
                 if (simConnectEvent.WaitOne(1000) && simConnect != null)
                 {
@@ -610,11 +610,17 @@ namespace AlneVik
 
         /// <summary>
         /// Hands the frame, the previous one and the first-start flag to the chosen set, once for
-        /// every connected server, then keeps the frame as the previous one.
+        /// every connected server, then keeps the frame as the previous one. Without a server the
+        /// frame waits for one.
         /// </summary>
         internal void Dispatch(ReadFromSim lvarData)
         {
+            lastFrame = lvarData;
             var connected = eventClients.Where(c => c.IsConnected).ToList();
+            if (connected.Count == 0)
+            {
+                return;
+            }
             // The sets keep state between calls in static fields: every server's call starts from
             // the state before the frame, so each of them gets the frame's transitions.
             var statics = SetType().GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
@@ -647,12 +653,8 @@ namespace AlneVik
                     // The server went away during the frame; it gets the whole state when it is back.
                 }
             }
-            if (connected.Count > 0)
-            {
-                firstStart = false;
-            }
+            firstStart = false;
             oldLvarData = lvarData;
-            haveFrame = true;
         }
 
         private Type SetType()
