@@ -22,7 +22,8 @@ namespace AlneVik
     public partial class SkalarkiDriver : Form
     {
         /// <summary>
-        /// One frame of the ReadFromSim client data area, in the area's order.
+        /// One frame of the ReadFromSim client data area: the module in the simulator that fills
+        /// the area writes the values in this order.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
         public struct ReadFromSim
@@ -386,9 +387,13 @@ namespace AlneVik
         }
 
         /// <summary>
-        /// The squawk digits typed on the panel so far, shown by the FENIX set while manualSQUAWK is set.
+        /// Set while a squawk is being typed on the panel.
         /// </summary>
         public static bool manualSQUAWK;
+
+        /// <summary>
+        /// The squawk digits typed so far, shown by the FENIX set while manualSQUAWK is set.
+        /// </summary>
         public static string tempSQUAWK = "";
 
         internal enum AircraftSet

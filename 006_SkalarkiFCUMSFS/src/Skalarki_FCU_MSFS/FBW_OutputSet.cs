@@ -108,7 +108,7 @@ namespace Skalarki_FCU_MSFS
             // the aircraft is not on the ground, so an unchanged reading sends nothing.
             if (lvarData.trimWheelPosition != old_lvarData.trimWheelPosition && lvarData.im_on_the_ground != 1)
             {
-                if (trimPos >= -400 || trimPos <= 1350)
+                if (trimPos >= -400 && trimPos <= 1350)
                 {
                     // The second argument is passed as 20 here and as 0 in the ground reset below;
                     // the target is in the same step units as trimPos.
