@@ -25,5 +25,10 @@ namespace SeldaVia.IO
         /// Line levels of the chip as read: an input that is on reads 0.
         /// </summary>
         public int ChipState { get; private set; }
+
+        /// <summary>
+        /// The SDK client whose scan asked for this state; null for a change of the chip.
+        /// </summary>
+        public int? ClientId { get; set; }
     }
 }

@@ -45,7 +45,8 @@ namespace SeldaVia.IO
         }
 
         /// <summary>
-        /// Sends the current state of every input and ADC channel again, from the last poll.
+        /// Sends the current state of every input and ADC channel again, from the last poll, for
+        /// the SDK client given (null: for everyone).
         /// </summary>
         public override void ScanState(int? clientId = null)
         {
@@ -60,7 +61,7 @@ namespace SeldaVia.IO
             }
             foreach (var state in states)
             {
-                this.Report(state.Key, null, state.Value);
+                this.Report(state.Key, null, state.Value, clientId);
             }
         }
 
@@ -149,14 +150,14 @@ namespace SeldaVia.IO
         /// Raises the events of one chip: the value of an ADC chip; the chip state and each input
         /// that differs from the previous lines for an input chip, every input when there is none.
         /// </summary>
-        private void Report(int chip, int? previous, int value)
+        private void Report(int chip, int? previous, int value, int? clientId = null)
         {
             if (this.Device.IsADCChip(chip))
             {
-                this.OnInputChangeStateEvent(new InputChangeStateEventArgs(this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, value));
+                this.OnInputChangeStateEvent(new InputChangeStateEventArgs(this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, value) { ClientId = clientId });
                 return;
             }
-            this.OnChipChangeStateEvent(new ChipChangeStateEventArgs(this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, value));
+            this.OnChipChangeStateEvent(new ChipChangeStateEventArgs(this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, value) { ClientId = clientId });
             var section = chip - 64 < this._chipIndex.Length ? this._chipIndex[chip - 64] : (chip - 64) / 2;
             for (var bit = 0; bit < this._inputsPerChip; bit++)
             {
@@ -165,7 +166,7 @@ namespace SeldaVia.IO
                 {
                     // An input that is on pulls its line low.
                     this.OnInputChangeStateEvent(new InputChangeStateEventArgs(
-                        this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, section * this._inputsPerChip + bit, (value & mask) == 0));
+                        this.Device, Device.DEFAULT_READ_DEVICE_ADDRESS, chip, section * this._inputsPerChip + bit, (value & mask) == 0) { ClientId = clientId });
                 }
             }
         }

@@ -46,5 +46,10 @@ namespace SeldaVia.IO
         public int InputIndex { get; private set; }
 
         public bool InputState { get; private set; }
+
+        /// <summary>
+        /// The SDK client whose scan asked for this state; null for a change of the input.
+        /// </summary>
+        public int? ClientId { get; set; }
     }
 }
