@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using SeldaVia.AsyncProviders;
 using System.Diagnostics;
 using System.ComponentModel;
 using QLM;

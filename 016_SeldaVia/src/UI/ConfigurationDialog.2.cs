@@ -3,7 +3,6 @@ namespace SeldaVia.UI
 	using Addins;
 	using IO;
 	using Profiler;
-	using Simulator.Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
@@ -48,8 +47,6 @@ namespace SeldaVia.UI
 		private bool mipRight_ConFloorButton = true;
 
 		private bool pedestal_FloodButton = true;
-
-		NORLERIO.Client.Client _client = new NORLERIO.Client.Client();
 
 		/// <summary>
 		/// Builds the settings window: checks the licence, applies the licensed lighting options,
@@ -104,12 +101,12 @@ namespace SeldaVia.UI
 			bool[] LicensedFeatureArray = new System.Collections.BitArray(buffer2).Cast<bool>().ToArray<bool>();
 
 
-			this._mipWorker = XmlConfiguration.Load().Create(DeviceType.MIP, true);
+			this._mipWorker = XmlConfiguration.Load().Create(DeviceType.Mip, true);
 			// Three T-gauge servos on device address 0 of the MIP, one per output index 0 to 2,
 			// each pointing back at the same worker.
 			this._mipWorker.SERVOs = new SERVO[] { 
 				new SERVO() {
-					Device = DeviceType.MIP,
+					Device = DeviceType.Mip,
 					DeviceAddress = 0,
 					Group = "MIP",
 					Name = "[T GAUGE] ACCU PRESS",
@@ -117,7 +114,7 @@ namespace SeldaVia.UI
 					Worker = this._mipWorker
 				}, 
 				new SERVO() {
-					Device = DeviceType.MIP,
+					Device = DeviceType.Mip,
 					DeviceAddress = 0,
 					Group = "MIP",
 					Name = "[T GAUGE] LEFT BRAKE",
@@ -125,7 +122,7 @@ namespace SeldaVia.UI
 					Worker = this._mipWorker
 				}, 
 				new SERVO() {
-					Device = DeviceType.MIP,
+					Device = DeviceType.Mip,
 					DeviceAddress = 0,
 					Group = "MIP",
 					Name = "[T GAUGE] RIGHT BRAKE",
@@ -175,25 +172,24 @@ namespace SeldaVia.UI
 			}
 
 
-			this._mipWorker = XmlConfiguration.Load().Create(DeviceType.MIP, true);
 			this._mipWorker.Start(true);
 
-			this._overheadWorker = XmlConfiguration.Load().Create(DeviceType.PNP, true);
+			this._overheadWorker = XmlConfiguration.Load().Create(DeviceType.Overhead, true);
 			this._overheadWorker.Start(true);
 
-			this._tqWorker = XmlConfiguration.Load().Create(DeviceType.TQMIP, true);
+			this._tqWorker = XmlConfiguration.Load().Create(DeviceType.TQ, true);
 			this._tqWorker.Start(true);
 
-			this._ecamWorker = XmlConfiguration.Load().Create(DeviceType.ECAMYD, true);
+			this._ecamWorker = XmlConfiguration.Load().Create(DeviceType.ECAM, true);
 			this._ecamWorker.Start(true);
 
-			this._glareWorker = XmlConfiguration.Load().Create(DeviceType.GLARE, true);
+			this._glareWorker = XmlConfiguration.Load().Create(DeviceType.Glare, true);
 			this._glareWorker.Start(true);
 
 			this._lowerpedWorker = XmlConfiguration.Load().Create(DeviceType.LOWERPED, true);
 			this._lowerpedWorker.Start(true);
 
-			this._cbWorker = XmlConfiguration.Load().Create(DeviceType.CB, true);
+			this._cbWorker = XmlConfiguration.Load().Create(DeviceType.CBCTRL, true);
 			this._cbWorker.Start(true);
 
 			this._acp3Worker = XmlConfiguration.Load().Create(DeviceType.ACP3, true);

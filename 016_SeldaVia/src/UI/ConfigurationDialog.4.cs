@@ -17,7 +17,6 @@ namespace SeldaVia.UI
     using SyteVia.Broadcaster;
     using SeldaVia.UI;
     using System.IO.Ports;
-    using fsuipcClient;
     using System.Runtime.CompilerServices;
     using System.Resources;
     using System.Security.Cryptography;

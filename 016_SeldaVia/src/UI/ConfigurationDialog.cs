@@ -1,9 +1,6 @@
 using SyteVia.Common;
-using SyteVia.Common.Communication;
 using SyteVia.SDK.Telemetry;
 using SeldaVia.IO;
-using SeldaVia.IOSimDevices;
-using SeldaVia.UI.Diagnostic;
 using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
@@ -24,10 +21,10 @@ namespace SeldaVia.UI
         {
             var deviceType = e.Device.Type;
             // The same chip address means a different control per board type: chip 5 is ENG2 on
-            // STD boards but FLAPS on FLAPS boards. Non-ADC input and unlisted chips are dropped.
+            // TQ boards but FLAPS on LOWERPED boards. Non-ADC input and unlisted chips are dropped.
             switch (deviceType)
             {
-                case DeviceType.STD:
+                case DeviceType.TQ:
                     if (e.IsADC)
                     {
                         switch (e.ChipAddress)
@@ -47,7 +44,7 @@ namespace SeldaVia.UI
                         }
                     }
                 break;
-                case DeviceType.FLAPS:
+                case DeviceType.LOWERPED:
                     if (e.IsADC)
                     {
                         switch (e.ChipAddress)

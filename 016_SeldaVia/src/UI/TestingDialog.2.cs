@@ -127,14 +127,14 @@ namespace SeldaVia.UI
             // same object.
             Configuration = configuration;
 
-            _glareWorker    = configuration.Create(DeviceType.GlareShield, true);
+            _glareWorker    = configuration.Create(DeviceType.Glare, true);
             _pedestalWorker = configuration.Create(DeviceType.Pedestal, true);
             _overheadWorker = configuration.Create(DeviceType.Overhead, true);
             _mcdu1Worker    = Configuration.Create(DeviceType.MCDU1, true);
             _mcdu2Worker    = Configuration.Create(DeviceType.MCDU2, true);
             _md80mcpWorker  = Configuration.Create(DeviceType.MD80MCP, true);
-            _tqWorker       = Configuration.Create(DeviceType.ThrottleQuadrant, true);
-            _mipWorker      = Configuration.Create(DeviceType.MIP, true);
+            _tqWorker       = Configuration.Create(DeviceType.TQ, true);
+            _mipWorker      = Configuration.Create(DeviceType.Mip, true);
             _rmp1Worker     = Configuration.Create(DeviceType.RMP1, true);
             _rmp2Worker     = Configuration.Create(DeviceType.RMP2, true);
             _rmp3Worker     = Configuration.Create(DeviceType.RMP3, true);
@@ -142,7 +142,7 @@ namespace SeldaVia.UI
             _acp2Worker     = Configuration.Create(DeviceType.ACP2, true);
             _acp3Worker     = Configuration.Create(DeviceType.ACP3, true);
             _atcWorker      = Configuration.Create(DeviceType.ATC, true);
-            _lowerpedWorker = Configuration.Create(DeviceType.LowerpedDevice, true);
+            _lowerpedWorker = Configuration.Create(DeviceType.LOWERPED, true);
             _ecamWorker     = Configuration.Create(DeviceType.ECAM, true);
             _refuelWorker   = Configuration.Create(DeviceType.REFUEL, true);
             _clockWorker    = Configuration.Create(DeviceType.CLOCK, true);

@@ -1,7 +1,3 @@
-using SeldaVia.HID;
-using SeldaVia.MODULES.ECAM;
-using SeldaVia.MODULES.ISCS;
-using SeldaVia.MODULES.Lowerped;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

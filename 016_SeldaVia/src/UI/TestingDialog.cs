@@ -3,14 +3,9 @@ using System.ComponentModel;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using SyteVia.HardwareManager;
-using SeldaVia.Common;
 using SeldaVia.Framework;
 using SeldaVia.IO;
 using SyteVia.SDK.Telemetry;
-using SyteVia.SDK.Telemetry.Data.Atr42;
-using SyteVia.SDK.Telemetry.Data.Common;
-using SyteVia.SDK.Telemetry.SimConnect.SDK;
 
 namespace SeldaVia.UI
 {
