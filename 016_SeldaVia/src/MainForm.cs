@@ -380,6 +380,31 @@ namespace SeldaVia
             _debugWindow.BringToFront();
         }
 
+        private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new UI.ConfigurationDialog())
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
+        private void ioTestToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new UI.TestingDialog(_xmlConfiguration))
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var details = new HashSet<DeviceDetails>(_connectedDevices.Select(UsbDeviceScanner.ScanForDevice).Where(d => d != null));
+            using (var dialog = new UI.AboutBox1(details))
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
         #region IModuleParent Members
 
         public void ReportError(IModule module, Exception exception)
