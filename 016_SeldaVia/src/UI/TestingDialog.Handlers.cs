@@ -100,7 +100,7 @@ namespace SeldaVia.UI
             var page = PanelOf(device.Type).page;
             if (page != null)
             {
-                page.Text = connected ? page.Text.Replace("(disconnected)", "(connected)") : page.Text.Replace("(connected)", "(disconnected)");
+                page.Text = connected ? page.Text.Replace("(disconnected)", "(connected)").Replace("(not connected)", "(connected)") : page.Text.Replace("(connected)", "(disconnected)");
             }
         }
 
@@ -119,7 +119,7 @@ namespace SeldaVia.UI
             var panel = PanelOf(e.Device.Type);
             if (e.IsADC)
             {
-                var row = panel.adc?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((ADCChannel)r.Tag).ChipAddress == e.ChipAddress);
+                var row = panel.adc?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (r.Tag as ADCChannel)?.ChipAddress == e.ChipAddress);
                 if (row != null)
                 {
                     row.Cells[1].Value = e.ADCValue;
@@ -167,11 +167,10 @@ namespace SeldaVia.UI
         /// </summary>
         private static void ToggleOutput(DeviceWorker worker, DataGridView grid, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex != 1)
+            if (e.RowIndex < 0 || e.ColumnIndex != 1 || !(grid.Rows[e.RowIndex].Tag is Output output))
             {
                 return;
             }
-            var output = (Output)grid.Rows[e.RowIndex].Tag;
             var on = Convert.ToBoolean(grid.Rows[e.RowIndex].Cells[1].EditedFormattedValue);
             worker?.SetOutputState(output.DeviceAddress, output.Index, on);
         }
@@ -181,11 +180,11 @@ namespace SeldaVia.UI
         /// </summary>
         private static void WriteDisplay(DeviceWorker worker, DataGridView grid, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex != 1)
+            // Rows being added have no display yet: AddDisplays sets the Tag after adding.
+            if (e.RowIndex < 0 || e.ColumnIndex != 1 || !(grid.Rows[e.RowIndex].Tag is Display display))
             {
                 return;
             }
-            var display = (Display)grid.Rows[e.RowIndex].Tag;
             worker?.SetDisplayText(display.Index, Convert.ToString(grid.Rows[e.RowIndex].Cells[1].Value) ?? "");
         }
 
