@@ -20,10 +20,11 @@ namespace SeldaVia.Addins
         private static readonly string SECTION_NAME = "profilerSettings";
         private static AppSettings __instance = null;
         /// <summary>
-        /// The constructor is private, so instances come only from Instance, from Save or from the
-        /// configuration system when it loads the section.
+        /// Instances come from Instance, from Save or from the configuration system when it loads
+        /// or writes the section; the constructor is public because Mono's configuration system
+        /// creates sections through their public constructor.
         /// </summary>
-        private AppSettings() { }
+        public AppSettings() { }
 
         #region options
 
@@ -1024,6 +1025,26 @@ namespace SeldaVia.Addins
         {
             get { return (int)this["taltarioServerPORT"]; }
             set { this["taltarioServerPORT"] = value; }
+        }
+
+        /// <summary>
+        /// Address and port of the FMGS server that the CalveVex module's client connects to.
+        /// </summary>
+        [ConfigurationProperty(
+            "skalarkiServerIP", DefaultValue = "127.0.0.1"
+        )]
+        public string SkalarkiServerIP
+        {
+            get { return (string)this["skalarkiServerIP"]; }
+            set { this["skalarkiServerIP"] = value; }
+        }
+        [ConfigurationProperty(
+            "skalarkiServerPORT", DefaultValue = 8888
+        )]
+        public int SkalarkiServerPORT
+        {
+            get { return (int)this["skalarkiServerPORT"]; }
+            set { this["skalarkiServerPORT"] = value; }
         }
 
         /// <summary>
@@ -2309,6 +2330,8 @@ namespace SeldaVia.Addins
             // unchanged.
             section.TaltarioServerIP = TaltarioServerIP;
             section.TaltarioServerPORT = TaltarioServerPORT;
+            section.SkalarkiServerIP = SkalarkiServerIP;
+            section.SkalarkiServerPORT = SkalarkiServerPORT;
             section.TqADC1 = TqADC1;
             section.TqADC2 = TqADC2;
             section.TqADC3 = TqADC3;
