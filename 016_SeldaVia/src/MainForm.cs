@@ -58,6 +58,7 @@ namespace SeldaVia
         {
             _xmlConfiguration = XmlConfiguration.Load();
             LoadModules(modulesFolder);
+            StartServer();
             try
             {
                 UsbDeviceNotification.RegisterDeviceNotification(Handle);
@@ -175,6 +176,7 @@ namespace SeldaVia
             toolStripStatusLabelPanels.Text = _connectedDevices.Count == 0
                 ? "Panels: none"
                 : string.Format("Panels: {0} connected", _connectedDevices.Count);
+            AttachPanelsToServer();
         }
 
         /// <summary>
@@ -204,6 +206,7 @@ namespace SeldaVia
         internal Thread RunProfile(Profile profile)
         {
             StopProfile();
+            _sdkRunner?.ReleasePanels();
             try
             {
                 profile.Reload();
@@ -222,6 +225,7 @@ namespace SeldaVia
                 if (profile.Working)
                 {
                     SetProfileStatus(string.Format("Profile: {0} running", profile.Name));
+                    OnUi(AttachPanelsToServer);
                 }
             });
             _profileThread.IsBackground = true;
@@ -253,6 +257,7 @@ namespace SeldaVia
                 HardwareMonitor.Local[device] = null;
             }
             SetProfileStatus(string.Format("Profile: {0} stopped", profile.Name));
+            AttachPanelsToServer();
         }
 
         private void SetProfileStatus(string text)
@@ -280,6 +285,7 @@ namespace SeldaVia
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             timerPanels.Stop();
+            StopServer();
             StopProfile();
             _fsuipcConnector.Stop();
             foreach (var worker in HardwareMonitor.Local)
