@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using SeldaVia.Addins;
 using SeldaVia.IO;
 using SeldaVia.Profiler;
@@ -108,8 +109,14 @@ namespace SeldaVia
         /// </summary>
         public void Stop()
         {
-            _endpoint?.Stop();
+            var endpoint = _endpoint;
             _endpoint = null;
+            if (endpoint != null)
+            {
+                // Stop waits for the clients to go; on the thread pool, so that the server's awaits
+                // do not need the window's message loop.
+                Task.Run(() => endpoint.Stop()).Wait();
+            }
             ReleasePanels();
             lock (_lock)
             {
@@ -240,7 +247,8 @@ namespace SeldaVia
         private static void SendConnection(SeldaVia.IO.DeviceType device, bool connected)
         {
             TLS.SendTraceTag(0, Category.SDKHardwareRunner, Verbosity.Info, "{0} connected: {1}", device, connected);
-            EventBroadcaster.SendHardwareStateToClientsAsync(new[] { Tuple.Create((SyteVia.SDK.DeviceType)device, connected) }).NoWarning();
+            // On the thread pool: the server's awaits must not wait for the window's message loop.
+            Task.Run(() => EventBroadcaster.SendHardwareStateToClientsAsync(new[] { Tuple.Create((SyteVia.SDK.DeviceType)device, connected) })).NoWarning();
         }
 
         /// <summary>
