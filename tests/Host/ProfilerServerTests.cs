@@ -52,13 +52,15 @@ namespace SeldaVia.Tests.Host
         }
 
         /// <summary>
-        /// A connected client made on the thread pool, so its events come on the thread pool; it
-        /// records the events and the panels' connections it is told.
+        /// A connected client made without a synchronization context, so its events come on the
+        /// thread pool; it records the events and the panels' connections it is told.
         /// </summary>
         private EventClient Connect(BlockingCollection<IOEvent> events, BlockingCollection<Tuple<SyteVia.SDK.DeviceType, bool>> panels = null)
         {
             var client = Task.Run(() =>
             {
+                // A pool thread keeps the context of a window made on it by an earlier test.
+                SynchronizationContext.SetSynchronizationContext(null);
                 var c = new EventClient((e, s) => events.Add(e));
                 if (panels != null)
                 {
