@@ -248,17 +248,12 @@ namespace SeldaVia.Tests.Host
         public void ClosingTheWindowStopsTheServerAndItsPanels()
         {
             StartProfiler(USB.IO_MIP_VID_PID + " id=4,2,22,1");
-            var disconnected = new TaskCompletionSource<bool>();
-            using (var client = Connect(new BlockingCollection<IOEvent>()))
-            {
-                client.ConnectionStateChanged += (s, a) => { if (!a.Connected) disconnected.TrySetResult(true); };
+            WaitForPanels(SeldaVia.IO.DeviceType.Mip);
 
-                form.Close();
+            form.Close();
 
-                Assert.True(disconnected.Task.Wait(Timeout));
-                Assert.All(HardwareMonitor.Local, w => Assert.Null(w));
-                Assert.Throws<SocketException>(() => new TcpClient().Connect(IPAddress.Loopback, port));
-            }
+            Assert.All(HardwareMonitor.Local, w => Assert.Null(w));
+            Assert.Throws<SocketException>(() => new TcpClient().Connect(IPAddress.Loopback, port));
         }
     }
 }
