@@ -84,7 +84,6 @@ namespace SeldaVia.UI
 			{
 				worker.DeviceChangeStateEvent += this._worker_DeviceChangeStateEvent;
 				worker.InputChangeStateEvent += this._worker_InputChangeStateEvent;
-				worker.Start(true);
 			}
 			this.Flaps_SetUpValue.Text = AppSettings.Instance.Flaps_SetUpValue.ToString();
 			this.Flaps_Set1Value.Text = AppSettings.Instance.Flaps_Set1Value.ToString();
@@ -683,9 +682,8 @@ namespace SeldaVia.UI
 
 		private void TQLever1_groupBox_Enter(object sender, EventArgs e)
 		{
-			// Entering the group box starts nothing; the lever's live value arrives through
-			// _worker_InputChangeStateEvent.
-			this.TQLever1_CurrentValue.Focus();
+			// Entering the group box starts nothing: the lever's live value arrives through
+			// _worker_InputChangeStateEvent whether the group has the focus or not.
 		}
 
 		#endregion
