@@ -94,9 +94,16 @@ namespace SeldaVia.Tests.CalveVex
             {
                 Assert.Equal("Client connected", NextServerLine("Client"));
 
-                module.ExecuteFunction("SW_MCDU_CLR", new object[] { true });
+                // The client takes its writer a moment after it connects; until then a switch
+                // goes nowhere.
+                string line = null;
+                for (int i = 0; i < 20 && line == null; i++)
+                {
+                    module.ExecuteFunction("SW_MCDU_CLR", new object[] { true });
+                    serverLines.TryTake(out line, 500);
+                }
+                Assert.Equal("SWITCH 0 1", line);
                 module.ExecuteFunction("DATA_XPDR", new object[] { 7000 });
-                Assert.Equal("SWITCH 0 1", NextServerLine("SWITCH"));
                 Assert.Equal("SWITCH -39 7000", NextServerLine("SWITCH"));
 
                 server.StandardInput.WriteLine("TEXT 7 NAV 12.3");
