@@ -1,4 +1,3 @@
-using Taltario.Common;
 using SyteVia.EventRegistration;
 using SyteVia.HardwareManager;
 using SyteVia.SDK;
