@@ -323,7 +323,7 @@ namespace SyteVia.EventRegistration
 				var switchEvent = e as SDK.SwitchEventDescriptor;
 				if (switchEvent != null)
 				{
-					if (e.Device == SDK.DeviceType.ID1616)
+					if (e.Device == SDK.DeviceType.CBCTRL)
 					{
 						// Breaker switches are matched by output index: the client gives a relay
 						// index and the subscription is stored under the first configured input
@@ -364,9 +364,9 @@ namespace SyteVia.EventRegistration
 								activeEncoders.Add(da, new List<SDK.EncoderWrapper>());
 							}
 
-							// With the FCU2017 setting, every SIOEX encoder is decoded as ID44
+							// With the FCU2017 setting, every Glare (FCU) encoder is decoded as ID44
 							// whatever type the client asked for.
-							var encoderType = SyteVia.Common.SettingsObject.Instance.FCU2017 && encoderEvent.Device == SDK.DeviceType.SIOEX ?
+							var encoderType = SyteVia.Common.SettingsObject.Instance.FCU2017 && encoderEvent.Device == SDK.DeviceType.Glare ?
 									SDK.EncoderType.ID44 : encoderEvent.EncoderType;
 
 							var current = new SDK.EncoderWrapper()
