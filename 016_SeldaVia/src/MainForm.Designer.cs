@@ -59,10 +59,17 @@ namespace SeldaVia
             this.toolStripStatusLabelPanels = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabelProfile = new System.Windows.Forms.ToolStripStatusLabel();
             this.timerPanels = new System.Windows.Forms.Timer(this.components);
+            this.groupBoxItems = new System.Windows.Forms.GroupBox();
+            this.tabControlItems = new System.Windows.Forms.TabControl();
+            this.eventCtrlOn = new SeldaVia.UI.EventCtrl();
+            this.eventCtrlOff = new SeldaVia.UI.EventCtrl();
+            this.buttonSaveProfile = new System.Windows.Forms.Button();
+            this.buttonAddServo = new System.Windows.Forms.Button();
             this.menuStrip.SuspendLayout();
             this.groupBoxProfiles.SuspendLayout();
             this.groupBoxPanels.SuspendLayout();
             this.statusStrip.SuspendLayout();
+            this.groupBoxItems.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip
@@ -174,6 +181,7 @@ namespace SeldaVia
             this.listBoxProfiles.Size = new System.Drawing.Size(238, 264);
             this.listBoxProfiles.TabIndex = 0;
             this.listBoxProfiles.DoubleClick += new System.EventHandler(this.buttonRun_Click);
+            this.listBoxProfiles.SelectedIndexChanged += new System.EventHandler(this.listBoxProfiles_SelectedIndexChanged);
             // 
             // buttonRun
             // 
@@ -304,17 +312,87 @@ namespace SeldaVia
             this.timerPanels.Interval = 2000;
             this.timerPanels.Tick += new System.EventHandler(this.timerPanels_Tick);
             // 
+            // groupBoxItems
+            // 
+            this.groupBoxItems.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBoxItems.Controls.Add(this.tabControlItems);
+            this.groupBoxItems.Controls.Add(this.eventCtrlOn);
+            this.groupBoxItems.Controls.Add(this.eventCtrlOff);
+            this.groupBoxItems.Controls.Add(this.buttonSaveProfile);
+            this.groupBoxItems.Location = new System.Drawing.Point(12, 362);
+            this.groupBoxItems.Name = "groupBoxItems";
+            this.groupBoxItems.Size = new System.Drawing.Size(660, 310);
+            this.groupBoxItems.TabIndex = 4;
+            this.groupBoxItems.TabStop = false;
+            this.groupBoxItems.Text = "Items";
+            // 
+            // tabControlItems
+            // 
+            this.tabControlItems.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControlItems.Location = new System.Drawing.Point(6, 19);
+            this.tabControlItems.Name = "tabControlItems";
+            this.tabControlItems.SelectedIndex = 0;
+            this.tabControlItems.Size = new System.Drawing.Size(352, 285);
+            this.tabControlItems.TabIndex = 0;
+            // 
+            // eventCtrlOn
+            // 
+            this.eventCtrlOn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.eventCtrlOn.Caption = "Event";
+            this.eventCtrlOn.Location = new System.Drawing.Point(364, 19);
+            this.eventCtrlOn.Name = "eventCtrlOn";
+            this.eventCtrlOn.Size = new System.Drawing.Size(290, 130);
+            this.eventCtrlOn.TabIndex = 1;
+            this.eventCtrlOn.ModuleChangedEvent += new System.EventHandler<SeldaVia.UI.EventCtrl.ChangeModuleOrEventEventArgs>(this.eventCtrl_Changed);
+            this.eventCtrlOn.EventChangedEvent += new System.EventHandler<SeldaVia.UI.EventCtrl.ChangeModuleOrEventEventArgs>(this.eventCtrl_Changed);
+            // 
+            // eventCtrlOff
+            // 
+            this.eventCtrlOff.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.eventCtrlOff.Caption = "Event off";
+            this.eventCtrlOff.Location = new System.Drawing.Point(364, 148);
+            this.eventCtrlOff.Name = "eventCtrlOff";
+            this.eventCtrlOff.Size = new System.Drawing.Size(290, 125);
+            this.eventCtrlOff.TabIndex = 2;
+            this.eventCtrlOff.ModuleChangedEvent += new System.EventHandler<SeldaVia.UI.EventCtrl.ChangeModuleOrEventEventArgs>(this.eventCtrl_Changed);
+            this.eventCtrlOff.EventChangedEvent += new System.EventHandler<SeldaVia.UI.EventCtrl.ChangeModuleOrEventEventArgs>(this.eventCtrl_Changed);
+            // 
+            // buttonSaveProfile
+            // 
+            this.buttonSaveProfile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonSaveProfile.Location = new System.Drawing.Point(579, 281);
+            this.buttonSaveProfile.Name = "buttonSaveProfile";
+            this.buttonSaveProfile.Size = new System.Drawing.Size(75, 23);
+            this.buttonSaveProfile.TabIndex = 3;
+            this.buttonSaveProfile.Text = "Save";
+            this.buttonSaveProfile.UseVisualStyleBackColor = true;
+            this.buttonSaveProfile.Click += new System.EventHandler(this.buttonSaveProfile_Click);
+            // 
+            // buttonAddServo
+            // 
+            this.buttonAddServo.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.buttonAddServo.Name = "buttonAddServo";
+            this.buttonAddServo.Size = new System.Drawing.Size(75, 23);
+            this.buttonAddServo.TabIndex = 1;
+            this.buttonAddServo.Text = "Add servo...";
+            this.buttonAddServo.UseVisualStyleBackColor = true;
+            this.buttonAddServo.Click += new System.EventHandler(this.buttonAddServo_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(684, 386);
+            this.ClientSize = new System.Drawing.Size(684, 696);
+            this.Controls.Add(this.groupBoxItems);
             this.Controls.Add(this.groupBoxPanels);
             this.Controls.Add(this.groupBoxProfiles);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.menuStrip);
             this.MainMenuStrip = this.menuStrip;
-            this.MinimumSize = new System.Drawing.Size(560, 300);
+            this.MinimumSize = new System.Drawing.Size(560, 610);
             this.Name = "MainForm";
             this.Text = "SyteVia Profiler 5.1";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
@@ -325,6 +403,7 @@ namespace SeldaVia
             this.groupBoxPanels.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
+            this.groupBoxItems.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -362,5 +441,11 @@ namespace SeldaVia
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelPanels;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelProfile;
         private System.Windows.Forms.Timer timerPanels;
+        private System.Windows.Forms.GroupBox groupBoxItems;
+        private System.Windows.Forms.TabControl tabControlItems;
+        private SeldaVia.UI.EventCtrl eventCtrlOn;
+        private SeldaVia.UI.EventCtrl eventCtrlOff;
+        private System.Windows.Forms.Button buttonSaveProfile;
+        private System.Windows.Forms.Button buttonAddServo;
     }
 }

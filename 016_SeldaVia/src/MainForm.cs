@@ -33,6 +33,7 @@ namespace SeldaVia
         public MainForm()
         {
             InitializeComponent();
+            InitializeItemTabs();
             _fsuipcConnector = new FSUIPCConnector();
             _fsuipcConnector.ConnectionStateChanged += FSUIPCConnector_ConnectionStateChanged;
         }
@@ -215,6 +216,7 @@ namespace SeldaVia
             }
             profile.Init(this, _modules, _xmlConfiguration, new HashSet<TaltarioDevice>(_connectedDevices));
             _runningProfile = profile;
+            ShowItems(profile);
             SetProfileStatus(string.Format("Profile: {0} starting, waiting for the simulator", profile.Name));
             _profileThread = new Thread(() =>
             {

@@ -45,7 +45,7 @@ namespace SeldaVia.UI
             _configuration = configuration;
             _overhead = overhead;
 
-            DeviceComboBox.Items.Add(DeviceType.MIP);
+            DeviceComboBox.Items.Add(DeviceType.Mip);
             DeviceComboBox.Items.Add(DeviceType.Pedestal);
             DeviceComboBox.Items.Add(DeviceType.Overhead);
             DeviceComboBox.SelectedIndex = 0;
@@ -63,8 +63,8 @@ namespace SeldaVia.UI
                     { var obj = _configuration.PedestalDevice; break; }
                 case DeviceType.Overhead:
                     { var obj = _configuration.OverheadDevice; break; }
-                case DeviceType.MIP:
-                    { var obj = _configuration.GlareDevice; break; }
+                case DeviceType.Mip:
+                    { var obj = _configuration.MipDevice; break; }
             }
         }
 
@@ -98,7 +98,7 @@ namespace SeldaVia.UI
                     worker = _pedestal; break;
                 case DeviceType.Overhead:
                     worker = _overhead; break;
-                case DeviceType.MIP:
+                case DeviceType.Mip:
                     worker = _mip; break;
             }
 

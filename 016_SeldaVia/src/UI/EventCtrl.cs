@@ -114,7 +114,7 @@ namespace SeldaVia.UI
             InitializeComponent();
 
             // EventsType must be set before Modules, because the Modules setter filters by it.
-            EventsType = EventType.Action;
+            EventsType = EventType.Simple;
             comboBox1.Items.Clear();
             comboBox1.Items.Add(_noneMod);
             comboBox1.SelectedIndex = 0;

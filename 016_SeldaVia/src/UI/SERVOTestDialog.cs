@@ -28,12 +28,12 @@ namespace SeldaVia.UI
             TestServoLabel.Text = testServo_TrackBar.Value.ToString();
             testServo_TrackBar.RightToLeft = RightToLeft.No;
 
-            // Only ENCODER_TWIN, JB and HID are handled. Any other device, or an OutputIndex
+            // Only Pedestal, Overhead and Mip are handled. Any other device, or an OutputIndex
             // outside 0 to 2, keeps the designer defaults: slider 0 to 150 at 75, Min 150 and Max
             // 200. The settings are left untouched in that case.
             switch (_servo.Device)
             {
-                case DeviceType.ENCODER_TWIN:
+                case DeviceType.Pedestal:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
@@ -76,7 +76,7 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.JB:
+                case DeviceType.Overhead:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
@@ -107,7 +107,7 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.HID:
+                case DeviceType.Mip:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
@@ -207,7 +207,7 @@ namespace SeldaVia.UI
         {
             switch (_servo.Device)
             {
-                case DeviceType.ENCODER_TWIN:
+                case DeviceType.Pedestal:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
@@ -257,11 +257,11 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.JB:
+                case DeviceType.Overhead:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
-                            // Same steps as the ENCODER_TWIN accumulator branch: store the minimum
+                            // Same steps as the Pedestal accumulator branch: store the minimum
                             // and range, then zero the slider and servo.
                             testServo_TrackBar.Maximum = (int)(MaxUpDown.Value - MinUpDown.Value);
                             AppSettings.Instance.SdktgaugeACCUmin = (int)MinUpDown.Value; 
@@ -291,11 +291,11 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.HID:
+                case DeviceType.Mip:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
-                            // Same steps as the ENCODER_TWIN accumulator branch: store the minimum
+                            // Same steps as the Pedestal accumulator branch: store the minimum
                             // and range, then zero the slider and servo.
                             testServo_TrackBar.Maximum = (int)(MaxUpDown.Value - MinUpDown.Value);
                             AppSettings.Instance.SdktgaugeACCUmin = (int)MinUpDown.Value;
@@ -335,7 +335,7 @@ namespace SeldaVia.UI
         {
             switch (_servo.Device)
             {
-                case DeviceType.ENCODER_TWIN:
+                case DeviceType.Pedestal:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
@@ -378,11 +378,11 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.JB:
+                case DeviceType.Overhead:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
-                            // Same steps as the ENCODER_TWIN accumulator branch: store the maximum
+                            // Same steps as the Pedestal accumulator branch: store the maximum
                             // and range, then move to full scale.
                             testServo_TrackBar.Maximum = (int)(MaxUpDown.Value - MinUpDown.Value);
                             AppSettings.Instance.SdktgaugeACCUmax = (int)MaxUpDown.Value;
@@ -414,11 +414,11 @@ namespace SeldaVia.UI
                     }
                     break;
 
-                case DeviceType.HID:
+                case DeviceType.Mip:
                     switch (_servo.OutputIndex)
                     {
                         case 0:
-                            // Same steps as the ENCODER_TWIN accumulator branch: store the maximum
+                            // Same steps as the Pedestal accumulator branch: store the maximum
                             // and range, then move to full scale.
                             testServo_TrackBar.Maximum = (int)(MaxUpDown.Value - MinUpDown.Value);
                             AppSettings.Instance.SdktgaugeACCUmax = (int)MaxUpDown.Value;
