@@ -22,6 +22,7 @@ namespace SeldaVia.UI
             VersionLabel.Text = module.Version?.ToString();
             DescriptionTextBox.Text = module.Description;
 
+            FunctionsListView.BeginUpdate();
             foreach (ModuleFunction function in module.Functions ?? new ModuleFunction[0])
                 FunctionsListView.Items.Add(new ListViewItem(new[]
                 {
@@ -30,9 +31,12 @@ namespace SeldaVia.UI
                     string.Join(", ", (function.Parameters ?? new FunctionParameter[0]).Select(p => p.Name + " (" + p.Type + ")")),
                     function.Description
                 }));
+            FunctionsListView.EndUpdate();
 
+            EventsListView.BeginUpdate();
             foreach (ModuleEvent even in module.Events ?? new ModuleEvent[0])
                 EventsListView.Items.Add(new ListViewItem(new[] { even.Name, even.Type.ToString(), even.Description }));
+            EventsListView.EndUpdate();
         }
     }
 }
