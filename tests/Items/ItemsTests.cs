@@ -165,6 +165,7 @@ namespace SeldaVia.Tests.Items
                 var saved = XDocument.Load(file).Descendants("outputsGroup").First(g => (string)g.Attribute("name") == "Caution light");
                 Assert.Equal(("Gauges", "LIGHT_ON"), ((string)saved.Element("on").Attribute("module"), (string)saved.Element("on").Attribute("event")));
                 Assert.Equal(("Gauges", "LIGHT_OFF"), ((string)saved.Element("off").Attribute("module"), (string)saved.Element("off").Attribute("event")));
+                form.Close();
             }
         }
 
@@ -254,7 +255,7 @@ namespace SeldaVia.Tests.Items
                 }
                 finally
                 {
-                    form.StopProfile();
+                    form.Close();
                 }
             }
         }
