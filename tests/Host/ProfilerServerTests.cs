@@ -36,31 +36,11 @@ namespace SeldaVia.Tests.Host
         }
 
         /// <summary>
-        /// Writes the boards file; the stand-in may be reading it at that moment (Mono emulates the
-        /// file sharing), so a refused write is tried again.
-        /// </summary>
-        private void WriteBoards(params string[] boards)
-        {
-            for (var attempt = 1; ; attempt++)
-            {
-                try
-                {
-                    env.WritePanels(boards);
-                    return;
-                }
-                catch (IOException) when (attempt < 20)
-                {
-                    Thread.Sleep(10);
-                }
-            }
-        }
-
-        /// <summary>
         /// Starts the main window, without modules, on the boards given and a free port.
         /// </summary>
         private void StartProfiler(params string[] boards)
         {
-            WriteBoards(boards);
+            env.WritePanels(boards);
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -156,7 +136,7 @@ namespace SeldaVia.Tests.Host
                 WaitForSubscription(Switches.MIP.ANTISKID);
 
                 // Input 5 of the MIP: the SDK's anti-skid switch.
-                WriteBoards(USB.IO_MIP_VID_PID + " id=4,2,22,1 65:5");
+                env.WritePanels(USB.IO_MIP_VID_PID + " id=4,2,22,1 65:5");
 
                 Assert.True(events.TryTake(out var e, Timeout));
                 Assert.Equal((Event.ANTISKID, Group.MIP, true), (e.Event, e.Group, BitConverter.ToBoolean(e.Value, 0)));
@@ -193,10 +173,10 @@ namespace SeldaVia.Tests.Host
             {
                 WaitFor(panels, SyteVia.SDK.DeviceType.Mip, true);
 
-                WriteBoards();
+                env.WritePanels();
                 WaitFor(panels, SyteVia.SDK.DeviceType.Mip, false);
 
-                WriteBoards(USB.IO_MIP_VID_PID + " id=4,2,22,1");
+                env.WritePanels(USB.IO_MIP_VID_PID + " id=4,2,22,1");
                 WaitFor(panels, SyteVia.SDK.DeviceType.Mip, true);
             }
         }
@@ -245,7 +225,7 @@ namespace SeldaVia.Tests.Host
                 WaitForSubscription(Switches.MIP.ANTISKID);
 
                 // Input 20 of the MIP, bit 4 of its second input chip, is the profile's anti-skid.
-                WriteBoards(USB.IO_MIP_VID_PID + " id=4,2,22,1 67:4");
+                env.WritePanels(USB.IO_MIP_VID_PID + " id=4,2,22,1 67:4");
 
                 Assert.True(events.TryTake(out var e, Timeout));
                 Assert.Equal((Event.ANTISKID, true), (e.Event, BitConverter.ToBoolean(e.Value, 0)));
