@@ -122,7 +122,11 @@ namespace FSUIPC
                 return;
             memory.Clear();
             lines.Clear();
-            foreach (var raw in File.ReadAllLines(file))
+            // Read with every sharing allowed, so that whoever edits the file is never refused.
+            string[] text;
+            using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
+                text = reader.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            foreach (var raw in text)
             {
                 var line = raw.Trim();
                 int eq = line.IndexOf('=');

@@ -334,7 +334,11 @@ namespace SeldaVia.IO
             string[] lines;
             try
             {
-                lines = File.ReadAllLines(file);
+                // Read with every sharing allowed, so that whoever edits the file is never refused.
+                using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
+                {
+                    lines = reader.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+                }
             }
             catch (IOException)
             {

@@ -189,7 +189,9 @@ namespace Microsoft.FlightSimulator.SimConnect
             string read;
             try
             {
-                read = File.ReadAllText(file);
+                // Read with every sharing allowed, so that whoever edits the file is never refused.
+                using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
+                    read = reader.ReadToEnd();
             }
             catch (IOException)
             {
