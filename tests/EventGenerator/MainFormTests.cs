@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -93,14 +94,32 @@ namespace SeldaVia.Tests.EventGenerator
             }
         }
 
+        /// <summary>
+        /// Runs the test with the form made on this thread, and with this thread's own context:
+        /// Mono's WindowsFormsSynchronizationContext posts to one control of the whole process, made
+        /// on the thread that made the process's first control (often another test's thread pool
+        /// thread), where nothing pumps it; the form's context posts to the form, as the program's
+        /// single UI thread does.
+        /// </summary>
         private static void WithForm(Action<EventGeneratorForm> test)
         {
             var previous = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+            var context = new FormContext();
+            var settings = SyteVia.SDK.EventGenerator.Properties.Settings.Default;
+            var port = settings.ServerPort;
+            // A free port in place of the configured one, which another run on this machine may hold.
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            settings["ServerPort"] = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(context);
             try
             {
                 using (var form = new EventGeneratorForm())
                 {
+                    context.Form = form;
                     var handle = form.Handle;
                     test(form);
                 }
@@ -108,7 +127,35 @@ namespace SeldaVia.Tests.EventGenerator
             finally
             {
                 HardwareEventManager.Local.OnResolvedEvent = null;
+                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+                settings["ServerPort"] = port;
                 SynchronizationContext.SetSynchronizationContext(previous);
+            }
+        }
+
+        /// <summary>
+        /// Posts to the form's thread through its message queue; once the form is gone, to the
+        /// thread pool.
+        /// </summary>
+        private sealed class FormContext : SynchronizationContext
+        {
+            public Control Form;
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                try
+                {
+                    Form.BeginInvoke(d, state);
+                }
+                catch (InvalidOperationException)
+                {
+                    base.Post(d, state);
+                }
+            }
+
+            public override SynchronizationContext CreateCopy()
+            {
+                return this;
             }
         }
 
