@@ -45,12 +45,23 @@ namespace SeldaVia.Tests.Profiler
         }
 
         /// <summary>
-        /// Writes the panels file so that the stand-in sees a change even within the same second.
+        /// Writes the panels file so that the stand-in sees a change even within the same second,
+        /// and at once: written beside it and renamed over it, so that a worker polling meanwhile
+        /// reads neither a half-written file (its boards gone for a moment) nor a file held open.
         /// </summary>
         public void WritePanels(params string[] lines)
         {
-            File.WriteAllLines(PanelsFile, lines);
-            File.SetLastWriteTimeUtc(PanelsFile, DateTime.UtcNow.AddSeconds(++writes));
+            var written = PanelsFile + ".new";
+            File.WriteAllLines(written, lines);
+            File.SetLastWriteTimeUtc(written, DateTime.UtcNow.AddSeconds(++writes));
+            if (File.Exists(PanelsFile))
+            {
+                File.Replace(written, PanelsFile, null);
+            }
+            else
+            {
+                File.Move(written, PanelsFile);
+            }
         }
 
         private int writes;
