@@ -33,6 +33,7 @@ namespace SeldaVia
         public MainForm()
         {
             InitializeComponent();
+            InitializeItemTabs();
             _fsuipcConnector = new FSUIPCConnector();
             _fsuipcConnector.ConnectionStateChanged += FSUIPCConnector_ConnectionStateChanged;
         }
@@ -58,6 +59,7 @@ namespace SeldaVia
         {
             _xmlConfiguration = XmlConfiguration.Load();
             LoadModules(modulesFolder);
+            StartServer();
             try
             {
                 UsbDeviceNotification.RegisterDeviceNotification(Handle);
@@ -175,6 +177,7 @@ namespace SeldaVia
             toolStripStatusLabelPanels.Text = _connectedDevices.Count == 0
                 ? "Panels: none"
                 : string.Format("Panels: {0} connected", _connectedDevices.Count);
+            AttachPanelsToServer();
         }
 
         /// <summary>
@@ -204,6 +207,7 @@ namespace SeldaVia
         internal Thread RunProfile(Profile profile)
         {
             StopProfile();
+            _sdkRunner?.ReleasePanels();
             try
             {
                 profile.Reload();
@@ -215,6 +219,7 @@ namespace SeldaVia
             }
             profile.Init(this, _modules, _xmlConfiguration, new HashSet<TaltarioDevice>(_connectedDevices));
             _runningProfile = profile;
+            ShowItems(profile);
             SetProfileStatus(string.Format("Profile: {0} starting, waiting for the simulator", profile.Name));
             _profileThread = new Thread(() =>
             {
@@ -222,6 +227,7 @@ namespace SeldaVia
                 if (profile.Working)
                 {
                     SetProfileStatus(string.Format("Profile: {0} running", profile.Name));
+                    OnUi(AttachPanelsToServer);
                 }
             });
             _profileThread.IsBackground = true;
@@ -253,6 +259,7 @@ namespace SeldaVia
                 HardwareMonitor.Local[device] = null;
             }
             SetProfileStatus(string.Format("Profile: {0} stopped", profile.Name));
+            AttachPanelsToServer();
         }
 
         private void SetProfileStatus(string text)
@@ -280,6 +287,7 @@ namespace SeldaVia
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             timerPanels.Stop();
+            StopServer();
             StopProfile();
             _fsuipcConnector.Stop();
             foreach (var worker in HardwareMonitor.Local)
