@@ -1,13 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using FSUIPC;
 using SeldaVia.Framework;
-using SeldaVia.IO;
 using Xunit;
 using Module = global::ASTAirbus.ASTAirbus;
 
@@ -24,8 +21,8 @@ namespace SeldaVia.Tests.ASTAirbus
         private const string BAT1_OFF_ON = "[OVERHEAD] BAT1 OFF LED ON";
 
         private readonly string file = Path.Combine(Path.GetTempPath(), "ast-" + Guid.NewGuid() + ".txt");
-        private readonly Parent parent = new Parent();
-        private readonly Processor processor = new Processor();
+        private readonly RecordingParent parent = new RecordingParent();
+        private readonly FSUIPCConnector processor = new FSUIPCConnector();
         private Module module;
 
         public ASTAirbusTests()
@@ -37,6 +34,7 @@ namespace SeldaVia.Tests.ASTAirbus
         public void Dispose()
         {
             module?.Stop();
+            processor.Stop();
             FSUIPCConnection.Close();
             File.Delete(file);
         }
@@ -45,6 +43,7 @@ namespace SeldaVia.Tests.ASTAirbus
         public void AnLedBitFiresItsOnEventOnceAfterStartFireEventsAndItsOffEventWhenCleared()
         {
             Simulator("0x4640=02");
+            Connect();
             module = new Module(processor);
             module.Load(parent);
             string[] events = { BAT1_FAULT_ON, BAT1_FAULT_OFF, BAT1_OFF_ON };
@@ -53,16 +52,16 @@ namespace SeldaVia.Tests.ASTAirbus
             module.Start(new string[0], events);
             AssertReady();
             Thread.Sleep(200);
-            Assert.Empty(parent.Fired);
+            Assert.Empty(parent.Events);
 
             module.StartFireEvents(true);
-            WaitFor(() => parent.Fired.Contains(BAT1_FAULT_ON));
+            Assert.True(parent.WaitFor(e => e.name == BAT1_FAULT_ON));
             Thread.Sleep(200);
             Simulator("0x4640=00");
-            WaitFor(() => parent.Fired.Contains(BAT1_FAULT_OFF));
+            Assert.True(parent.WaitFor(e => e.name == BAT1_FAULT_OFF));
 
-            Assert.Equal(new[] { BAT1_FAULT_ON, BAT1_FAULT_OFF }, parent.Fired);
-            Assert.All(parent.Types, t => Assert.Equal(EventType.Simple, t));
+            Assert.Equal(new[] { BAT1_FAULT_ON, BAT1_FAULT_OFF }, parent.Events.Select(e => e.name).ToArray());
+            Assert.All(parent.Events, e => Assert.Equal(EventType.Simple, e.type));
             Assert.Empty(parent.Errors);
         }
 
@@ -120,6 +119,16 @@ namespace SeldaVia.Tests.ASTAirbus
         [Fact]
         public void WithoutASimulatorStartFailsAndReadyStaysUnset()
         {
+            // The connector has been up and is stopped, and the simulator is gone: the connector's
+            // wait is over, so the module's own open finds no simulator.
+            Simulator("0x4640=00", "0x3124=05");
+            var pinged = new ManualResetEventSlim();
+            processor.ConnectionStateChanged += (s, e) => { if (e.Version == 5) pinged.Set(); };
+            Connect();
+            // Once its ping has read the version, the connector only waits out its ping delay.
+            Assert.True(pinged.Wait(5000));
+            processor.Stop();
+            File.Delete(file);
             module = new Module(processor);
             module.Load(parent);
             var error = Assert.Throws<Exception>(() => module.Start(new string[0], new[] { BAT1_FAULT_ON }));
@@ -132,7 +141,7 @@ namespace SeldaVia.Tests.ASTAirbus
         {
             Simulator("0x4640=00");
             StartModule(BAT1_FAULT_ON, BAT1_FAULT_OFF);
-            WaitFor(() => parent.Fired.Contains(BAT1_FAULT_OFF));
+            Assert.True(parent.WaitFor(e => e.name == BAT1_FAULT_OFF));
             module.ExecuteFunction(Module.FUNCTION_RUDDER_TRIM_LEFT, null);
             WaitFor(() => Control() == 66278);
 
@@ -143,16 +152,25 @@ namespace SeldaVia.Tests.ASTAirbus
             module.ExecuteFunction(Module.FUNCTION_ENCODER_RMP_CS, new object[] { true, true });
 
             Assert.Equal(0, Control());
-            Assert.DoesNotContain(BAT1_FAULT_ON, parent.Fired);
+            Assert.DoesNotContain(parent.Events, e => e.name == BAT1_FAULT_ON);
         }
 
         private void StartModule(params string[] events)
         {
+            Connect();
             module = new Module(processor);
             module.Load(parent);
             module.Start(new string[0], events);
             AssertReady();
             module.StartFireEvents(true);
+        }
+
+        /// <summary>
+        /// What the Profiler does with its connector, with a bounded wait for the simulator's file.
+        /// </summary>
+        private void Connect()
+        {
+            Assert.True(processor.StartAsync().Wait(5000));
         }
 
         private void AssertReady()
@@ -186,80 +204,6 @@ namespace SeldaVia.Tests.ASTAirbus
                 Thread.Sleep(50);
             }
             Assert.True(condition());
-        }
-
-        /// <summary>
-        /// The processor the host hands in, straight onto the FSUIPC client library.
-        /// </summary>
-        private class Processor : IFSUIPCProcessor
-        {
-            public bool Open()
-            {
-                FSUIPCConnection.Open();
-                return true;
-            }
-
-            public void Close(bool force = false) => FSUIPCConnection.Close();
-
-            public void Process() => FSUIPCConnection.Process();
-
-            public void Process(string group) => FSUIPCConnection.Process(group);
-
-            public void Process(IEnumerable<string> groups) => FSUIPCConnection.Process(groups);
-
-            public void DeleteGroup(string group) => FSUIPCConnection.DeleteGroup(group);
-
-            public T Read<T>(int offset, bool suppressReadError = true) => throw new NotSupportedException();
-
-            public Task WaitTask => Task.FromResult(true);
-        }
-
-        /// <summary>
-        /// Records what the module hands its parent.
-        /// </summary>
-        private class Parent : IModuleParent
-        {
-            private readonly object sync = new object();
-            private readonly List<string> fired = new List<string>();
-            private readonly List<EventType> types = new List<EventType>();
-
-            public List<Exception> Errors { get; } = new List<Exception>();
-
-            public string[] Fired
-            {
-                get { lock (sync) return fired.ToArray(); }
-            }
-
-            public EventType[] Types
-            {
-                get { lock (sync) return types.ToArray(); }
-            }
-
-            public void ReportError(IModule module, Exception exception)
-            {
-                lock (sync) Errors.Add(exception);
-            }
-
-            public void FireEvent(IModule module, EventType type, string eventName, object result = null)
-            {
-                lock (sync)
-                {
-                    fired.Add(eventName);
-                    types.Add(type);
-                }
-            }
-
-            public void SetDisplaysBrightness(IModule module, DeviceType device, byte level) { }
-
-            public void ClearAllOutputs(IModule module, DeviceType device) { }
-
-            public void ResetDevice(IModule module, DeviceType device) { }
-
-            public void SetClock(IModule module, DeviceType device, byte time, byte sec, byte min, byte hour, byte day, byte month, byte year) { }
-
-            public void SetServo(DeviceType device, int position) { }
-
-            public void LCDSetBacklight(IModule module, DeviceType device, bool bklt) { }
         }
     }
 }

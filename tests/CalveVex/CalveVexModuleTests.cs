@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using CalveVex;
 using SeldaVia.Addins;
 using SeldaVia.Framework;
-using SeldaVia.IO;
 using Xunit;
 
 namespace SeldaVia.Tests.CalveVex
@@ -33,19 +32,6 @@ namespace SeldaVia.Tests.CalveVex
             public void DeleteGroup(string group) { }
             public T Read<T>(int offset, bool suppressReadError = true) => default(T);
             public Task WaitTask => Task.FromResult(true);
-        }
-
-        private sealed class Parent : IModuleParent
-        {
-            public readonly BlockingCollection<(EventType type, string name, object result)> Events = new BlockingCollection<(EventType, string, object)>();
-            public void ReportError(IModule module, Exception exception) => Events.Add((EventType.Simple, "error", exception));
-            public void FireEvent(IModule module, EventType type, string eventName, object result) => Events.Add((type, eventName, result));
-            public void SetDisplaysBrightness(IModule module, DeviceType device, byte level) { }
-            public void ClearAllOutputs(IModule module, DeviceType device) { }
-            public void ResetDevice(IModule module, DeviceType device) { }
-            public void SetClock(IModule module, DeviceType device, byte time, byte sec, byte min, byte hour, byte day, byte month, byte year) { }
-            public void SetServo(DeviceType device, int position) { }
-            public void LCDSetBacklight(IModule module, DeviceType device, bool bklt) { }
         }
 
         public CalveVexModuleTests()
@@ -85,7 +71,7 @@ namespace SeldaVia.Tests.CalveVex
             AppSettings.Instance.SkalarkiServerIP = "127.0.0.1";
             AppSettings.Instance.SkalarkiServerPORT = port;
             var module = new RENDALIX(new Processor());
-            var parent = new Parent();
+            var parent = new RecordingParent();
             module.Load(parent);
             module.Start(new[] { "SW_MCDU_CLR" }, new[] { RENDALIX.EVENT_DISPLAY_ADIRS });
             Assert.True(module.Ready.WaitAsync().Wait(10000));
@@ -108,15 +94,17 @@ namespace SeldaVia.Tests.CalveVex
 
                 server.StandardInput.WriteLine("TEXT 7 NAV 12.3");
                 server.StandardInput.Flush();
-                Assert.True(parent.Events.TryTake(out var fired, 10000));
-                Assert.Equal((EventType.Display, RENDALIX.EVENT_DISPLAY_ADIRS, (object)"NAV 12.3"), fired);
+                Assert.True(parent.WaitFor(e => true, 10000));
+                var adirs = (EventType.Display, RENDALIX.EVENT_DISPLAY_ADIRS, (object)"NAV 12.3");
+                Assert.Equal(adirs, parent.Events[0]);
 
                 // The same text again is not fired twice.
                 server.StandardInput.WriteLine("TEXT 7 NAV 12.3");
                 server.StandardInput.WriteLine("TEXT 8 R01.5");
                 server.StandardInput.Flush();
-                Assert.True(parent.Events.TryTake(out fired, 10000));
-                Assert.Equal((EventType.Display, RENDALIX.EVENT_DISPLAY_RUDDERTRIM, (object)"R01.5"), fired);
+                Assert.True(parent.WaitFor(EventType.Display, RENDALIX.EVENT_DISPLAY_RUDDERTRIM, "R01.5", 10000));
+                Assert.Equal(new[] { adirs, (EventType.Display, RENDALIX.EVENT_DISPLAY_RUDDERTRIM, (object)"R01.5") }, parent.Events);
+                Assert.Empty(parent.Errors);
             }
             finally
             {

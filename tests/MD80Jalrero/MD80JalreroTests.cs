@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -7,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using FSUIPC;
 using SeldaVia.Framework;
-using SeldaVia.IO;
 using Xunit;
 using Module = MD80Jalrero.MD80Jalrero;
 
@@ -21,56 +19,9 @@ namespace SeldaVia.Tests.MD80Jalrero
     public class MD80JalreroTests : IDisposable
     {
         private readonly string file = Path.Combine(Path.GetTempPath(), "md80-" + Guid.NewGuid().ToString("N") + ".txt");
-        private readonly Parent parent = new Parent();
+        private readonly RecordingParent parent = new RecordingParent();
+        private readonly FSUIPCConnector connector = new FSUIPCConnector();
         private Module module;
-
-        /// <summary>
-        /// The host's processor over the FSUIPC client library, as the Profiler's connector uses it.
-        /// </summary>
-        private sealed class Processor : IFSUIPCProcessor
-        {
-            public bool Open() { FSUIPCConnection.Open(); return true; }
-            public void Close(bool force = false) => FSUIPCConnection.Close();
-            public void Process() => FSUIPCConnection.Process();
-            public void Process(string group) => FSUIPCConnection.Process(group);
-            public void Process(IEnumerable<string> groups) => FSUIPCConnection.Process(groups);
-            public void DeleteGroup(string group) => FSUIPCConnection.DeleteGroup(group);
-            public T Read<T>(int offset, bool suppressReadError = true) => throw new NotSupportedException();
-            public Task WaitTask => Task.FromResult(true);
-        }
-
-        /// <summary>
-        /// Records what the module hands its host.
-        /// </summary>
-        private sealed class Parent : IModuleParent
-        {
-            public readonly List<Tuple<EventType, string, object>> Events = new List<Tuple<EventType, string, object>>();
-            public readonly List<Exception> Errors = new List<Exception>();
-
-            public void ReportError(IModule module, Exception exception) { lock (Errors) Errors.Add(exception); }
-            public void FireEvent(IModule module, EventType type, string eventName, object result = null)
-            {
-                lock (Events) Events.Add(Tuple.Create(type, eventName, result));
-            }
-            public void SetDisplaysBrightness(IModule module, DeviceType device, byte level) { }
-            public void ClearAllOutputs(IModule module, DeviceType device) { }
-            public void ResetDevice(IModule module, DeviceType device) { }
-            public void SetClock(IModule module, DeviceType device, byte time, byte sec, byte min, byte hour, byte day, byte month, byte year) { }
-            public void SetServo(DeviceType device, int position) { }
-            public void LCDSetBacklight(IModule module, DeviceType device, bool bklt) { }
-
-            public bool WaitFor(EventType type, string name, object result = null)
-            {
-                for (int i = 0; i < 100; i++)
-                {
-                    lock (Events)
-                        if (Events.Any(e => e.Item1 == type && e.Item2 == name && Equals(e.Item3, result)))
-                            return true;
-                    Thread.Sleep(50);
-                }
-                return false;
-            }
-        }
 
         public MD80JalreroTests()
         {
@@ -80,6 +31,7 @@ namespace SeldaVia.Tests.MD80Jalrero
         public void Dispose()
         {
             module?.Stop();
+            connector.Stop();
             Thread.Sleep(100);
             FSUIPCConnection.Close();
             FSUIPCConnection.DeleteGroup("MD82Jalrero");
@@ -113,7 +65,8 @@ namespace SeldaVia.Tests.MD80Jalrero
         /// </summary>
         private async Task StartAsync(string[] functions, string[] events)
         {
-            module = new Module(new Processor());
+            Assert.True(connector.StartAsync().Wait(5000));
+            module = new Module(connector);
             module.Load(parent);
             Assert.All(functions, f => Assert.NotNull(Array.Find(module.Functions, o => o.Name == f)));
             Assert.All(events, e => Assert.NotNull(Array.Find(module.Events, o => o.Name == e)));
@@ -183,7 +136,9 @@ namespace SeldaVia.Tests.MD80Jalrero
         [Fact]
         public void WithoutSimulatorStartFailsAndTheModuleIsNotReady()
         {
-            module = new Module(new Processor());
+            // The Profiler starts its connector with no simulator there; it keeps probing.
+            Assert.False(connector.StartAsync().Wait(200));
+            module = new Module(connector);
             module.Load(parent);
 
             var error = Assert.Throws<Exception>(() => module.Start(new string[0], new string[0]));

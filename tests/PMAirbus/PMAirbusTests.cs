@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using FSUIPC;
 using SeldaVia.Framework;
-using SeldaVia.IO;
 using Xunit;
 
 namespace SeldaVia.Tests.PMAirbus
@@ -21,27 +17,32 @@ namespace SeldaVia.Tests.PMAirbus
         private readonly string _file = Path.Combine(Path.GetTempPath(), "pmairbus-" + Guid.NewGuid().ToString("N") + ".txt");
         private readonly string _previous = Environment.GetEnvironmentVariable("STANDIN_FSUIPC");
         private readonly RecordingParent _parent = new RecordingParent();
-        private readonly global::PMAirbus.PMAirbus _module = new global::PMAirbus.PMAirbus(new StandInProcessor());
+        private readonly FSUIPCConnector _connector = new FSUIPCConnector();
+        private readonly global::PMAirbus.PMAirbus _module;
 
         public PMAirbusTests()
         {
             Environment.SetEnvironmentVariable("STANDIN_FSUIPC", _file);
+            _module = new global::PMAirbus.PMAirbus(_connector);
             _module.Load(_parent);
         }
 
         public void Dispose()
         {
             _module.Unload();
+            _connector.Stop();
             FSUIPCConnection.Close();
             Environment.SetEnvironmentVariable("STANDIN_FSUIPC", _previous);
             File.Delete(_file);
         }
 
         /// <summary>
-        /// What the host does: Start with the profile's names, wait for Ready, then fire events.
+        /// What the host does: its connector up, Start with the profile's names, wait for Ready,
+        /// then fire events.
         /// </summary>
         private void Start(params string[] events)
         {
+            Assert.True(_connector.StartAsync().Wait(5000));
             var functions = _module.Functions.Select(f => f.Name).ToArray();
             foreach (var name in events)
                 Assert.Contains(name, _module.Events.Select(e => e.Name));
@@ -75,15 +76,15 @@ namespace SeldaVia.Tests.PMAirbus
             const string off = "[Offset56B1] LED_LTK1_OFF OFF";
             Start(on, off);
             // The first pass sends the state the simulator has.
-            Assert.True(_parent.WaitFor(EventType.EmulationSpecific, off));
+            WaitFor(EventType.EmulationSpecific, off);
 
             File.WriteAllText(_file, "0x56B1=01\n");
-            Assert.True(_parent.WaitFor(EventType.EmulationSpecific, on));
+            WaitFor(EventType.EmulationSpecific, on);
 
             File.WriteAllText(_file, "0x56B1=00\n");
-            Assert.True(_parent.WaitFor(EventType.EmulationSpecific, off));
+            WaitFor(EventType.EmulationSpecific, off);
             // An event the profile does not use is not fired.
-            Assert.DoesNotContain(_parent.Fired, e => e.Item2 == "[Offset56B1] LED_LTK2_OFF OFF");
+            Assert.DoesNotContain(_parent.Events, e => e.name == "[Offset56B1] LED_LTK2_OFF OFF");
         }
 
         [Fact]
@@ -93,22 +94,22 @@ namespace SeldaVia.Tests.PMAirbus
             File.WriteAllText(_file, "0x0330=50 3f\n0x051C=00 00\n");
             var name = global::PMAirbus.PMAirbus.EVENT_DISPLAY_ALTPRESURE_CS;
             Start(name);
-            Assert.True(_parent.WaitFor(EventType.Display, name, "1013"));
+            WaitFor(EventType.Display, name, "1013");
 
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ENCODER_ALTPRESURE_CS, new object[] { true, true });
             Assert.Equal("0x0330=60 3f", Line("0x0330"));
-            Assert.True(_parent.WaitFor(EventType.Display, name, "1014"));
+            WaitFor(EventType.Display, name, "1014");
 
             // inHg selected (1013.25 hPa is 29.92 inHg): a step is 0.01 inHg, written back as hPa
             // times 16.
             File.WriteAllText(_file, "0x0330=54 3f\n0x051C=08 00\n");
-            Assert.True(_parent.WaitFor(EventType.Display, name, (29.92).ToString("00.00")));
+            WaitFor(EventType.Display, name, (29.92).ToString("00.00"));
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ENCODER_ALTPRESURE_CS, new object[] { false, false });
             Assert.Equal((short)(29.91 / 0.02953 * 16), BitConverter.ToInt16(Bytes(Line("0x0330")), 0));
 
             // STD wins over both units.
             File.WriteAllText(_file, "0x0330=50 3f\n0x051C=08 00\n0x66C6=08 00\n");
-            Assert.True(_parent.WaitFor(EventType.Display, name, " std"));
+            WaitFor(EventType.Display, name, " std");
         }
 
         [Fact]
@@ -117,7 +118,7 @@ namespace SeldaVia.Tests.PMAirbus
             File.WriteAllText(_file, "0x0354=00 12\n");
             var name = global::PMAirbus.PMAirbus.EVENT_DISPLAY_XPDR;
             Start(name);
-            Assert.True(_parent.WaitFor(EventType.Display, name, "1200"));
+            WaitFor(EventType.Display, name, "1200");
 
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_XPDR_7, new object[0]);
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_XPDR_0, new object[0]);
@@ -126,7 +127,7 @@ namespace SeldaVia.Tests.PMAirbus
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_XPDR_0, new object[0]);
 
             Assert.Equal("0x0354=00 70", Line("0x0354"));
-            Assert.True(_parent.WaitFor(EventType.Display, name, "7000"));
+            WaitFor(EventType.Display, name, "7000");
         }
 
         [Fact]
@@ -135,10 +136,10 @@ namespace SeldaVia.Tests.PMAirbus
             File.WriteAllText(_file, "0x311A=45 23\n0x311C=50 24\n");
             var name = global::PMAirbus.PMAirbus.EVENT_DISPLAY_RMP1_STBY;
             Start(name);
-            Assert.True(_parent.WaitFor(EventType.Display, name, "123.45"));
+            WaitFor(EventType.Display, name, "123.45");
 
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_RMP1_VHF2, new object[0]);
-            Assert.True(_parent.WaitFor(EventType.Display, name, "124.50"));
+            WaitFor(EventType.Display, name, "124.50");
 
             // The swap is the simulator's COM2 swap control (66444), sent through 0x3110.
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_RMP1_SWAP, new object[0]);
@@ -163,60 +164,35 @@ namespace SeldaVia.Tests.PMAirbus
         [Fact]
         public void WithoutASimulatorStartFailsAndTheModuleIsNotReady()
         {
+            // The connector has been up and is stopped, and the simulator is gone: the connector's
+            // wait is over, so the module's own open finds no simulator.
+            File.WriteAllText(_file, "0x3124=05\n");
+            var pinged = new ManualResetEventSlim();
+            _connector.ConnectionStateChanged += (s, e) => { if (e.Version == 5) pinged.Set(); };
+            Assert.True(_connector.StartAsync().Wait(5000));
+            // Once its ping has read the version, the connector only waits out its ping delay.
+            Assert.True(pinged.Wait(5000));
+            _connector.Stop();
+            File.Delete(_file);
+
             var exception = Assert.Throws<Exception>(() => _module.Start(new string[0], new string[0]));
 
             Assert.Equal("No connection to FSUIPC.", exception.Message);
             Assert.False(_module.Ready.WaitAsync().IsCompleted);
         }
 
+        /// <summary>
+        /// Waits for the event, with no error reported meanwhile.
+        /// </summary>
+        private void WaitFor(EventType type, string name, object result = null)
+        {
+            Assert.True(_parent.WaitFor(type, name, result));
+            Assert.Empty(_parent.Errors);
+        }
+
         private static byte[] Bytes(string line)
         {
             return line.Substring(line.IndexOf('=') + 1).Split(' ').Select(b => Convert.ToByte(b, 16)).ToArray();
-        }
-
-        /// <summary>
-        /// The host's side of the module contract: records the events the module fires.
-        /// </summary>
-        private sealed class RecordingParent : IModuleParent
-        {
-            public readonly ConcurrentQueue<Tuple<EventType, string, object>> Fired = new ConcurrentQueue<Tuple<EventType, string, object>>();
-            public readonly ConcurrentQueue<Exception> Errors = new ConcurrentQueue<Exception>();
-
-            public bool WaitFor(EventType type, string name, object result = null)
-            {
-                for (int i = 0; i < 100; i++)
-                {
-                    if (Fired.Any(e => e.Item1 == type && e.Item2 == name && Equals(e.Item3, result)))
-                        return true;
-                    Assert.Empty(Errors);
-                    Thread.Sleep(50);
-                }
-                return false;
-            }
-
-            public void ReportError(IModule module, Exception exception) { Errors.Enqueue(exception); }
-            public void FireEvent(IModule module, EventType type, string eventName, object result = null) { Fired.Enqueue(Tuple.Create(type, eventName, result)); }
-            public void SetDisplaysBrightness(IModule module, DeviceType device, byte level) { }
-            public void ClearAllOutputs(IModule module, DeviceType device) { }
-            public void ResetDevice(IModule module, DeviceType device) { }
-            public void SetClock(IModule module, DeviceType device, byte time, byte sec, byte min, byte hour, byte day, byte month, byte year) { }
-            public void SetServo(DeviceType device, int position) { }
-            public void LCDSetBacklight(IModule module, DeviceType device, bool bklt) { }
-        }
-
-        /// <summary>
-        /// The host's FSUIPC processor, passed straight to the FSUIPC client library.
-        /// </summary>
-        private sealed class StandInProcessor : IFSUIPCProcessor
-        {
-            public bool Open() { FSUIPCConnection.Open(); return true; }
-            public void Close(bool force = false) { FSUIPCConnection.Close(); }
-            public void Process() { FSUIPCConnection.Process(); }
-            public void Process(string group) { FSUIPCConnection.Process(group); }
-            public void Process(IEnumerable<string> groups) { FSUIPCConnection.Process(groups); }
-            public void DeleteGroup(string group) { FSUIPCConnection.DeleteGroup(group); }
-            public T Read<T>(int offset, bool suppressReadError = true) { throw new NotSupportedException(); }
-            public Task WaitTask => Task.FromResult(0);
         }
     }
 }
