@@ -138,6 +138,11 @@ namespace PMAirbus
                         vsDASHED_current = FCU_Dashed_Display.Value[(int)FCU_Dashed_DisplayBits.VS_DASHED];
                         obs1CS_current = NAV1_OBS1_VALUE.Value;
                         obs1FO_current = NAV1_OBS1_VALUE.Value;
+                        hdg_current = HDGSet.Value;
+                        speed_current = SPDSet.Value;
+                        mach_current = MACHSet.Value;
+                        vs_current = VSSet.Value;
+                        altitude_current = ALTSet.Value * 100;
 
                         // QNH: the simulator holds hectopascals times 16.
                         if (QNH_CS.Value != qnhCS_old || qnhValueCS_flag)

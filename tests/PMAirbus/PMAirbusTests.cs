@@ -88,13 +88,16 @@ namespace SeldaVia.Tests.PMAirbus
         }
 
         [Fact]
-        public void TheBaroKnobStepsTheQnhInItsUnitAndTheWindowShowsIt()
+        public void TheSpeedAndBaroKnobsStepFromTheSimulatorsValuesAndTheWindowShowsTheQnh()
         {
-            // 1013 hPa (times 16), hPa selected (bit 3 of 0x051C clear), not STD.
-            File.WriteAllText(_file, "0x0330=50 3f\n0x051C=00 00\n");
+            // 1013 hPa (times 16), hPa selected (bit 3 of 0x051C clear), not STD; speed 250.
+            File.WriteAllText(_file, "0x0330=50 3f\n0x051C=00 00\n0x07E2=fa 00\n");
             var name = global::PMAirbus.PMAirbus.EVENT_DISPLAY_ALTPRESURE_CS;
             Start(name);
             WaitFor(EventType.Display, name, "1013");
+
+            _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ENCODER_SPD, new object[] { true, true });
+            Assert.Equal("0x07E2=fb 00", Line("0x07E2"));
 
             _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ENCODER_ALTPRESURE_CS, new object[] { true, true });
             Assert.Equal("0x0330=60 3f", Line("0x0330"));
