@@ -160,6 +160,10 @@ namespace SeldaVia.Tests.AlneVik
                     Simulate(FlyByWire, "dc_bus1_is_powered=1;dc_bus2_is_powered=1;sel_altitude_value=1000");
                     Assert.True(first.Receives("outputs Overhead.OVERHEADBACKLIGHT,ECAM.ECAMBACKLIGHT=True"));
                     Assert.True(second.Receives("outputs Overhead.OVERHEADBACKLIGHT,ECAM.ECAMBACKLIGHT=True"));
+                    // A change of aircraft drives the panels with the new set at once.
+                    Simulate(Asobo, "dc_bus1_is_powered=1;dc_bus2_is_powered=1;sel_altitude_value=1000");
+                    Assert.True(first.Receives("outputs Glare.ALTLVLCH,Glare.LAT,Glare.FCUBACKLIGHT=True"));
+                    Assert.True(second.Receives("outputs Glare.ALTLVLCH,Glare.LAT,Glare.FCUBACKLIGHT=True"));
                 }
             }
         }

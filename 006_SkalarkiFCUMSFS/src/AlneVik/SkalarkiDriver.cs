@@ -602,6 +602,8 @@ namespace AlneVik
             aircraftPath = path ?? "";
             aircraftSet = ChooseSet(iniFileValues.overrideAircraftDetection, aircraftPath);
             firstStart = true;
+            // The new set drives the panels with the last frame at once.
+            refresh |= lastFrame.HasValue;
             ShowStatus();
         }
 
