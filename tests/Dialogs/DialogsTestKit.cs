@@ -17,6 +17,27 @@ namespace SeldaVia.Tests.Dialogs
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>
+        /// Brings a grid's tab pages to the front and clicks the middle of one of its cells, as the
+        /// mouse does.
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, int column)
+        {
+            for (Control control = grid; control.Parent != null; control = control.Parent)
+            {
+                if (control is TabPage page)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+            var cell = grid.GetCellDisplayRectangle(column, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+            }
+        }
+
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 10000)
         {
             var watch = Stopwatch.StartNew();

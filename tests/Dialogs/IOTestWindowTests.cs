@@ -56,6 +56,12 @@ namespace SeldaVia.Tests.Dialogs
                 Field<CheckBox>(dialog, "checkBox2").Checked = false;
                 Assert.True(PumpUntil(() => env.ReadOutputs().Contains("output 55.066 = 0x0000")), env.ReadOutputs());
 
+                // A click on the box of the glare shield's first output row switches output 0 on, a second click off.
+                ClickCell(Field<DataGridView>(dialog, "glare_outputs_grid"), 0, 1);
+                Assert.True(PumpUntil(() => env.ReadOutputs().Contains("output 55.064 = 0x0001 on: 0")), env.ReadOutputs());
+                ClickCell(Field<DataGridView>(dialog, "glare_outputs_grid"), 0, 1);
+                Assert.True(PumpUntil(() => !env.ReadOutputs().Contains("output 55.064 = 0x0001 on: 0")), env.ReadOutputs());
+
                 // A text typed into the first display's row lights segments of that display.
                 Field<DataGridView>(dialog, "glare_displays_grid").Rows[0].Cells[1].Value = "8";
                 Assert.True(PumpUntil(() => Regex.IsMatch(env.ReadOutputs(), @"displays = (?!00 )\w\w ")), env.ReadOutputs());

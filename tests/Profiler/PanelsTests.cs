@@ -39,7 +39,7 @@ namespace SeldaVia.Tests.Profiler
         }
 
         [Fact]
-        public async Task AWorkerReportsAChangedInputWritesOutputsAndSeesItsBoardGo()
+        public async Task AWorkerReportsAChangedInputWritesOutputsAndSeesItsBoardGoAndComeBack()
         {
             env.WritePanels(USB.IO_PEDESTAL_VID_PID + " id=1,1,20,1 65:0 1=300");
             var inputs = new BlockingCollection<InputChangeStateEventArgs>();
@@ -69,6 +69,11 @@ namespace SeldaVia.Tests.Profiler
                 env.WritePanels();
                 Assert.True(connections.TryTake(out var stillConnected, 5000));
                 Assert.False(stillConnected);
+
+                // Input 0 went off while the board was away: the board that comes back reports it off.
+                env.WritePanels(USB.IO_PEDESTAL_VID_PID + " id=1,1,20,1 67:2 1=300");
+                Assert.True(connections.TryTake(out var back, 5000) && back);
+                Assert.Contains(Drain(inputs), e => !e.IsADC && e.InputIndex == 0 && !e.InputState);
             }
             finally
             {

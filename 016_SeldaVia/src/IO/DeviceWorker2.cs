@@ -91,7 +91,7 @@ namespace SeldaVia.IO
                     Trace.WriteLine(string.Format("DM - Device '{0}' connected.", this.Device.Id));
                     this._connected = true;
                     this.OnDeviceChangeStateEvent(new DeviceChangeStateEventArgs(this.Device, true));
-                    this.Poll(first && !this._initialScan);
+                    this.Poll(first && !this._initialScan, !first);
                     first = false;
                     this.DeviceReady.Set();
                 }
@@ -113,9 +113,9 @@ namespace SeldaVia.IO
 
         /// <summary>
         /// Reads every input chip of the read address once and reports the changes; silent only
-        /// sets the states.
+        /// sets the states; reconnected reports every input of a chip without a state.
         /// </summary>
-        private void Poll(bool silent)
+        private void Poll(bool silent, bool reconnected = false)
         {
             foreach (var chip in this.Device.InputChipAddressesForDeviceAddress(Device.DEFAULT_READ_DEVICE_ADDRESS))
             {
@@ -141,8 +141,9 @@ namespace SeldaVia.IO
                 {
                     continue;
                 }
-                // Before the first state is known, all inputs count as off and ADC values as new.
-                this.Report(chip, previous ?? (this.Device.IsADCChip(chip) ? (int?)null : 0xFFFF), value);
+                // Before the first state is known, all inputs count as off and ADC values as new;
+                // after a reconnect every input is new.
+                this.Report(chip, previous ?? (this.Device.IsADCChip(chip) || reconnected ? (int?)null : 0xFFFF), value);
             }
         }
 

@@ -163,7 +163,7 @@ namespace SeldaVia.UI
         }
 
         /// <summary>
-        /// A click on an output's check box switches that output.
+        /// A click on an output's check box flips that output and its row's tick.
         /// </summary>
         private static void ToggleOutput(DeviceWorker worker, DataGridView grid, DataGridViewCellEventArgs e)
         {
@@ -171,7 +171,8 @@ namespace SeldaVia.UI
             {
                 return;
             }
-            var on = Convert.ToBoolean(grid.Rows[e.RowIndex].Cells[1].EditedFormattedValue);
+            var on = !Convert.ToBoolean(grid.Rows[e.RowIndex].Cells[1].Value);
+            grid.Rows[e.RowIndex].Cells[1].Value = on;
             worker?.SetOutputState(output.DeviceAddress, output.Index, on);
         }
 
