@@ -215,6 +215,7 @@ namespace SeldaVia
             catch (Exception ex)
             {
                 ReportError(null, ex);
+                AttachPanelsToServer();
                 return null;
             }
             profile.Init(this, _modules, _xmlConfiguration, new HashSet<TaltarioDevice>(_connectedDevices));
@@ -228,6 +229,17 @@ namespace SeldaVia
                 {
                     SetProfileStatus(string.Format("Profile: {0} running", profile.Name));
                     OnUi(AttachPanelsToServer);
+                }
+                else
+                {
+                    // A profile that failed to start is stopped, so the server gets its panels back.
+                    OnUi(() =>
+                    {
+                        if (_runningProfile == profile)
+                        {
+                            StopProfile();
+                        }
+                    });
                 }
             });
             _profileThread.IsBackground = true;

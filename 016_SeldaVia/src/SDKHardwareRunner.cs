@@ -219,19 +219,21 @@ namespace SeldaVia
         }
 
         /// <summary>
-        /// A digital input goes to the server at the address the SDK's table gives it: its chip
-        /// where the table lists the input there (an encoder's lines), else the switch address 0
-        /// with the panel's input index. An analogue channel goes as the value of its chip.
+        /// A digital input goes to the server as a switch, the address 0 with the panel's input
+        /// index, unless the SDK's table lists it at its chip (an encoder's lines, whose turns go
+        /// with the chip's state). An analogue channel goes as the value of its chip, an axis.
         /// </summary>
         private void Worker_InputChangeStateEvent(object sender, InputChangeStateEventArgs e)
         {
             if (e.IsADC)
             {
-                HardwareEventManager.Local.SendHardwareEventAsync(e.Device.Type, e.ChipAddress, e.ADCValue).NoWarning();
+                HardwareEventManager.Local.SendHardwareEventAsync(e.Device.Type, e.ChipAddress, e.ADCValue, e.ClientId).NoWarning();
                 return;
             }
-            var address = EventTranslator.GetEvent((SyteVia.SDK.DeviceType)e.Device.Type, e.ChipAddress, e.InputIndex) != null ? e.ChipAddress : 0;
-            HardwareEventManager.Local.SendHardwareEventAsync(e.Device.Type, address, e.InputIndex, e.InputState, false, e.ClientId).NoWarning();
+            if (EventTranslator.GetEvent((SyteVia.SDK.DeviceType)e.Device.Type, e.ChipAddress, e.InputIndex) == null)
+            {
+                HardwareEventManager.Local.SendHardwareEventAsync(e.Device.Type, 0, e.InputIndex, e.InputState, false, e.ClientId).NoWarning();
+            }
         }
 
         private void Worker_ChipChangeStateEvent(object sender, ChipChangeStateEventArgs e)

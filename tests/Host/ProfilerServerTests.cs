@@ -144,6 +144,53 @@ namespace SeldaVia.Tests.Host
         }
 
         [Fact]
+        public void AnADCValueInTheBoardsFileReachesTheClientAsItsAxis()
+        {
+            StartProfiler(USB.IO_MIP_VID_PID + " id=4,2,22,1");
+            var events = new BlockingCollection<IOEvent>();
+            using (var client = Connect(events))
+            {
+                WaitForPanels(SeldaVia.IO.DeviceType.Mip);
+                client.RegisterEvents(new[] { Axes.MIP.CSNDBRIGHTNESS });
+                WaitForSubscription(Axes.MIP.CSNDBRIGHTNESS);
+
+                // Chip 5 of the MIP is the ADC channel of the captain's ND brightness.
+                env.WritePanels(USB.IO_MIP_VID_PID + " id=4,2,22,1 5=812");
+
+                Assert.True(events.TryTake(out var e, Timeout));
+                Assert.Equal((Event.CSNDBRIGHTNESS, Group.MIP, 812), (e.Event, e.Group, e.ValueAsInt()));
+            }
+        }
+
+        [Fact]
+        public void AnEncoderTurnedEachWayReachesTheClientAsTheTwoDirections()
+        {
+            StartProfiler(USB.IO_MIP_VID_PID + " id=4,2,22,1");
+            var events = new BlockingCollection<IOEvent>();
+            using (var client = Connect(events))
+            {
+                WaitForPanels(SeldaVia.IO.DeviceType.Mip);
+                client.RegisterEvents(new[] { Encoders.MIP.ISISQNH });
+                WaitForSubscription(new EncoderRightEventDescriptor(SyteVia.SDK.DeviceType.Mip, 65, 10, "ISISQNH"));
+
+                // The ISIS QNH knob's lines are inputs 10 and 11 of chip 65: one turn closes 10,
+                // then 11; the turn back opens 11, then 10. Each state is read before the next.
+                var chipStates = new BlockingCollection<int>();
+                HardwareMonitor.Local[SeldaVia.IO.DeviceType.Mip].ChipChangeStateEvent += (s, c) => chipStates.Add(c.ChipState);
+                foreach (var lines in new[] { "65:10", "65:10,11", "65:10", "65:" })
+                {
+                    env.WritePanels(USB.IO_MIP_VID_PID + " id=4,2,22,1 " + lines);
+                    Assert.True(chipStates.TryTake(out _, Timeout));
+                }
+
+                Assert.True(events.TryTake(out var turn, Timeout));
+                Assert.True(events.TryTake(out var back, Timeout));
+                Assert.Equal((Event.ISISQNH, true), (turn.Event, BitConverter.ToBoolean(turn.Value, 0)));
+                Assert.Equal((Event.ISISQNH, false), (back.Event, BitConverter.ToBoolean(back.Value, 0)));
+            }
+        }
+
+        [Fact]
         public void SetOutputsAndSetDisplayTextOfAClientReachTheBoards()
         {
             StartProfiler(USB.IO_MIP_VID_PID + " id=4,2,22,1", USB.IO_GLARE_VID_PID + " id=3,1,21,2");
@@ -156,8 +203,7 @@ namespace SeldaVia.Tests.Host
                 client.SetDisplayText(Displays.GLARE.FCU.SPD, "250");
 
                 // The speed window's digits 0 to 2 are the display buffer's slots 1, 5 and 9.
-                var code = DisplayDictionary.Instance.CodeString("250");
-                var displays = string.Format("displays = {0:x2} 00 00 00 {1:x2} 00 00 00 {2:x2}", code[0], code[1], code[2]);
+                const string displays = "displays = 6d 00 00 00 5b 00 00 00 7e";
                 var outputs = WaitForOutputs(o => o.Contains("output 55.068 = 0x0080 on: 7") && o.Contains(displays));
                 Assert.Contains("output 55.068 = 0x0080 on: 7", outputs);
                 Assert.Contains(displays, outputs);

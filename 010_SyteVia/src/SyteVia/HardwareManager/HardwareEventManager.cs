@@ -514,13 +514,16 @@ namespace SyteVia.HardwareManager
             }
         }
 
-        public async Task SendHardwareEventAsync(DeviceType deviceType, int chipAddress, int chipState)
+        public async Task SendHardwareEventAsync(DeviceType deviceType, int chipAddress, int chipState, int? clientId = default)
         {
             var state = chipState;
 
             TLS.SendTraceTag(35, Category.Events, Verbosity.Debug, $"Legacy event received for: {deviceType}:{chipAddress}:{state}");
-            // Only the avionics address covered by the legacy profile filter is handled; other
-            // legacy events are ignored.
+            // The avionics address covered by the legacy profile filter goes through that filter;
+            // other avionics events are ignored. A panel's chip is an axis (the legacy profile's
+            // where it maps it, else the SDK's table's with the calibrated value), or else the chip
+            // of encoders clients registered: one turn is sent as its index with the direction. A
+            // client given (a scan) gets the axis alone.
             if (legacyProfileFilter != null && deviceType == LogitechConstants.Avionics && chipAddress == LogitechConstants.AVIONICS_ADDRESS_RSV_0_AND_1)
             {
                 var filteredEvents = legacyProfileFilter.FilterData(chipAddress, state);
@@ -555,6 +558,28 @@ namespace SyteVia.HardwareManager
                         hardwareEvents
                     );
                 }
+            }
+            else if (deviceType != LogitechConstants.Avionics)
+            {
+                var device = (SyteVia.SDK.DeviceType)deviceType;
+                var axis = EventTranslator.GetEvent(device, chipAddress, 0);
+                var index = 0;
+                HardwareEvent[] hardwareEvents = null;
+                if (legacyProfileFilter?.GetFilteredEvent(device, (byte)chipAddress, 0) is AxisFilterEvent)
+                    hardwareEvents = CreateHardwareEventFromFilteredEvent(device, chipAddress, 0, legacyProfileFilter.GetEvent(device, chipAddress, 0, state));
+                else if (axis?.Source == HardwareSource.Axis)
+                {
+                    hardwareEvents = CreateHardwareEventFromMetadata(device, chipAddress, 0, 0, axis);
+                    hardwareEvents[0].Data = CalibrateDataForEvent(deviceType, chipAddress, state);
+                }
+                else if (await EventRegistrar.GetEncoderIndexAsync(device, chipAddress, state) is Tuple<int, bool> turn)
+                {
+                    index = turn.Item1;
+                    hardwareEvents = ResolveHardwareEvents(deviceType, chipAddress, index, turn.Item2);
+                }
+
+                if (hardwareEvents != null)
+                    await HandleHardwareEvent(deviceType, chipAddress, index, homeCockpit, CamController?.ThrottleLeftState, CamController?.ThrottleRightState, clientId, hardwareEvents);
             }
         }
 
