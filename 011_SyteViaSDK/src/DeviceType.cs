@@ -1,8 +1,8 @@
 namespace SyteVia.SDK
 {
     /// <summary>
-    /// Values start at 1 and go on the wire as Int32. Renumbering breaks compatibility with the
-    /// receiver.
+    /// The panels' values start at 1 (None, 0, is no panel) and go on the wire as Int32.
+    /// Renumbering breaks compatibility with the receiver.
     /// </summary>
     public enum DeviceType
     {

@@ -39,15 +39,13 @@ namespace SeldaVia
         }
 
         /// <summary>
-        /// Folder of the profile files: the setting, or "Profiles" beside the settings file.
+        /// Folder of the profile files: "Profiles" beside the settings file.
         /// </summary>
         internal static string ProfilesFolder
         {
             get
             {
-                return string.IsNullOrEmpty(AppSettings.Instance.ProfilesFOLDER)
-                    ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SyteVia Profiler 5.1", "Profiles")
-                    : AppSettings.Instance.ProfilesFOLDER;
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SyteVia Profiler 5.1", "Profiles");
             }
         }
 

@@ -5,7 +5,8 @@
 //     0x3122=05
 // Open fails with FSUIPC_ERR_NOFS when the variable or the file is missing (no simulator running).
 // Process reads the group's offsets from the file (read again when it changed) and writes the
-// offsets whose value was set, or whose byte[]/BitArray contents were changed, back into it.
+// offsets whose value was set, or whose byte[]/BitArray contents were changed, back into it;
+// Process() with no group processes the offsets made without a group.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -49,8 +50,7 @@ namespace FSUIPC
 
         public static void Process()
         {
-            lock (Sync)
-                Process(groups.Keys.ToList());
+            Process(DefaultGroup);
         }
 
         public static void Process(string group)

@@ -7,10 +7,7 @@ namespace QlmLicenseLib
 {
     public enum LicenseModels
     {
-        none,
-        trial,
-        permanent,
-        subscription
+        none
     }
 
     public interface ILicenseInfo

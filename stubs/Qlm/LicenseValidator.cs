@@ -16,15 +16,12 @@ namespace QLM
         }
 
         /// <summary>
-        /// The settings file is kept for the licence object; nothing in it changes the answer.
+        /// Nothing in the settings file changes the answer.
         /// </summary>
         public LicenseValidator(string settingsFile)
         {
-            SettingsFile = settingsFile;
             QlmLicenseObject = new QlmLicense();
         }
-
-        public string SettingsFile { get; }
 
         public QlmLicense QlmLicenseObject { get; }
 

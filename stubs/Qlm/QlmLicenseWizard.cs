@@ -23,7 +23,7 @@ namespace QlmControls
         public QlmWizardControl qlmWizardControl { get; }
 
         /// <summary>
-        /// Reads the wizard's settings file; a missing file is reported in <paramref name="error"/>.
+        /// Looks for the wizard's settings file; a missing file is reported in <paramref name="error"/>.
         /// </summary>
         public bool LoadSettings(string settingsFile, out string error)
         {
@@ -32,7 +32,6 @@ namespace QlmControls
                 error = "Settings file not found: " + settingsFile;
                 return false;
             }
-            qlmWizardControl.SettingsFile = settingsFile;
             error = string.Empty;
             return true;
         }
@@ -46,10 +45,6 @@ namespace QlmControls
         private readonly TextBox keyTextBox = new TextBox { Location = new Point(12, 36), Width = 300 };
         private readonly Button activateButton = new Button { Location = new Point(320, 34), Text = "Activate" };
         private readonly Label statusLabel = new Label { Location = new Point(12, 70), Size = new Size(396, 60) };
-
-        public string SettingsFile { get; set; }
-
-        public string Status => statusLabel.Text;
 
         /// <summary>
         /// Lays out the page once the settings are loaded.
@@ -68,7 +63,7 @@ namespace QlmControls
 
         private void Activate(object sender, EventArgs e)
         {
-            var validator = new LicenseValidator(SettingsFile);
+            var validator = new LicenseValidator();
             bool needsActivation = false;
             string reason = string.Empty;
             validator.ValidateLicenseAtStartup(Environment.MachineName, ref needsActivation, ref reason);

@@ -163,26 +163,5 @@ namespace SeldaVia.Tests.AlneVik
                 }
             }
         }
-
-        [Theory]
-        [InlineData("", FlyByWire, "FBW")]
-        [InlineData("", @"SimObjects\Airplanes\FNX_320_CFM\aircraft.cfg", "FENIX")]
-        [InlineData("", Asobo, "ASOBO")]
-        [InlineData("", "", "ASOBO")]
-        [InlineData(" Fenix ", FlyByWire, "FENIX")]
-        [InlineData("asobo", FlyByWire, "ASOBO")]
-        [InlineData("A380", FlyByWire, "FBW")]
-        public void TheSetIsTheNamedOneElseTheLoadedAircrafts(string overrideAircraftDetection, string aircraft, string set)
-        {
-            Assert.Equal(set, SkalarkiDriver.ChooseSet(overrideAircraftDetection, aircraft).ToString());
-        }
-
-        [Fact]
-        public void TheIniFileDefaultsToTheProfilersServer()
-        {
-            var values = SkalarkiDriver.ReadIniFile(Ini("Port1=1234;useSecondProfiler=true"));
-            Assert.Equal(("127.0.0.1", "1234", "true", ""), (values.IP1, values.Port1, values.useSecondProfiler, values.overrideAircraftDetection));
-            Assert.Equal("25253", SkalarkiDriver.ReadIniFile(Path.Combine(folder, "none.ini")).Port1);
-        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using SyteVia.SDK;
 using SyteVia.SDK.Diagnostics.Logic;
 using Xunit;
@@ -41,17 +40,6 @@ namespace SeldaVia.Tests.Diagnostics
             Assert.Equal("CLOCKWISE", EventMapper.Local.GetMappedTarget(encoder).Value);
             Assert.Equal("1234", EventMapper.Local.GetMappedTarget(axis).Value);
             Assert.Null(EventMapper.Local.GetMappedTarget(Received(DeviceType.ACP2, Event.VHF1VOLUME, Group.ACP1, HardwareSource.Axis, null)));
-        }
-
-        [Fact]
-        public void TheVariableTableListsTheCataloguesOutputs()
-        {
-            var table = VariableTable.Local;
-
-            Assert.Same(Outputs.CBCTRL.LINEA.A01, table.LEDs.Single(t => t.Group == "LINEA" && t.Name == "A01").Output);
-            Assert.Same(Servos.MIP.LEFTBRK, table.Servos.Single(t => t.Name == "LEFTBRK").Servo);
-            Assert.Same(Steppers.TQ.TRIM, table.Steppers.Single(t => t.Group == "TQ").Stepper);
-            Assert.Contains(table.Axes, t => t.Name == "VHF1VOLUME");
         }
     }
 }

@@ -214,8 +214,9 @@ namespace SeldaVia.Tests.Host
             AppSettings.Instance.RunDEFAULT = false;
             AppSettings.Instance.UseDefaultProfileInLegacyMode = true;
             AppSettings.Instance.DefaultPROFILE = "Legacy";
-            Directory.CreateDirectory(MainForm.ProfilesFolder);
-            File.WriteAllText(Path.Combine(MainForm.ProfilesFolder, "Legacy.xml"),
+            // The profiles are in the folder Profiles beside the settings file.
+            var profiles = Directory.CreateDirectory(Path.Combine(env.Folder, "config", "SyteVia Profiler 5.1", "Profiles")).FullName;
+            File.WriteAllText(Path.Combine(profiles, "Legacy.xml"),
                 "<profile><switch device=\"Mip\" index=\"20\"><on function=\"MIP/ANTISKID\" /></switch></profile>");
             StartProfiler(USB.IO_MIP_VID_PID + " id=4,2,22,1");
             var events = new BlockingCollection<IOEvent>();

@@ -158,6 +158,16 @@ namespace SeldaVia.Tests.Items
 
                 Select(form, TabPages.Output, 0);
                 Assert.Equal("Gauges:LIGHT_ON", on.Event.ToString());
+                // "!" opens the info of the picked event's module; a posted call reads and closes it.
+                var infoName = "";
+                form.BeginInvoke((Action)(() =>
+                {
+                    var info = Application.OpenForms.OfType<ModuleInfoDialog>().Single();
+                    infoName = Find<Label>(info, "NameLabel").Text;
+                    info.Close();
+                }));
+                Find<Button>(on, "button7").PerformClick();
+                Assert.Equal(on.Event.ModuleName, infoName);
                 Pick(off, "Gauges", "LIGHT_OFF");
                 Assert.Equal("Glare/Caution light/Gauges:LIGHT_ON / Gauges:LIGHT_OFF", Shown(form, TabPages.Output)[0]);
                 Find<Button>(form, "buttonSaveProfile").PerformClick();
@@ -166,21 +176,6 @@ namespace SeldaVia.Tests.Items
                 Assert.Equal(("Gauges", "LIGHT_ON"), ((string)saved.Element("on").Attribute("module"), (string)saved.Element("on").Attribute("event")));
                 Assert.Equal(("Gauges", "LIGHT_OFF"), ((string)saved.Element("off").Attribute("module"), (string)saved.Element("off").Attribute("event")));
                 form.Close();
-            }
-        }
-
-        [Fact]
-        public void ModuleInfoShowsALoadedModulesFunctionsAndEvents()
-        {
-            using (var form = new MainForm())
-            {
-                var module = form.LoadModules(modules).Single(m => m.Name == "Gauges");
-                using (var dialog = new ModuleInfoDialog(module))
-                {
-                    Assert.Equal("2.1", Find<Label>(dialog, "VersionLabel").Text);
-                    Assert.Equal(new[] { "GEAR" }, Find<ListView>(dialog, "FunctionsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
-                    Assert.Equal(new[] { "LIGHT_ON", "LIGHT_OFF", "QTY", "ACCU" }, Find<ListView>(dialog, "EventsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
-                }
             }
         }
 

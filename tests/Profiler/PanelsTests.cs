@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Threading.Tasks;
+using SeldaVia.Addins;
 using SeldaVia.IO;
 using Xunit;
 
@@ -69,6 +70,30 @@ namespace SeldaVia.Tests.Profiler
                 env.WritePanels();
                 Assert.True(connections.TryTake(out var stillConnected, 5000));
                 Assert.False(stillConnected);
+            }
+            finally
+            {
+                worker.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The overhead's worker sends its extension boards, ADC channels and panel sections from
+        /// the settings as configuration bytes when its board connects.
+        /// </summary>
+        [Fact]
+        public void TheOverheadWorkerSendsThePanelOptionsOfTheSettingsAsItsBoardsConfiguration()
+        {
+            AppSettings.Instance.OverheadADC4 = true;
+            AppSettings.Instance.OverheadAIRCOND = false;
+            env.WritePanels(USB.IO_OVERHEAD_VID_PID + " id=4,2,19,1");
+            var worker = XmlConfiguration.Load().Create(DeviceType.Overhead, true);
+            try
+            {
+                worker.Start(true);
+                Assert.True(Dialogs.DialogsTestKit.PumpUntil(() => env.ReadOutputs().Contains("config =")), env.ReadOutputs());
+                // ADC4 is bit 0x20 of the first byte; AIR COND, bit 0x04 of the third, is off.
+                Assert.Contains("config = 20 80 7b", env.ReadOutputs());
             }
             finally
             {

@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using SeldaVia.Addins;
 using SeldaVia.Framework;
 using SeldaVia.IO;
 using SeldaVia.Profiler;
+using CircuitBreakers = SyteVia.SDK.CircuitBreakers;
 using Xunit;
 
 namespace SeldaVia.Tests.Profiler
@@ -83,6 +85,22 @@ namespace SeldaVia.Tests.Profiler
             ProfilerEnvironment.ForgetSettings();
             Assert.Equal(new[] { 4, 5, -1, 98 }, AppSettings.Instance.CBs);
             Assert.Equal("A320", AppSettings.Instance.DefaultPROFILE);
+        }
+
+        /// <summary>
+        /// The settings window shows each saved breaker index as a name of the SDK's breaker list
+        /// and saves the chosen names back as indexes; "None" stands for -1.
+        /// </summary>
+        [Fact]
+        public void TheDefaultBreakerIndexesMapToNamesOfTheBreakerListAndBack()
+        {
+            var saved = AppSettings.Instance.CBs;
+            var names = saved.Select(CircuitBreakers.GetBreakerNameIndexFromIndex).ToArray();
+
+            Assert.DoesNotContain(-1, names);
+            Assert.Equal("None", CircuitBreakers.Names[names[23]]);
+            Assert.Equal("CB - A05", CircuitBreakers.Names[names[0]]);
+            Assert.Equal(saved, names.Select(CircuitBreakers.GetIndexFromListIndex).ToArray());
         }
     }
 }

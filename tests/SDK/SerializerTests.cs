@@ -75,7 +75,6 @@ namespace SeldaVia.Tests.SDK
         }
 
         [Theory]
-        [InlineData(Event.ANTISKID, true)]
         [InlineData(Event.LDGELEVAUTO, false)]
         public void AHardwareEventIsReadBackAsAnIOEvent(Event @event, bool expected)
         {

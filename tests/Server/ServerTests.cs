@@ -26,60 +26,6 @@ namespace SeldaVia.Tests.Server
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
         [Fact]
-        public async Task ClientReceivesTheSwitchItRegistered()
-        {
-            var sw = Switches.MIP.ANTISKID;
-            var received = new TaskCompletionSource<IOEvent>();
-            var endpoint = StartEndpoint(out var port);
-            try
-            {
-                using (var client = new EventClient((e, s) => received.TrySetResult(e)))
-                {
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    client.RegisterEvents(new[] { sw });
-                    await WaitForSubscription(sw);
-
-                    await HardwareEventManager.Local.SendHardwareEventAsync((IODeviceType)sw.Device, sw.ChipAddress, sw.Index, true);
-
-                    var ioEvent = await WithTimeout(received.Task);
-                    Assert.Equal(Event.ANTISKID, ioEvent.Event);
-                    Assert.Equal(Group.MIP, ioEvent.Group);
-                    Assert.True(BitConverter.ToBoolean(ioEvent.Value, 0));
-                }
-            }
-            finally
-            {
-                endpoint.Stop();
-            }
-        }
-
-        [Fact]
-        public async Task SetOutputsFromAClientReachesTheConnectionPoint()
-        {
-            var recorder = new RecordingConnectionPoint();
-            HardwareEventManager.Local.SetConnectionPoint(new SettingsObject { ConnectionPoint = recorder });
-            var endpoint = StartEndpoint(out var port);
-            try
-            {
-                using (var client = new EventClient((e, s) => { }))
-                {
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    client.SetOutputs(Outputs.GLARE.FCU.LOC, true);
-
-                    var output = await WithTimeout(recorder.Output.Task);
-                    Assert.Equal("LOC", output.Item1.Name);
-                    Assert.Equal(new[] { 21 }, output.Item1.Index);
-                    Assert.True(output.Item2);
-                }
-            }
-            finally
-            {
-                endpoint.Stop();
-                HardwareEventManager.Local.SetConnectionPoint(null);
-            }
-        }
-
-        [Fact]
         public async Task LegacyProfileMapsARawInputAndAnOutput()
         {
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");

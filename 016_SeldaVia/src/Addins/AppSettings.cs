@@ -2093,18 +2093,6 @@ namespace SeldaVia.Addins
             set { this["defaultPROFILE"] = value; }
         }
 
-        /// <summary>
-        /// Folder of the profile files; empty means the "Profiles" folder beside the settings file.
-        /// </summary>
-        [ConfigurationProperty(
-            "profilesFOLDER", DefaultValue = ""
-        )]
-        public string ProfilesFOLDER
-        {
-            get { return (string)this["profilesFOLDER"]; }
-            set { this["profilesFOLDER"] = value; }
-        }
-
         [ConfigurationProperty(
             "runDEFAULT", DefaultValue = true
         )]
@@ -2209,7 +2197,6 @@ namespace SeldaVia.Addins
             section.A340 = A340;
             section.Md80 = Md80;
             section.DefaultPROFILE = DefaultPROFILE;
-            section.ProfilesFOLDER = ProfilesFOLDER;
             section.RunDEFAULT = RunDEFAULT;
             section.UseDefaultProfileInLegacyMode = UseDefaultProfileInLegacyMode;
             section.ColdDark = ColdDark;

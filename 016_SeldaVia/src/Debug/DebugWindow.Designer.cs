@@ -29,7 +29,6 @@ namespace SeldaVia.Debug
         private void InitializeComponent()
         {
             this.textBoxOutput = new System.Windows.Forms.TextBox();
-            this.buttonClear = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // textBoxOutput
@@ -43,27 +42,15 @@ namespace SeldaVia.Debug
             this.textBoxOutput.Name = "textBoxOutput";
             this.textBoxOutput.ReadOnly = true;
             this.textBoxOutput.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBoxOutput.Size = new System.Drawing.Size(660, 378);
+            this.textBoxOutput.Size = new System.Drawing.Size(660, 407);
             this.textBoxOutput.TabIndex = 0;
             this.textBoxOutput.WordWrap = false;
-            // 
-            // buttonClear
-            // 
-            this.buttonClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonClear.Location = new System.Drawing.Point(597, 396);
-            this.buttonClear.Name = "buttonClear";
-            this.buttonClear.Size = new System.Drawing.Size(75, 23);
-            this.buttonClear.TabIndex = 1;
-            this.buttonClear.Text = "Clear";
-            this.buttonClear.UseVisualStyleBackColor = true;
-            this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
             // 
             // DebugWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(684, 431);
-            this.Controls.Add(this.buttonClear);
             this.Controls.Add(this.textBoxOutput);
             this.Name = "DebugWindow";
             this.Text = "SeldaVia Profiler - Debug";
@@ -76,6 +63,5 @@ namespace SeldaVia.Debug
         #endregion
 
         private System.Windows.Forms.TextBox textBoxOutput;
-        private System.Windows.Forms.Button buttonClear;
     }
 }

@@ -9,11 +9,6 @@ namespace SeldaVia.Debug
     /// </summary>
     internal partial class DebugWindow : Form
     {
-        /// <summary>
-        /// Older text is dropped once the window holds more than this many characters.
-        /// </summary>
-        private const int MaxTextLength = 200000;
-
         public DebugWindow()
         {
             InitializeComponent();
@@ -33,16 +28,7 @@ namespace SeldaVia.Debug
                 BeginInvoke(new Action<string>(WriteLine), message);
                 return;
             }
-            if (textBoxOutput.TextLength > MaxTextLength)
-            {
-                textBoxOutput.Text = textBoxOutput.Text.Substring(textBoxOutput.TextLength - MaxTextLength / 2);
-            }
-            textBoxOutput.AppendText(string.Format("{0:HH:mm:ss.fff} {1}{2}", DateTime.Now, message, Environment.NewLine));
-        }
-
-        private void buttonClear_Click(object sender, EventArgs e)
-        {
-            textBoxOutput.Clear();
+            textBoxOutput.AppendText(message + Environment.NewLine);
         }
 
         private void DebugWindow_FormClosing(object sender, FormClosingEventArgs e)

@@ -24,6 +24,7 @@ namespace SeldaVia.UI
 
             FunctionsListView.BeginUpdate();
             foreach (ModuleFunction function in module.Functions ?? new ModuleFunction[0])
+            {
                 FunctionsListView.Items.Add(new ListViewItem(new[]
                 {
                     function.Name,
@@ -31,11 +32,14 @@ namespace SeldaVia.UI
                     string.Join(", ", (function.Parameters ?? new FunctionParameter[0]).Select(p => p.Name + " (" + p.Type + ")")),
                     function.Description
                 }));
+            }
             FunctionsListView.EndUpdate();
 
             EventsListView.BeginUpdate();
             foreach (ModuleEvent even in module.Events ?? new ModuleEvent[0])
+            {
                 EventsListView.Items.Add(new ListViewItem(new[] { even.Name, even.Type.ToString(), even.Description }));
+            }
             EventsListView.EndUpdate();
         }
     }
