@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Threading.Tasks;
+using SeldaVia.Addins;
 using SeldaVia.IO;
 using Xunit;
 
@@ -74,6 +75,30 @@ namespace SeldaVia.Tests.Profiler
                 env.WritePanels(USB.IO_PEDESTAL_VID_PID + " id=1,1,20,1 67:2 1=300");
                 Assert.True(connections.TryTake(out var back, 5000) && back);
                 Assert.Contains(Drain(inputs), e => !e.IsADC && e.InputIndex == 0 && !e.InputState);
+            }
+            finally
+            {
+                worker.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The overhead's worker sends its extension boards, ADC channels and panel sections from
+        /// the settings as configuration bytes when its board connects.
+        /// </summary>
+        [Fact]
+        public void TheOverheadWorkerSendsThePanelOptionsOfTheSettingsAsItsBoardsConfiguration()
+        {
+            AppSettings.Instance.OverheadADC4 = true;
+            AppSettings.Instance.OverheadAIRCOND = false;
+            env.WritePanels(USB.IO_OVERHEAD_VID_PID + " id=4,2,19,1");
+            var worker = XmlConfiguration.Load().Create(DeviceType.Overhead, true);
+            try
+            {
+                worker.Start(true);
+                Assert.True(Dialogs.DialogsTestKit.PumpUntil(() => env.ReadOutputs().Contains("config =")), env.ReadOutputs());
+                // ADC4 is bit 0x20 of the first byte; AIR COND, bit 0x04 of the third, is off.
+                Assert.Contains("config = 20 80 7b", env.ReadOutputs());
             }
             finally
             {
