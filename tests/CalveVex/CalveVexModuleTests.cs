@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading.Tasks;
 using CalveVex;
+using FSUIPC;
 using SeldaVia.Addins;
 using SeldaVia.Framework;
 using Xunit;
@@ -14,28 +13,23 @@ using Xunit;
 namespace SeldaVia.Tests.CalveVex
 {
     /// <summary>
-    /// The module as the host drives it, with its FMGS client against the FMGS server stand-in.
+    /// The module as the host drives it, with its FMGS client against the FMGS server stand-in and
+    /// the Profiler's connector over the FSUIPC stand-in.
     /// </summary>
+    [Collection("FSUIPC")]
     public class CalveVexModuleTests : IDisposable
     {
         private readonly Process server;
         private readonly BlockingCollection<string> serverLines = new BlockingCollection<string>();
         private readonly int port;
 
-        private sealed class Processor : IFSUIPCProcessor
-        {
-            public bool Open() => true;
-            public void Close(bool force = false) { }
-            public void Process() { }
-            public void Process(string group) { }
-            public void Process(IEnumerable<string> groups) { }
-            public void DeleteGroup(string group) { }
-            public T Read<T>(int offset, bool suppressReadError = true) => default(T);
-            public Task WaitTask => Task.FromResult(true);
-        }
+        private readonly string file = Path.Combine(Path.GetTempPath(), "calvevex-" + Guid.NewGuid().ToString("N") + ".txt");
+        private readonly FSUIPCConnector connector = new FSUIPCConnector();
 
         public CalveVexModuleTests()
         {
+            File.WriteAllText(file, "");
+            Environment.SetEnvironmentVariable("STANDIN_FSUIPC", file);
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -55,6 +49,10 @@ namespace SeldaVia.Tests.CalveVex
         public void Dispose()
         {
             try { server.Kill(); } catch { }
+            connector.Stop();
+            FSUIPCConnection.Close();
+            Environment.SetEnvironmentVariable("STANDIN_FSUIPC", null);
+            File.Delete(file);
         }
 
         private string NextServerLine(string prefix)
@@ -70,7 +68,8 @@ namespace SeldaVia.Tests.CalveVex
         {
             AppSettings.Instance.SkalarkiServerIP = "127.0.0.1";
             AppSettings.Instance.SkalarkiServerPORT = port;
-            var module = new RENDALIX(new Processor());
+            Assert.True(connector.StartAsync().Wait(5000));
+            var module = new RENDALIX(connector);
             var parent = new RecordingParent();
             module.Load(parent);
             module.Start(new[] { "SW_MCDU_CLR" }, new[] { RENDALIX.EVENT_DISPLAY_ADIRS });

@@ -1,79 +1,56 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Threading;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
+using FSUIPC;
 using SeldaVia.Framework;
 using Xunit;
 
 namespace SeldaVia.Tests.Framework
 {
     /// <summary>
-    /// The Refueler over offsets that the test gives it through its offset factories: the
-    /// simulator's memory is a dictionary of addresses.
+    /// The Refueler over the Profiler's connector and the FSUIPC stand-in, whose offset memory is a
+    /// file written by the test.
     /// </summary>
-    [Collection("Refueler")]
+    [Collection("FSUIPC")]
     public class RefuelerTests : IDisposable
     {
-        private readonly Func<string, int, IOffset<int>> intOffsetFactory = Refueler.IntOffsetFactory;
-        private readonly Func<string, int, IOffset<short>> shortOffsetFactory = Refueler.ShortOffsetFactory;
-
-        private readonly ConcurrentDictionary<int, int> memory = new ConcurrentDictionary<int, int>();
-
-        private sealed class MemoryOffset<T> : IOffset<T>
-        {
-            private readonly ConcurrentDictionary<int, int> memory;
-            private readonly int address;
-
-            public MemoryOffset(ConcurrentDictionary<int, int> memory, int address)
-            {
-                this.memory = memory;
-                this.address = address;
-            }
-
-            public T Value
-            {
-                get => (T)Convert.ChangeType(memory.GetOrAdd(address, 0), typeof(T));
-                set => memory[address] = Convert.ToInt32(value);
-            }
-        }
-
-        private sealed class Processor : IFSUIPCProcessor
-        {
-            public readonly List<string> Processed = new List<string>();
-            public bool Open() => true;
-            public void Close(bool force = false) { }
-            public void Process() { }
-            public void Process(string group) { lock (Processed) Processed.Add(group); }
-            public void Process(IEnumerable<string> groups) { lock (Processed) Processed.AddRange(groups); }
-            public void DeleteGroup(string group) { }
-            public T Read<T>(int offset, bool suppressReadError = true) => default(T);
-            public Task WaitTask => Task.FromResult(true);
-        }
+        private readonly string file = Path.Combine(Path.GetTempPath(), "refueler-" + Guid.NewGuid().ToString("N") + ".txt");
+        private readonly FSUIPCConnector connector = new FSUIPCConnector();
 
         public void Dispose()
         {
-            Refueler.IntOffsetFactory = intOffsetFactory;
-            Refueler.ShortOffsetFactory = shortOffsetFactory;
+            connector.Stop();
+            FSUIPCConnection.Close();
+            FSUIPCConnection.DeleteGroup("FuelData");
+            Environment.SetEnvironmentVariable("STANDIN_FSUIPC", null);
+            File.Delete(file);
         }
 
-        private Refueler CreateRefueler(Processor processor)
+        private int Memory(int address)
         {
-            Refueler.IntOffsetFactory = (group, address) => new MemoryOffset<int>(memory, address);
-            Refueler.ShortOffsetFactory = (group, address) => new MemoryOffset<short>(memory, address);
-            // Five tanks of 1000 gallons, half full, 6.7 lb a gallon (scaled by 256).
-            foreach (var capacity in new[] { 0x0B88, 0x0B80, 0x0B78, 0x0B98, 0x0BA0 })
-                memory[capacity] = 1000;
-            foreach (var level in new[] { 0x0B84, 0x0B7C, 0x0B74, 0x0B94, 0x0B9C })
-                memory[level] = 0x00400000;
-            memory[0x0AF4] = 1715;
-            return new Refueler(processor) { MilisecondsBetweenUpdates = 1 };
+            var line = File.ReadAllLines(file).Single(l => l.StartsWith(string.Format("0x{0:X4}=", address)));
+            return BitConverter.ToInt32(line.Substring(7).Split(' ').Select(b => Convert.ToByte(b, 16)).ToArray(), 0);
+        }
+
+        private Refueler CreateRefueler(params string[] simulator)
+        {
+            // Five tanks (level, capacity) of 1000 gallons, half full, 6.7 lb a gallon (scaled by 256).
+            File.WriteAllLines(file, simulator.Concat(new[]
+            {
+                "0x0AF4=b3 06", "0x0B74=00 00 40 00", "0x0B78=e8 03 00 00", "0x0B7C=00 00 40 00", "0x0B80=e8 03 00 00",
+                "0x0B84=00 00 40 00", "0x0B88=e8 03 00 00", "0x0B94=00 00 40 00", "0x0B98=e8 03 00 00", "0x0B9C=00 00 40 00", "0x0BA0=e8 03 00 00",
+            }));
+            Environment.SetEnvironmentVariable("STANDIN_FSUIPC", file);
+            Assert.True(connector.StartAsync().Wait(5000));
+            return new Refueler(connector) { MilisecondsBetweenUpdates = 1 };
         }
 
         [Fact]
         public async Task RefuelsToThePreselectedWeightWithItsLights()
         {
-            var refueler = CreateRefueler(new Processor());
+            var refueler = CreateRefueler("0x0366=01 00", "0x0BC8=ff 7f");
             var lights = new List<string>();
             refueler.PowerOnLedStateChanged += (s, e) => lights.Add("power " + e.On);
             var completed = new TaskCompletionSource<bool>();
@@ -86,8 +63,6 @@ namespace SeldaVia.Tests.Framework
                     completed.TrySetResult(true);
             };
 
-            memory[0x0366] = 1;
-            memory[0x0BC8] = 32767;
             refueler.MasterPowerSwitch();
             double onBoard = refueler.ActualFuelOnBoard;
             Assert.Equal(onBoard, refueler.PreselectedFuelKgs);
@@ -103,7 +78,7 @@ namespace SeldaVia.Tests.Framework
             Assert.False(wasCancelled);
 
             Assert.InRange(refueler.ActualFuelOnBoard, refueler.PreselectedFuelKgs - 100, refueler.PreselectedFuelKgs + 100);
-            Assert.True(memory[0x0B9C] > 0x00400000, "the right aux tank is filled first");
+            Assert.True(Memory(0x0B9C) > 0x00400000, "the right aux tank is filled first");
             Assert.Equal(new[] { "power True", "start True", "start False" }, lights);
             refueler.MasterPowerSwitchOff();
         }
@@ -111,7 +86,7 @@ namespace SeldaVia.Tests.Framework
         [Fact]
         public void PowerWithoutTheSimulatorsConditionsLightsTheFault()
         {
-            var refueler = CreateRefueler(new Processor());
+            var refueler = CreateRefueler();
             bool? fault = null;
             refueler.PowerFaultLedStateChanged += (s, e) => fault = e.On;
 

@@ -3,18 +3,20 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using System.Windows.Forms;
-using SeldaVia.Framework;
 using SeldaVia.IO;
 using SeldaVia.Profiler;
+using SeldaVia.Tests.Dialogs;
 using SeldaVia.Tests.Profiler;
 using SeldaVia.UI;
 using Xunit;
+using MD80 = MD80Jalrero.MD80Jalrero;
 
 namespace SeldaVia.Tests.Items
 {
     /// <summary>
     /// The profile's items on the main window's tabs, the event picker, module info and the servo
-    /// dialogs, with a module of this assembly beside the program and the panels stand-in.
+    /// dialogs, with the project's modules beside the program and the panels stand-in. No module
+    /// has a servo event: the hand-made servo takes a display event, which the profile loads by name.
     /// </summary>
     [Collection("Profiler")]
     public class ItemsTests : IDisposable
@@ -23,19 +25,19 @@ namespace SeldaVia.Tests.Items
 <profile>
   <inputs>
     <switches>
-      <switch name=""Gear"" group=""Glare"" device=""Pedestal"" index=""3""><on module=""Gauges"" function=""GEAR"" /></switch>
+      <switch name=""Gear"" group=""Glare"" device=""Pedestal"" index=""3""><on module=""MD80 Jalrero"" function=""[MIP] LANDING GEAR DOWN"" /></switch>
     </switches>
   </inputs>
   <outputs>
     <outputs>
-      <outputsGroup name=""Caution light"" group=""Glare""><on module=""Gauges"" event=""LIGHT_ON"" /><output device=""Mip"" index=""5"" /></outputsGroup>
-      <outputsGroup name=""Dome light"" group=""Overhead""><on module=""Gauges"" event=""LIGHT_ON"" /><output device=""Mip"" index=""6"" /></outputsGroup>
+      <outputsGroup name=""Caution light"" group=""Glare""><on module=""MD80 Jalrero"" event=""[GLARE WINGS] MASTER CAUTION LED ON"" /><output device=""Mip"" index=""5"" /></outputsGroup>
+      <outputsGroup name=""Master warning"" group=""Overhead""><on module=""MD80 Jalrero"" event=""[GLARE WINGS] MASTER WARNING LED ON"" /><output device=""Mip"" index=""6"" /></outputsGroup>
     </outputs>
     <displays>
-      <displaysGroup name=""Fuel"" group=""Glare""><display order=""0"" device=""Mip"" index=""0"" /><event module=""Gauges"" event=""QTY"" /></displaysGroup>
+      <displaysGroup name=""Fuel"" group=""Glare""><display order=""0"" device=""Mip"" index=""0"" /><event module=""MD80 Jalrero"" event=""[FUEL QTY] DISPLAY TOTAL FUEL"" /></displaysGroup>
     </displays>
     <servos>
-      <servo name=""Left brake"" group=""Brakes"" device=""Mip"" port=""0"" output=""1""><event module=""Gauges"" event=""ACCU"" /></servo>
+      <servo name=""Left brake"" group=""Brakes"" device=""Mip"" port=""0"" output=""1""><event module=""MD80 Jalrero"" event=""[FUEL QTY] DISPLAY TOTAL FUEL"" /></servo>
     </servos>
   </outputs>
 </profile>";
@@ -47,7 +49,7 @@ namespace SeldaVia.Tests.Items
         public ItemsTests()
         {
             modules = Directory.CreateDirectory(Path.Combine(env.Folder, "modules")).FullName;
-            File.Copy(typeof(GaugesModule).Assembly.Location, Path.Combine(modules, "Gauges.dll"));
+            File.Copy(typeof(MD80).Assembly.Location, Path.Combine(modules, "MD80Jalrero.dll"));
             File.WriteAllText(env.SimulatorFile, "0x3124=1a\n");
             file = Path.Combine(MainForm.ProfilesFolder, "Hand.xml");
             Directory.CreateDirectory(MainForm.ProfilesFolder);
@@ -57,37 +59,6 @@ namespace SeldaVia.Tests.Items
         public void Dispose()
         {
             env.Dispose();
-        }
-
-        /// <summary>
-        /// A module with events of each kind the host routes to an output item.
-        /// </summary>
-        public sealed class GaugesModule : IModule
-        {
-            public GaugesModule(IFSUIPCProcessor processor)
-            {
-            }
-
-            public string Name => "Gauges";
-            public string Description => "Lights, quantities and the accumulator gauge";
-            public string Author => "tests";
-            public Version Version => new Version(2, 1);
-            public AsyncManualResetEvent Ready { get; } = new AsyncManualResetEvent();
-            public ModuleFunction[] Functions => new[] { new ModuleFunction(FunctionType.Simple, "GEAR", "Gear lever", new FunctionParameter[0]) };
-            public ModuleEvent[] Events => new[]
-            {
-                new ModuleEvent(EventType.Simple, "LIGHT_ON", ""),
-                new ModuleEvent(EventType.Simple, "LIGHT_OFF", ""),
-                new ModuleEvent(EventType.Display, "QTY", ""),
-                new ModuleEvent(EventType.Servo, "ACCU", ""),
-            };
-
-            public void Load(IModuleParent moduleParent) { }
-            public void Unload() { }
-            public void Start(string[] usingFunctionsNames, string[] expectingEventsNames) => Ready.Set();
-            public void StartFireEvents(bool forceUpdate = false) { }
-            public void Stop() { }
-            public void ExecuteFunction(string functionName, object[] parameters) { }
         }
 
         private static T Find<T>(Control root, string name) where T : Control
@@ -127,11 +98,11 @@ namespace SeldaVia.Tests.Items
                 Find<ListBox>(form, "listBoxProfiles").SelectedIndex = 0;
 
                 Assert.Equal(Enum.GetNames(typeof(TabPages)), Find<TabControl>(form, "tabControlItems").TabPages.Cast<TabPage>().Select(t => t.Text));
-                Assert.Equal(new[] { "Glare/Gear/Gauges:GEAR / -" }, Shown(form, TabPages.Switch));
-                Assert.Equal(new[] { "Glare/Caution light/Gauges:LIGHT_ON / -", "Overhead/Dome light/Gauges:LIGHT_ON / -" }, Shown(form, TabPages.Output));
-                Assert.Equal(new[] { "Glare/Fuel/Gauges:QTY" }, Shown(form, TabPages.Display));
+                Assert.Equal(new[] { "Glare/Gear/MD80 Jalrero:[MIP] LANDING GEAR DOWN / -" }, Shown(form, TabPages.Switch));
+                Assert.Equal(new[] { "Glare/Caution light/MD80 Jalrero:[GLARE WINGS] MASTER CAUTION LED ON / -", "Overhead/Master warning/MD80 Jalrero:[GLARE WINGS] MASTER WARNING LED ON / -" }, Shown(form, TabPages.Output));
+                Assert.Equal(new[] { "Glare/Fuel/MD80 Jalrero:[FUEL QTY] DISPLAY TOTAL FUEL" }, Shown(form, TabPages.Display));
                 // Profile.Items leaves the servos out; their tab shows them all the same.
-                Assert.Equal(new[] { "Brakes/Left brake/Gauges:ACCU" }, Shown(form, TabPages.Servo));
+                Assert.Equal(new[] { "Brakes/Left brake/MD80 Jalrero:[FUEL QTY] DISPLAY TOTAL FUEL" }, Shown(form, TabPages.Servo));
                 Assert.Empty(Shown(form, TabPages.Encoder));
             }
         }
@@ -141,7 +112,7 @@ namespace SeldaVia.Tests.Items
         {
             using (var form = new MainForm())
             {
-                // Shown, the window starts up with the modules beside the program, this one's too.
+                // Shown, the window starts up with the modules beside the program.
                 form.Show();
                 Find<ListBox>(form, "listBoxProfiles").SelectedIndex = 0;
                 var on = Find<EventCtrl>(form, "eventCtrlOn");
@@ -151,20 +122,21 @@ namespace SeldaVia.Tests.Items
                 Select(form, TabPages.Display, 0);
                 Assert.False(off.Visible);
                 var offered = Find<ComboBox>(on, "comboBox1").Items.Cast<object>().Select(m => m.ToString()).ToArray();
-                Assert.Contains("Gauges", offered);
+                Assert.Contains("MD80 Jalrero", offered);
                 Assert.DoesNotContain("AST Airbus", offered);
-                Assert.DoesNotContain("Caution", offered);
-                Assert.Equal(new[] { "QTY" }, Find<ComboBox>(on, "comboBox2").Items.Cast<object>().Select(e => e.ToString()));
+                var events = Find<ComboBox>(on, "comboBox2").Items.Cast<object>().Select(e => e.ToString()).ToArray();
+                Assert.Contains(MD80.EVENT_DISPLAY_TOTALFUEL, events);
+                Assert.DoesNotContain(MD80.EVENT_MASTER_CAUTION_ON, events);
 
                 Select(form, TabPages.Output, 0);
-                Assert.Equal("Gauges:LIGHT_ON", on.Event.ToString());
-                Pick(off, "Gauges", "LIGHT_OFF");
-                Assert.Equal("Glare/Caution light/Gauges:LIGHT_ON / Gauges:LIGHT_OFF", Shown(form, TabPages.Output)[0]);
+                Assert.Equal("MD80 Jalrero:" + MD80.EVENT_MASTER_CAUTION_ON, on.Event.ToString());
+                Pick(off, "MD80 Jalrero", MD80.EVENT_MASTER_CAUTION_OFF);
+                Assert.Equal("Glare/Caution light/MD80 Jalrero:[GLARE WINGS] MASTER CAUTION LED ON / MD80 Jalrero:[GLARE WINGS] MASTER CAUTION LED OFF", Shown(form, TabPages.Output)[0]);
                 Find<Button>(form, "buttonSaveProfile").PerformClick();
 
                 var saved = XDocument.Load(file).Descendants("outputsGroup").First(g => (string)g.Attribute("name") == "Caution light");
-                Assert.Equal(("Gauges", "LIGHT_ON"), ((string)saved.Element("on").Attribute("module"), (string)saved.Element("on").Attribute("event")));
-                Assert.Equal(("Gauges", "LIGHT_OFF"), ((string)saved.Element("off").Attribute("module"), (string)saved.Element("off").Attribute("event")));
+                Assert.Equal(("MD80 Jalrero", MD80.EVENT_MASTER_CAUTION_ON), ((string)saved.Element("on").Attribute("module"), (string)saved.Element("on").Attribute("event")));
+                Assert.Equal(("MD80 Jalrero", MD80.EVENT_MASTER_CAUTION_OFF), ((string)saved.Element("off").Attribute("module"), (string)saved.Element("off").Attribute("event")));
                 form.Close();
             }
         }
@@ -174,22 +146,22 @@ namespace SeldaVia.Tests.Items
         {
             using (var form = new MainForm())
             {
-                var module = form.LoadModules(modules).Single(m => m.Name == "Gauges");
+                var module = form.LoadModules(modules).Single(m => m.Name == "MD80 Jalrero");
                 using (var dialog = new ModuleInfoDialog(module))
                 {
-                    Assert.Equal("2.1", Find<Label>(dialog, "VersionLabel").Text);
-                    Assert.Equal(new[] { "GEAR" }, Find<ListView>(dialog, "FunctionsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
-                    Assert.Equal(new[] { "LIGHT_ON", "LIGHT_OFF", "QTY", "ACCU" }, Find<ListView>(dialog, "EventsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
+                    Assert.Equal("5.0.1186.0", Find<Label>(dialog, "VersionLabel").Text);
+                    Assert.Equal(module.Functions.Select(f => f.Name), Find<ListView>(dialog, "FunctionsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
+                    Assert.Equal(module.Events.Select(e => e.Name), Find<ListView>(dialog, "EventsListView").Items.Cast<ListViewItem>().Select(i => i.Text));
                 }
             }
         }
 
         [Fact]
-        public void AServoAddedOnTheServoTabIsTestedOnTheMipBoardAndSavedWithItsEvent()
+        public void AServoAddedOnTheServoTabIsTestedOnTheMipBoardAndShownOnTheTab()
         {
             env.WritePanels(USB.IO_MIP_VID_PID + " id=3,1,21,2");
             using (var form = new MainForm())
-            using (var driver = new Timer { Interval = 200 })
+            using (var watchdog = new Timer { Interval = 10000 })
             {
                 try
                 {
@@ -200,58 +172,28 @@ namespace SeldaVia.Tests.Items
                     var mip = HardwareMonitor.Local[DeviceType.Mip];
                     Assert.True(mip.DeviceReady.WaitAsync().Wait(5000) && mip.IsConnected);
 
-                    // The dialogs are modal: a timer of the window's thread works them, as a user. A
-                    // click is posted, so that the tick ends before the dialog it opens runs.
-                    Action<Button> click = button => form.BeginInvoke((Action)button.PerformClick);
-                    var step = 0;
-                    var ticks = 0;
-                    var outputsWhileTesting = "";
-                    driver.Tick += (s, e) =>
+                    // The dialogs are modal: what the user does in one is posted before the click
+                    // that opens it. A dialog still open after 10 s is closed.
+                    watchdog.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+                    watchdog.Start();
+                    form.BeginInvoke((Action)(() =>
                     {
-                        var add = Application.OpenForms.OfType<AddSERVODialog>().FirstOrDefault();
-                        var test = Application.OpenForms.OfType<SERVOTestDialog>().FirstOrDefault();
-                        if (++ticks > 50)
-                        {
-                            Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
-                        }
-                        else if (step == 0 && add != null)
-                        {
-                            step = 1;
-                            Find<TextBox>(add, "textBox1").Text = " Accu ";
-                            Find<ComboBox>(add, "Servo_comboBox").SelectedIndex = 0;
-                            click(Find<Button>(add, "TestButton"));
-                        }
-                        else if (step == 1 && test != null)
-                        {
-                            step = 2;
-                            outputsWhileTesting = env.ReadOutputs();
-                            click(Find<Button>(test, "OKbutton"));
-                        }
-                        else if (step == 2 && add != null && test == null)
-                        {
-                            step = 3;
-                            click(Find<Button>(add, "AddButton"));
-                        }
-                    };
-                    driver.Start();
+                        var add = Application.OpenForms.OfType<AddSERVODialog>().Single();
+                        Find<TextBox>(add, "textBox1").Text = " Accu ";
+                        Find<ComboBox>(add, "Servo_comboBox").SelectedIndex = 0;
+                        form.BeginInvoke((Action)(() => Application.OpenForms.OfType<SERVOTestDialog>().Single().Close()));
+                        Find<Button>(add, "TestButton").PerformClick();
+                        Find<Button>(add, "AddButton").PerformClick();
+                    }));
                     Find<TabControl>(form, "tabControlItems").SelectedTab = Find<TabPage>(form, "tabPageServo");
                     Find<Button>(form, "buttonAddServo").PerformClick();
-                    driver.Stop();
 
                     // Test centres the accumulator needle: 25 of the range 50 is 127 of 255, sent
                     // as 150 + 127 / 5.1 = 174 to servo 0 of chip 0x40.
-                    Assert.Contains("servo 0x40.0 = 174", outputsWhileTesting);
-                    Assert.Equal(3, step);
+                    Assert.True(DialogsTestKit.PumpUntil(() => env.ReadOutputs().Contains("servo 0x40.0 = 174")));
                     var servo = profile.SERVOs.Last();
                     Assert.Equal(("Accu", DeviceType.Mip, 0), (servo.Name, servo.Device, servo.OutputIndex));
                     Assert.Equal("uncategorized/Accu/-", Shown(form, TabPages.Servo)[1]);
-
-                    Pick(Find<EventCtrl>(form, "eventCtrlOn"), "Gauges", "ACCU");
-                    Find<Button>(form, "buttonSaveProfile").PerformClick();
-                    var saved = XDocument.Load(file).Descendants("servo").Last();
-                    Assert.Equal(("Accu", "Mip", "0", "Gauges", "ACCU"),
-                        ((string)saved.Attribute("name"), (string)saved.Attribute("device"), (string)saved.Attribute("output"),
-                        (string)saved.Element("event").Attribute("module"), (string)saved.Element("event").Attribute("event")));
                 }
                 finally
                 {

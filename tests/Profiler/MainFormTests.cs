@@ -3,10 +3,11 @@ using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using SeldaVia.Framework;
 using SeldaVia.IO;
 using SeldaVia.Profiler;
+using SeldaVia.Tests.Dialogs;
 using Xunit;
+using MD80 = MD80Jalrero.MD80Jalrero;
 
 namespace SeldaVia.Tests.Profiler
 {
@@ -36,35 +37,13 @@ namespace SeldaVia.Tests.Profiler
         }
 
         /// <summary>
-        /// A module as the Profiler finds it beside itself: its function lights the caution light.
+        /// The simulator's memory, read while the stand-in may be writing it.
         /// </summary>
-        public sealed class CautionModule : IModule
+        private string Simulator()
         {
-            public static readonly BlockingCollection<string> Executed = new BlockingCollection<string>();
-            private IModuleParent parent;
-
-            public CautionModule(IFSUIPCProcessor processor)
+            using (var reader = new StreamReader(new FileStream(env.SimulatorFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete)))
             {
-            }
-
-            public string Name => "Caution";
-            public string Description => "Caution light";
-            public string Author => "tests";
-            public Version Version => new Version(1, 0);
-            public AsyncManualResetEvent Ready { get; } = new AsyncManualResetEvent();
-            public ModuleFunction[] Functions => new[] { new ModuleFunction(FunctionType.Simple, "CAUTION", "", new FunctionParameter[0]) };
-            public ModuleEvent[] Events => new[] { new ModuleEvent(EventType.Simple, "CAUTION_LIGHT", "") };
-
-            public void Load(IModuleParent moduleParent) => parent = moduleParent;
-            public void Unload() { }
-            public void Start(string[] usingFunctionsNames, string[] expectingEventsNames) => Ready.Set();
-            public void StartFireEvents(bool forceUpdate = false) { }
-            public void Stop() { }
-
-            public void ExecuteFunction(string functionName, object[] parameters)
-            {
-                parent.FireEvent(this, EventType.Simple, "CAUTION_LIGHT");
-                Executed.Add(functionName);
+                return reader.ReadToEnd();
             }
         }
 
@@ -72,9 +51,9 @@ namespace SeldaVia.Tests.Profiler
         public void TheMainWindowLoadsAModuleAndRunsAProfileFromSwitchToLight()
         {
             env.WritePanels(USB.IO_PEDESTAL_VID_PID + " id=3,1,21,2");
-            File.WriteAllText(env.SimulatorFile, "0x3124=1a\n");
+            File.WriteAllText(env.SimulatorFile, "0x3124=1a\n0xA0B8=00 00 00 00\n");
             var modules = Directory.CreateDirectory(Path.Combine(env.Folder, "modules")).FullName;
-            File.Copy(typeof(CautionModule).Assembly.Location, Path.Combine(modules, "Caution.dll"));
+            File.Copy(typeof(MD80).Assembly.Location, Path.Combine(modules, "MD80Jalrero.dll"));
             using (var form = new MainForm())
             {
                 try
@@ -85,13 +64,13 @@ namespace SeldaVia.Tests.Profiler
                     {
                         Switches = new[]
                         {
-                            new SeldaVia.Profiler.Switch { Name = "Caution", Device = DeviceType.Pedestal, Index = 3, FunctionOn = new Function("Caution", "CAUTION", new Parameter[0]) }
+                            new SeldaVia.Profiler.Switch { Name = "FD", Device = DeviceType.Pedestal, Index = 3, FunctionOn = new Function("MD80 Jalrero", MD80.FUNCTION_FD_CS_ON, new Parameter[0]) }
                         },
                         Outputs = new[]
                         {
                             new OutputsGroup
                             {
-                                Name = "Caution light", EventOn = new Event("Caution", "CAUTION_LIGHT"),
+                                Name = "Caution light", EventOn = new Event("MD80 Jalrero", MD80.EVENT_MASTER_CAUTION_ON),
                                 Outputs = new[] { new SeldaVia.Profiler.Output(DeviceType.Pedestal, Device.DEFAULT_WRITE_DEVICE_ADDRESS, 5) },
                             }
                         },
@@ -99,9 +78,13 @@ namespace SeldaVia.Tests.Profiler
 
                     Assert.True(form.RunProfile(new Profile(file)).Join(10000));
                     env.WritePanels(USB.IO_PEDESTAL_VID_PID + " id=3,1,21,2 65:3");
-                    Assert.True(CautionModule.Executed.TryTake(out var function, 5000));
-                    Assert.Equal("CAUTION", function);
-                    Assert.Contains("output 55.064 = 0x0020 on: 5", env.ReadOutputs());
+                    // The switch sends control 69651 with parameter 16777217.
+                    Assert.True(DialogsTestKit.PumpUntil(() => Simulator().Contains("0x3110=13 10 01 00\n0x3114=01 00 00 01")));
+                    File.WriteAllText(env.SimulatorFile + ".new", "0x3124=1a\n0xA0B8=64 00 00 00\n");
+                    // A second later, so that the stand-in sees the change after its own write.
+                    File.SetLastWriteTimeUtc(env.SimulatorFile + ".new", DateTime.UtcNow.AddSeconds(1));
+                    File.Replace(env.SimulatorFile + ".new", env.SimulatorFile, null);
+                    Assert.True(DialogsTestKit.PumpUntil(() => env.ReadOutputs().Contains("output 55.064 = 0x0020 on: 5")));
                 }
                 finally
                 {

@@ -57,7 +57,7 @@ namespace SeldaVia.Tests.SDK
                     var lcd = Assert.IsType<SetLcdTextCommand>(command);
                     Assert.Equal(("NAV", 17, DeviceType.Overhead), (lcd.Text, lcd.LCD.Index, lcd.LCD.Device));
 
-                    var input = new SerializerTests.HardwareEvent { Event = (IHardwareEventDescriptor)Switches.MIP.BRKFAN, Data = new byte[] { 1 }, Source = HardwareSource.Switch };
+                    var input = new SyteVia.Common.HardwareEvent { Event = (IHardwareEventDescriptor)Switches.MIP.BRKFAN, Data = new byte[] { 1 }, Source = HardwareSource.Switch };
                     var packet = Serializer.SerializeHardwareEvent(input, Event.BRKFAN, Group.MIP).Concat(Serializer.SerializeHardwareConnectionEvent(DeviceType.Glare, true)).ToArray();
                     var devices = new TaskCompletionSource<DeviceType>();
                     client.DeviceConnectionChanged += (device, connected) => devices.TrySetResult(device);

@@ -65,22 +65,13 @@ namespace SeldaVia.Tests.SDK
             Assert.Equal((DeviceType.Mip, 2, "RIGHTBRK", Group.MIP, 127), (servo.Servo.Device, servo.Servo.Index, servo.Servo.Name, servo.Servo.Group, servo.Position));
         }
 
-        internal class HardwareEvent : IHardwareEvent
-        {
-            public IHardwareEventDescriptor Event { get; set; }
-            public byte[] Data { get; set; }
-            public HardwareSource Source { get; set; }
-            public Group Group { get; set; }
-            public Event ResolvedEvent { get; set; }
-        }
-
         [Theory]
         [InlineData(Event.ANTISKID, true)]
         [InlineData(Event.LDGELEVAUTO, false)]
         public void AHardwareEventIsReadBackAsAnIOEvent(Event @event, bool expected)
         {
             var input = (IHardwareEventDescriptor)Switches.MIP.ANTISKID;
-            var packet = Serializer.SerializeHardwareEvent(new HardwareEvent { Event = input, Data = BitConverter.GetBytes(true), Source = HardwareSource.Switch }, @event, Group.MIP)
+            var packet = Serializer.SerializeHardwareEvent(new SyteVia.Common.HardwareEvent { Event = input, Data = BitConverter.GetBytes(true), Source = HardwareSource.Switch }, @event, Group.MIP)
                 .Concat(Serializer.SerializeHardwareConnectionEvent(DeviceType.Mip, false)).ToArray();
 
             var events = Serializer.Deserialize(packet).ToArray();
