@@ -477,9 +477,9 @@ namespace ASTAirbus
       trkmode_flag = true;
       hdgmode_flag = true;
       speedDOT_flag = true;
-      // The one flag this reset leaves false, so the heading dot is not forced out on the first
+      // Raised like the others, so the heading dot is forced out on the first
       // pass.
-      headingDOT_flag = false;
+      headingDOT_flag = true;
       read_hdg_flag = true;
       read_alt_flag = true;
       alt_flag = true;
