@@ -473,6 +473,11 @@ namespace NORLERIO.Client
                     if (_work)
                     {
                         OnClientError(ex);
+                        // A failed connect without KeepConnecting is tried again after a pause.
+                        if (!IsConnected && !KeepConnecting)
+                        {
+                            Thread.Sleep(5000);
+                        }
                     }
                 }
                 finally
