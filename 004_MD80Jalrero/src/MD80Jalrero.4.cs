@@ -1281,6 +1281,7 @@ namespace MD80Jalrero
 
                                         if(spd_flag) 
                                         {
+                                            if(!spd_mach)
                                             _moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_SPEED_VALUE, spd_current.ToString("000"));
                                             spd_flag = false;  
                                         }
