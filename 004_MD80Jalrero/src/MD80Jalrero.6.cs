@@ -2972,7 +2972,7 @@ namespace MD80Jalrero
 							MD82_SendControl.Value = 69811;
 							// This assignment comes after the flush and is picked up by the final
 							// Process call below.
-							MD82_ControlParameter.Value = 16777;
+							MD82_ControlParameter.Value = (int)16777218;
 							break;
 						case FUNCTION_RADIONAV_NORM:
 							MD82_ControlParameter.Value = (int)16777216;
@@ -4144,11 +4144,11 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_OVERHEAD_DIMMER_ANALOG:
 							Byte overhead_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness((IModule)this, (DeviceType)2, (byte)overhead_dimmer_value);
+							_moduleParent.SetDisplaysBrightness((IModule)this, (DeviceType)3, (byte)overhead_dimmer_value);
 							break;
 						case FUNCTION_PEDESTAL_DIMMER_ANALOG:
 							Byte pedestal_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness((IModule)this, (DeviceType)3, (byte)pedestal_dimmer_value);
+							_moduleParent.SetDisplaysBrightness((IModule)this, (DeviceType)2, (byte)pedestal_dimmer_value);
 							break;
 					}
 					// A final flush of the module group, so cases that only wrote offsets without
