@@ -3626,7 +3626,7 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_RAM_AIR_UP:
-                LED_RAMAIR_ON.Value = (byte)1;
+                LED_RAMAIR_ON.Value = (byte)0;
                 break;
 
                 case FUNCTION_HOTAIR_DOWN:
