@@ -111,13 +111,16 @@ namespace Skalarki_FCU_MSFS
                  (lvarData.fpa_selected != old_lvarData.fpa_selected) ||
                  (lvarData.vs_selected != old_lvarData.vs_selected) ||
                  (lvarData.heading_managed_dot != old_lvarData.heading_managed_dot) ||
+                 (lvarData.loc_active != old_lvarData.loc_active) ||
+                 (lvarData.appr_active != old_lvarData.appr_active) ||
                  (first_start == true) //Writes value in functional test on first start
                  ) //EFIS stuff
             {
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.GLARE.FCU.ALTLVLCH, Outputs.GLARE.FCU.LAT }, true);
-                // baro_is_mb is kept in a static because it is read after this block on every
-                // call, including calls where the block is skipped.
+                // baro_is_mb and global_speed_managed are kept in statics because they are read
+                // after this block on every call, including calls where the block is skipped.
                 baro_is_mb = lvarData.baro_1_hpa_selector;
+                global_speed_managed = lvarData.speed_managed_dashes;
                 // Mode 0 lights QFE and mode 1 lights QNH on both EFIS sides. Mode 2 and above is
                 // handled after this block as STD, which turns both lamps off.
                 if (lvarData.baro_1_mode == 0) //QFE
@@ -231,7 +234,7 @@ namespace Skalarki_FCU_MSFS
 
             // Heading display is written every call; the dash state may have been forced on by
             // APPR above.
-            if (Convert.ToBoolean(lvarData.heading_managed_dashes))
+            if (Convert.ToBoolean(lvarData.heading_managed_dashes) || lvarData.appr_active == 1)
             {
                 eventClient.SetDisplayText(Displays.GLARE.FCU.HDG, "---");
             }
@@ -246,8 +249,6 @@ namespace Skalarki_FCU_MSFS
             {
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.GLARE.FCU.SPD }, false);
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.GLARE.FCU.MACH }, true);
-                // global_speed_managed is a static that is read here but never assigned in the
-                // shown code.
                 if (Convert.ToBoolean(global_speed_managed))
                 {
                     eventClient.SetDisplayText(Displays.GLARE.FCU.SPD, "---");
