@@ -131,6 +131,7 @@ namespace SeldaVia.Tests.AlneVik
         [InlineData(Asobo, "", "sel_altitude_value={0}", 12000, "display Glare.ALT=12000", 13000, "display Glare.ALT=13000")]
         [InlineData(FlyByWire, "", "trimWheelPosition={0}", 40, "stepper TQ.TRIM=20,300", 50, "stepper TQ.TRIM=20,475")]
         [InlineData(Asobo, "fenix", "im_on_the_ground=1;trimWheelPosition={0}", 3, "stepper TQ.TRIM=20,300", 4, "stepper TQ.TRIM=20,400")]
+        [InlineData(Asobo, "fenix", "atc_code_changed=4;atc_lcd={0}", 1200, "display ATC.SQUAWK=1200", 200, "display ATC.SQUAWK=0200")]
         public void AFrameReachesTheServerAsTheSetsCommands(string aircraft, string overrideAircraftDetection, string frame, int value, string command, int changed, string changedCommand)
         {
             using (var server = new CommandServer())

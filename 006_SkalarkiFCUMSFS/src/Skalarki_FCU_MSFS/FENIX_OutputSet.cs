@@ -374,7 +374,7 @@ namespace Skalarki_FCU_MSFS
                 eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKMAX }, Convert.ToBoolean(lvarData.autobrake_max));
                 eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKLODECEL }, Convert.ToBoolean(lvarData.autobrake_lo_decel));
                 eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKMEDDECEL }, Convert.ToBoolean(lvarData.autobrake_med_decel));
-                eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKMEDDECEL }, Convert.ToBoolean(lvarData.autobrake_max_decel));
+                eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKMAXDECEL }, Convert.ToBoolean(lvarData.autobrake_max_decel));
                 eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKFANHOT }, Convert.ToBoolean(lvarData.brakes_hot));
                 eventClient.SetOutputs(new IOutputDescriptor[] { SyteVia.SDK.Outputs.MIP.AUTOBRKFAN }, Convert.ToBoolean(lvarData.brake_fan));
 
@@ -762,15 +762,15 @@ namespace Skalarki_FCU_MSFS
             // ATC
             if (lvarData.atc_lcd != old_lvarData.atc_lcd ||
                 lvarData.atc_code_changed != old_lvarData.atc_code_changed ||
-                lvarData.atc_fail != old_lvarData.atc_fail || first_start)
+                lvarData.atc_fail != old_lvarData.atc_fail || first_start || (needUpdate && lvarData.ovhd_annunicator_test < 2))
             {
-                // This block ignores needUpdate. Only a change or first_start redraws the squawk
-                // window after a lamp test.
+                // Besides a change or first_start, needUpdate redraws the squawk window only on
+                // the call where a lamp test ends.
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.PEDESTAL.ATC.ATCFAIL }, Convert.ToBoolean(lvarData.atc_fail));
 
                 // atc_code_changed selects how many leading digits of the code are shown. The rest
                 // of the four positions are filled with spaces.
-                string atc_display_str = lvarData.atc_lcd.ToString();
+                string atc_display_str = lvarData.atc_lcd.ToString("0000");
 
                 if(lvarData.atc_code_changed==4) // всё удалилось
                 {
@@ -940,8 +940,8 @@ namespace Skalarki_FCU_MSFS
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.BAT1OFF }, Convert.ToBoolean(lvarData.elec_bat1));
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.BAT2FAULT }, Convert.ToBoolean(lvarData.elec_bat2_fault));
                 eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.BAT2OFF }, Convert.ToBoolean(lvarData.elec_bat2));
-                eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.EXTPWRAVAIL }, Convert.ToBoolean(lvarData.elec_external_power_on));
-                eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.EXTPWRON }, Convert.ToBoolean(lvarData.elec_external_pwr_avail));
+                eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.EXTPWRAVAIL }, Convert.ToBoolean(lvarData.elec_external_pwr_avail));
+                eventClient.SetOutputs(new IOutputDescriptor[] { Outputs.OVHD.ELEC.EXTPWRON }, Convert.ToBoolean(lvarData.elec_external_power_on));
                 // Battery voltages show with one decimal and at least two integer digits. For
                 // example, 28.1 becomes "28.1" and 5.2 becomes "05.2".
                 if (lvarData.ovhd_annunicator_test != 2){
