@@ -41,6 +41,15 @@ namespace SyteVia.Broadcaster
                 return;
             }
 
+            if (connectedHardware == null)
+            {
+                var allClients = await CommunicationManager.GetClientsAsync();
+                foreach (var status in DeviceStatus)
+                    foreach (var client in allClients)
+                        await client.WriteAsync(Serializer.SerializeHardwareConnectionEvent(status.Key, status.Value));
+                return;
+            }
+
             TLS.SendTraceTag(182, Category.CLI_EVENTBROADCASTER, Verbosity.VERBOSE, 
                 "Sending changed hardware status to connected clients");
             // connectedHardware must not be null here; duplicate device types make ToDictionary
