@@ -38,10 +38,10 @@ namespace SyteVia.Broadcaster
             // later faults the returned task.
             try
             {
-                var stream = client.GetStream();
+                var stream = (client ?? throw new InvalidOperationException("Client is no longer connected")).GetStream();
                 return stream.ReadAsync(buffer, offset, count, cancellationToken);
             }
-            catch (System.IO.IOException ex)
+            catch (Exception ex) when (ex is System.IO.IOException || ex is InvalidOperationException)
             {
                 TLS.SendExceptionTag(38u, Category.Network, ex, Verbosity.Error);
                 TLS.SendTraceTag(39u, Category.Network, Verbosity.Warning, "Returning 0 bytes read.");
@@ -54,7 +54,7 @@ namespace SyteVia.Broadcaster
 
         public async Task<int> WriteAsync(byte[] buffer, int offset, int count)
         {
-            if (client.IsConnected())
+            if (IsConnected)
             {
                 TLS.SendTraceTag(40u, Category.Network, Verbosity.Verbose, "Writing {0} bytes to client", new object[] { buffer.Length });
 
