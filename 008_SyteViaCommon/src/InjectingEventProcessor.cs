@@ -62,7 +62,7 @@ namespace SyteVia.Common
             }
 
             // if NONE of the inputs is set
-            if (state.Count(kvp => !kvp.Value.Value) == 2)
+            if (state.All(kvp => !kvp.Value.Value))
             {
                 if (!this.nullState.HasValue)
                 {
