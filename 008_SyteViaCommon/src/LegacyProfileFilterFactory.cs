@@ -409,7 +409,7 @@ namespace SyteVia.Common
                 var bf = inputBaseFilters[function];
 
                 // Item4 says whether the standard event fires on "on"; the switch is inverted
-                // unless the profile also binds it to "on".
+                // unless the profile binds it under the element matching that polarity.
                 SwitchFilterEvent value = GetEventInversion(e, function, bf.Item4)
                     ? new InvertedSwitchFilterEvent(bf.Item3, bf.Item1, bf.Item2.Index)
                     : new SwitchFilterEvent(bf.Item3, bf.Item1, bf.Item2.Index);
@@ -436,7 +436,7 @@ namespace SyteVia.Common
 
             // Example: bound under "off" with isOnEvent true gives result false, so the switch is
             // inverted.
-            var result = searchResult == "on" && isOnEvent;
+            var result = (searchResult == "on") == isOnEvent;
 
             return !result;
         }
