@@ -123,9 +123,9 @@ namespace SyteVia.EventRegistration
 						return null;
 					}
 
-					// Returns the live set, not a copy, so enumerating it after the task ends can
-					// race with a later add or remove.
-					return eventsByClient[desc];
+					// Returns a copy taken on the concurrent side, so enumerating it after the task
+					// ends is not affected by a later add or remove.
+					return eventsByClient[desc].ToList();
 				}, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.None, scheduler.ConcurrentScheduler);
 		}
 
@@ -253,8 +253,7 @@ namespace SyteVia.EventRegistration
 					{
 						eventsByClient.Remove(d);
 						// Only the right-turn half of an encoder pair triggers cleanup, and it
-						// drops every wrapper at that device address, including those of other
-						// encoders on the same chip.
+						// drops only the wrapper of that encoder at that device address.
 						SDK.EncoderRightEventDescriptor erE = d as SDK.EncoderRightEventDescriptor;
 						if (erE != null)
 						{
@@ -262,7 +261,11 @@ namespace SyteVia.EventRegistration
 							DeviceAddress da = new DeviceAddress(erE.Device, erE.ChipAddress);
 							if (activeEncoders.ContainsKey(da))
 							{
-								activeEncoders.Remove(da);
+								activeEncoders[da].RemoveAll(w => w.RightIndex == erE.Index);
+								if (activeEncoders[da].Count == 0)
+								{
+									activeEncoders.Remove(da);
+								}
 							}
 						}
 					}
@@ -380,7 +383,10 @@ namespace SyteVia.EventRegistration
 							// reading.
 							current.Reset();
 
-							activeEncoders[da].Add(current);
+							if (!activeEncoders[da].Any(w => w.LeftIndex == current.LeftIndex && w.RightIndex == current.RightIndex))
+							{
+								activeEncoders[da].Add(current);
+							}
 
 							// Each encoder becomes two hardware events, one per direction, which
 							// is why the right-turn descriptor is what removal checks.
