@@ -49,9 +49,9 @@ namespace SyteVia.Common
 
     /// <summary>
     /// Where a legacy profile sends an output: the device and the indices on it. It stands in for
-    /// the client's descriptor towards the connection point, as a lamp or as a display.
+    /// the client's descriptor towards the connection point, as a lamp, a display or a display string.
     /// </summary>
-    internal class OutputFilter : IOutputDescriptor, IDisplayDescriptor
+    internal class OutputFilter : IOutputDescriptor, IDisplayDescriptor, IDisplayStringDescriptor
     {
         public DeviceType Device { get; set; }
 

@@ -404,14 +404,14 @@ namespace SyteVia.HardwareManager
                     break;
             }
 
-            // When suppressing a non-lever event, the output keeps the input length and slot 0 is
-            // left null; otherwise one extra slot is added so the copied event can go last.
+            // When suppressing a non-lever event, the output keeps the input length and the first
+            // input event is dropped; otherwise one extra slot is added so the copied event can go last.
             var hardwareEventsOut = new HardwareEvent[shouldSuppress && !isLever ? hardwareEvents.Count : hardwareEvents.Count + 1];
             // Starting at 1 skips the first input event, so under suppression it is dropped and
-            // slot 0 stays null.
+            // the remaining events shift down by one slot.
             var i = shouldSuppress && !isLever ? 1 : 0;
             for (; i < hardwareEvents.Count; i++)
-                hardwareEventsOut[i] = hardwareEvents[i];
+                hardwareEventsOut[shouldSuppress && !isLever ? i - 1 : i] = hardwareEvents[i];
             // Lever events overwrite the first event's data with a fixed value, e.g.
             // CAM_THROTTLE_FAST writes 1000 and CAM_THROTTLE_END writes -100, as four
             // little-endian bytes from BitConverter.
@@ -668,9 +668,8 @@ namespace SyteVia.HardwareManager
             var filteredOutput = legacyProfileFilter?.GetFilteredDisplayString(displaystringDescriptor);
             TLS.SendTraceTag(186, Category.Hardware, Verbosity.Verbose,
                 filteredOutput == null ? "Didnt find filtered display string for {0}" : "Found filtered output for {0}", displaystringDescriptor.Name);
-            // The filtered display string is looked up and logged, but the unfiltered descriptor
-            // is what gets sent.
-            connectionPoint?.SetDisplayString(displaystringDescriptor, text);
+            // The filtered display string is sent when found, otherwise the unfiltered descriptor.
+            connectionPoint?.SetDisplayString(filteredOutput ?? displaystringDescriptor, text);
             source.SetResult(true);
             return source.Task;
         }
