@@ -84,7 +84,7 @@ namespace SyteVia.SDK
                 do
                 {
                     int numChars = await s.ReadAsync(buffer, 0, Math.Min(buffer.Length, count - offset), cancellationToken);
-                    if (numChars == 0 && !client.IsConnected)
+                    if (numChars == 0)
                     {
                         return null;
                     }
@@ -136,6 +136,11 @@ namespace SyteVia.SDK
                 }
                 catch (ObjectDisposedException)
                 {
+                    break;
+                }
+                catch (Exception)
+                {
+                    Disconnect();
                     break;
                 }
             }
