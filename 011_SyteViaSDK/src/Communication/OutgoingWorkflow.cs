@@ -47,7 +47,14 @@ namespace SyteVia.SDK.Communication
             // Default parallelism of one means each write is awaited before the next begins.
             this.writeBlock = new ActionBlock<byte[]>(async buffer =>
             {
-               await this.sink.QueueWrite(buffer);
+                try
+                {
+                    await this.sink.QueueWrite(buffer);
+                }
+                catch (Exception)
+                {
+                    // A failed write drops only this buffer; the block keeps accepting later sends.
+                }
             });
             this.transformBlock.LinkTo(this.writeBlock);
         }
