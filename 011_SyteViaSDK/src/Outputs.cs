@@ -2710,9 +2710,9 @@ namespace SyteVia.SDK
 
             public static readonly IOutputDescriptor I_OH_IRS_ALIGN_L = new LedOutputDescriptor(DeviceType.Overhead, new[] { 321, 322 },  "I_OH_IRS_ALIGN_L",  Group.B73XOVHD);
             /// <summary>
-            /// The first channel is 332, not 323, so this pair is not consecutive.
+            /// The first channel is 323, so this pair is consecutive.
             /// </summary>
-            public static readonly IOutputDescriptor I_OH_IRS_ALIGN_R = new LedOutputDescriptor(DeviceType.Overhead, new[] { 332, 324 },  "I_OH_IRS_ALIGN_R",  Group.B73XOVHD);
+            public static readonly IOutputDescriptor I_OH_IRS_ALIGN_R = new LedOutputDescriptor(DeviceType.Overhead, new[] { 323, 324 },  "I_OH_IRS_ALIGN_R",  Group.B73XOVHD);
             public static readonly IOutputDescriptor I_OH_IRS_ONDC_L = new LedOutputDescriptor(DeviceType.Overhead,  new[] { 325, 326 },  "I_OH_IRS_ONDC_L",   Group.B73XOVHD);
             public static readonly IOutputDescriptor I_OH_IRS_ONDC_R = new LedOutputDescriptor(DeviceType.Overhead,  new[] { 327, 328 },  "I_OH_IRS_ONDC_R",   Group.B73XOVHD);
         }
