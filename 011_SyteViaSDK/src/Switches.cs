@@ -81,7 +81,7 @@ namespace SyteVia.SDK
                                                                                                         Enumerable.Concat(
                                                                                                             Enumerable.Concat(
                                                                                                                 Enumerable.Concat(
-                                                                                                                    Enumerable.Concat(Switches.CBCTRL.LINEA.All, Switches.CBCTRL.LINEB.All),
+                                                                                                                    Enumerable.Concat(Enumerable.Concat(Enumerable.Concat(Switches.CBCTRL.LINEA.All, Switches.CBCTRL.LINEAB.All), Switches.CBCTRL.LINEAS.All), Switches.CBCTRL.LINEB.All),
                                                                                                                     Switches.CBCTRL.LINEC.All),
                                                                                                                 Switches.CBCTRL.LINECB.All),
                                                                                                             Switches.CBCTRL.LINED.All),
