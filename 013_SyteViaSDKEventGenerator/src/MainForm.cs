@@ -139,8 +139,13 @@ namespace SyteVia.SDK.EventGenerator
             this.lvResolvedEvent.Items.Clear();
 
             int selectedItemIndex = this.cbEvents.SelectedIndex;
+            if (selectedItemIndex < 0)
+            {
+                return;
+            }
+
             // The combo items come from this same array in the same order, so the selected index
-            // addresses the matching entry. An item must be selected.
+            // addresses the matching entry. Nothing is sent when no item is selected.
             EventDetails eventDetails = this.events[selectedItemIndex];
             // Both value lists hold "True" then "False", so index 0 means true and anything else,
             // including no selection, means false.
