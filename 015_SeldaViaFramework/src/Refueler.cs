@@ -214,6 +214,7 @@ namespace SeldaVia.Framework
                 {
                     this.OnPowerOnLedStateChanged(new LedStateChangedArgs { On = false });
                     this.OnPowerFaultLedStateChanged(new LedStateChangedArgs { On = true });
+                    this.MasterPower = false;
                 }
             }
             else
@@ -386,13 +387,14 @@ namespace SeldaVia.Framework
         }
 
         /// <summary>
-        /// Moves one step of fuel into or out of the first not-full tank by descending enum order:
+        /// Moves one step of fuel into the first not-full tank, or out of the first non-empty tank,
+        /// by descending enum order:
         /// RightAux, LeftAux, RightMain, LeftMain, then CentreMain.
         /// </summary>
         private void UpdateActiveTank(bool increase)
         {
-            // Tank choice depends only on level below 100 percent, also when draining.
-            var tanksReadyForRefuel = this.fuelTanks.Where(ft => ft.Value.LevelPercentage < 100d)
+            // Filling picks a tank below 100 percent; draining picks a tank above 0 percent.
+            var tanksReadyForRefuel = this.fuelTanks.Where(ft => increase ? ft.Value.LevelPercentage < 100d : ft.Value.LevelPercentage > 0d)
                 .OrderByDescending(ft => ft.Key)
                 .Select(ft => ft.Value);
 

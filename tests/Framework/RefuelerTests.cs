@@ -36,12 +36,13 @@ namespace SeldaVia.Tests.Framework
 
         private Refueler CreateRefueler(params string[] simulator)
         {
-            // Five tanks (level, capacity) of 1000 gallons, half full, 6.7 lb a gallon (scaled by 256).
-            File.WriteAllLines(file, simulator.Concat(new[]
+            // Five tanks (level, capacity) of 1000 gallons, half full unless the simulator's lines
+            // say otherwise, 6.7 lb a gallon (scaled by 256).
+            File.WriteAllLines(file, new[]
             {
                 "0x0AF4=b3 06", "0x0B74=00 00 40 00", "0x0B78=e8 03 00 00", "0x0B7C=00 00 40 00", "0x0B80=e8 03 00 00",
                 "0x0B84=00 00 40 00", "0x0B88=e8 03 00 00", "0x0B94=00 00 40 00", "0x0B98=e8 03 00 00", "0x0B9C=00 00 40 00", "0x0BA0=e8 03 00 00",
-            }));
+            }.Concat(simulator));
             Environment.SetEnvironmentVariable("STANDIN_FSUIPC", file);
             Assert.True(connector.StartAsync().Wait(5000));
             return new Refueler(connector) { MilisecondsBetweenUpdates = 1 };
@@ -84,6 +85,33 @@ namespace SeldaVia.Tests.Framework
         }
 
         [Fact]
+        public async Task DrainsFullTanksDownToALowerPreselection()
+        {
+            var refueler = CreateRefueler("0x0366=01 00", "0x0BC8=ff 7f",
+                "0x0B74=00 00 80 00", "0x0B7C=00 00 80 00", "0x0B84=00 00 80 00", "0x0B94=00 00 80 00", "0x0B9C=00 00 80 00");
+            var completed = new TaskCompletionSource<bool>();
+            refueler.RefuelStartOnLedStateChanged += (s, e) =>
+            {
+                if (!e.On)
+                    completed.TrySetResult(true);
+            };
+
+            refueler.MasterPowerSwitch();
+            double onBoard = refueler.ActualFuelOnBoard;
+            for (int i = 0; i < 5; i++)
+            {
+                refueler.PreselectedFuelSet("decrease", true);
+                refueler.PreselectedFuelSet("decrease", false);
+            }
+
+            refueler.Start();
+            Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(10000)));
+            Assert.InRange(refueler.ActualFuelOnBoard, refueler.PreselectedFuelKgs - 100, refueler.PreselectedFuelKgs + 100);
+            Assert.True(refueler.ActualFuelOnBoard < onBoard - 300);
+            refueler.MasterPowerSwitchOff();
+        }
+
+        [Fact]
         public void PowerWithoutTheSimulatorsConditionsLightsTheFault()
         {
             var refueler = CreateRefueler();
@@ -93,12 +121,10 @@ namespace SeldaVia.Tests.Framework
             refueler.MasterPowerSwitch();
             Assert.True(fault);
 
-            // Without power the preselection does not move.
+            // The fault leaves the power off, so the preselection does not move.
             double preselected = refueler.PreselectedFuelKgs;
-            refueler.MasterPowerSwitch();
             refueler.PreselectedFuelSet("increase", true);
             Assert.Equal(preselected, refueler.PreselectedFuelKgs);
-            Assert.False(fault);
         }
     }
 }
