@@ -24,6 +24,6 @@ namespace SeldaVia
     struct DevPropKey
     {
         public Guid fmtid;
-        public ulong pid;
+        public uint pid;
     }
 }
