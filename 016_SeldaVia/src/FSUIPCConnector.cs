@@ -146,7 +146,10 @@ namespace SeldaVia
                         OnConnectionChanged(true);
                         break;
                     }
-                    catch (Exception) { }
+                    catch (Exception)
+                    {
+                        await Task.Delay(3000, cancellationTokenSource.Token);
+                    }
                 }
             }
         }
@@ -188,6 +191,11 @@ namespace SeldaVia
                     }
                     catch
                         (OperationCanceledException) { break; }
+                    catch (Exception)
+                    {
+                        try { await Task.Delay(3000, source.Token); }
+                        catch (OperationCanceledException) { break; }
+                    }
                 }
             }
         }
