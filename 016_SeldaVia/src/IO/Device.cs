@@ -1594,7 +1594,7 @@ namespace SeldaVia.IO
                     }
 
                     /* Check */
-                    for (int d = 5; d < i; d++)
+                    for (int d = 5; d < 5 + i; d++)
                     {
                         if (tx_data[d] != rx_data[d])
                         {
@@ -1675,7 +1675,7 @@ namespace SeldaVia.IO
                 }
 
                 /* Check */
-                for (int d = 5; d < i; d++)
+                for (int d = 5; d < 5 + i; d++)
                 {
                     if (tx_data[d] != rx_data[d])
                     {
@@ -1784,7 +1784,7 @@ namespace SeldaVia.IO
                     }
 
                     /* Check */
-                    for (int d = 5; d < i; d++)
+                    for (int d = 5; d < 5 + i; d++)
                     {
                         if (tx_data[d] != rx_data[d])
                         {
