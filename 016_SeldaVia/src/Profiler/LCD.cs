@@ -251,8 +251,8 @@ namespace SeldaVia.Profiler
 
         public void Refresh()
         {
-            // Only repeats text if something stores it in _lastText; Initialize resets it to null,
-            // which blanks the display.
+            // Repeats the last text written; Initialize resets it to null, which blanks the
+            // display.
             Write(_lastText);
         }
 
@@ -263,6 +263,7 @@ namespace SeldaVia.Profiler
         /// </summary>
         public void Write(string text)
         {
+            _lastText = text;
             if (string.IsNullOrEmpty(text))
                 text = "";
 
