@@ -252,6 +252,7 @@ namespace SeldaVia.Profiler
 				}
 			}
 			SERVOs = servos.ToArray();
+			Loaded = true;
 		}
 		public Switch[] Switches { get; set; }
 		public Encoder[] Encoders { get; set; }
@@ -533,6 +534,7 @@ namespace SeldaVia.Profiler
 				_devicesEncoders.Clear();
 				_devicesAnalogAxes.Clear();
 				_devicesLCDs.Clear();
+				_devicesSERVOs.Clear();
 				// Per board, one flag says the board is used at all. The inputEvent flag says
 				// switches or axes need InputChangeStateEvent, and the chipEvent flag says
 				// encoders need ChipChangeStateEvent. Outputs, displays, LCDs and servos set only
