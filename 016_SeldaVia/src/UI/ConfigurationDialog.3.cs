@@ -804,7 +804,7 @@ namespace SeldaVia.UI
             // 
             // MIP_TGauge_RightMaxUpDown
             // 
-            this.MIP_TGauge_RightMaxUpDown.Location = new System.Drawing.Point(5, 170);
+            this.MIP_TGauge_RightMaxUpDown.Location = new System.Drawing.Point(311, 170);
             this.MIP_TGauge_RightMaxUpDown.Maximum = new decimal(new int[] {255,0,0,0});
             this.MIP_TGauge_RightMaxUpDown.Name = "MIP_TGauge_RightMaxUpDown";
             this.MIP_TGauge_RightMaxUpDown.ReadOnly = true;
@@ -917,7 +917,7 @@ namespace SeldaVia.UI
             // 
             // MIP_TGauge_RightMinUpDown
             // 
-            this.MIP_TGauge_RightMinUpDown.Location = new System.Drawing.Point(312, 170);
+            this.MIP_TGauge_RightMinUpDown.Location = new System.Drawing.Point(5, 170);
             this.MIP_TGauge_RightMinUpDown.Maximum = new decimal(new int[] {255,0,0,0});
             this.MIP_TGauge_RightMinUpDown.Name = "MIP_TGauge_RightMinUpDown";
             this.MIP_TGauge_RightMinUpDown.ReadOnly = true;
