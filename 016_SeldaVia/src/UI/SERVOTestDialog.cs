@@ -157,12 +157,12 @@ namespace SeldaVia.UI
 
                 case 1:
                     TestServoLabel.Text = "Left Brake:" + testServo_TrackBar.Value;
-                    _servo.SendPosition(5100 / AppSettings.Instance.SdktgaugeACCUrange);
+                    _servo.SendPosition(5100 / AppSettings.Instance.SdktgaugeLEFTrange);
                     break;
 
                 case 2:
                     TestServoLabel.Text = "Right Brake:" + testServo_TrackBar.Value;
-                    _servo.SendPosition(5100 / AppSettings.Instance.SdktgaugeACCUrange);
+                    _servo.SendPosition(5100 / AppSettings.Instance.SdktgaugeRIGHTrange);
                     break;
             }
             Close();
