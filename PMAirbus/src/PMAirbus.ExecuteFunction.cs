@@ -36,86 +36,86 @@ namespace PMAirbus
                 // 150, 70 and 170). FD and the waypoint-filter buttons do not follow either
                 // pattern.
                 case FUNCTION_ILSCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)49;
+                Airbus04F2Controls.Value = 49;
                 break;
                 case FUNCTION_FDCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)37;
+                Airbus04F2Controls.Value = 37;
                 break;
                 case FUNCTION_ND10CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)401;
+                Airbus04F2Controls.Value = 401;
                 break;
                 case FUNCTION_ND20CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)402;
+                Airbus04F2Controls.Value = 402;
                 break;
                 case FUNCTION_ND40CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)403;
+                Airbus04F2Controls.Value = 403;
                 break;
                 case FUNCTION_ND80CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)404;
+                Airbus04F2Controls.Value = 404;
                 break;
                 case FUNCTION_ND160CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)405;
+                Airbus04F2Controls.Value = 405;
                 break;
                 case FUNCTION_ND320CS_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)406;
+                Airbus04F2Controls.Value = 406;
                 break;
 
                 case FUNCTION_NDILSCS_MODEKNOB:
-                Airbus04F2Controls.Value = (short)501;
+                Airbus04F2Controls.Value = 501;
                 break;
                 case FUNCTION_NDVORCS_MODEKNOB:
-                Airbus04F2Controls.Value = (short)502;
+                Airbus04F2Controls.Value = 502;
                 break;
                 case FUNCTION_NDNAVCS_MODEKNOB:
-                Airbus04F2Controls.Value = (short)503;
+                Airbus04F2Controls.Value = 503;
                 break;
                 case FUNCTION_NDARCCS_MODEKNOB:
-                Airbus04F2Controls.Value = (short)504;
+                Airbus04F2Controls.Value = 504;
                 break;
                 case FUNCTION_NDPLANCS_MODEKNOB:
-                Airbus04F2Controls.Value = (short)505;
+                Airbus04F2Controls.Value = 505;
                 break;
                 case FUNCTION_CSTRCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)305;
+                Airbus04F2Controls.Value = 305;
                 break;
                 case FUNCTION_WPTCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)303;
+                Airbus04F2Controls.Value = 303;
                 break;
                 case FUNCTION_VORDCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)301;
+                Airbus04F2Controls.Value = 301;
                 break;
                 case FUNCTION_NDBCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)302;
+                Airbus04F2Controls.Value = 302;
                 break;
                 case FUNCTION_ARPTCS_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)304;
+                Airbus04F2Controls.Value = 304;
                 break;
 
                 case FUNCTION_CS_NAV1_ADF_ON:
-                Airbus04F2Controls.Value = (short)71;
+                Airbus04F2Controls.Value = 71;
                 break;
                 case FUNCTION_CS_NAV1_ADF_OFF:
-                Airbus04F2Controls.Value = (short)72;
+                Airbus04F2Controls.Value = 72;
                 break;
                 case FUNCTION_CS_NAV1_VOR_ON:
-                Airbus04F2Controls.Value = (short)70;
+                Airbus04F2Controls.Value = 70;
                 break;
                 // VOR OFF sends 72, the same value as ADF OFF, so both release events give one
                 // command. NAV2 shares 75 the same way.
                 case FUNCTION_CS_NAV1_VOR_OFF:
-                Airbus04F2Controls.Value = (short)72;
+                Airbus04F2Controls.Value = 72;
                 break;
                 case FUNCTION_CS_NAV2_ADF_ON:
-                Airbus04F2Controls.Value = (short)74;
+                Airbus04F2Controls.Value = 74;
                 break;
                 case FUNCTION_CS_NAV2_ADF_OFF:
-                Airbus04F2Controls.Value = (short)75;
+                Airbus04F2Controls.Value = 75;
                 break;
                 case FUNCTION_CS_NAV2_VOR_ON:
-                Airbus04F2Controls.Value = (short)73;
+                Airbus04F2Controls.Value = 73;
                 break;
                 case FUNCTION_CS_NAV2_VOR_OFF:
-                Airbus04F2Controls.Value = (short)75;
+                Airbus04F2Controls.Value = 75;
                 break;
 
                 case FUNCTION_ENCODER_ALTPRESURE_CS:
@@ -175,102 +175,102 @@ namespace PMAirbus
                 #endregion
                 break;
                 case FUNCTION_EFISCS_PULL_BAROMODE_KNOB:
-                Airbus04F2Controls.Value = (short)51;
+                Airbus04F2Controls.Value = 51;
                 break;
                 case FUNCTION_EFISCS_PUSH_BAROMODE_KNOB:
-                Airbus04F2Controls.Value = (short)50;
+                Airbus04F2Controls.Value = 50;
                 break;
                 // Choosing a unit raises only that unit's flag. The stored inHg and hPa values are
                 // not converted into each other.
                 case FUNCTION_EFISCS_QNHmb:
-                Airbus04F2Controls.Value = (short)63;
+                Airbus04F2Controls.Value = 63;
                 hPaCS_flag = true;
                 break;
                 case FUNCTION_EFISCS_QNHinHg:
-                Airbus04F2Controls.Value = (short)62;
+                Airbus04F2Controls.Value = 62;
                 inHgCS_flag = true;
                 break;
 
 
                 case FUNCTION_ILSFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)149;
+                Airbus04F2Controls.Value = 149;
                 break;
                 case FUNCTION_FDFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)17;
+                Airbus04F2Controls.Value = 17;
                 break;
                 case FUNCTION_ND10FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)411;
+                Airbus04F2Controls.Value = 411;
                 break;
                 case FUNCTION_ND20FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)412;
+                Airbus04F2Controls.Value = 412;
                 break;
                 case FUNCTION_ND40FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)413;
+                Airbus04F2Controls.Value = 413;
                 break;
                 case FUNCTION_ND80FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)414;
+                Airbus04F2Controls.Value = 414;
                 break;
                 case FUNCTION_ND160FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)415;
+                Airbus04F2Controls.Value = 415;
                 break;
                 case FUNCTION_ND320FO_RANGEKNOB:
-                Airbus04F2Controls.Value = (short)416;
+                Airbus04F2Controls.Value = 416;
                 break;
 
                 case FUNCTION_NDILSFO_MODEKNOB:
-                Airbus04F2Controls.Value = (short)511;
+                Airbus04F2Controls.Value = 511;
                 break;
                 case FUNCTION_NDVORFO_MODEKNOB:
-                Airbus04F2Controls.Value = (short)512;
+                Airbus04F2Controls.Value = 512;
                 break;
                 case FUNCTION_NDNAVFO_MODEKNOB:
-                Airbus04F2Controls.Value = (short)513;
+                Airbus04F2Controls.Value = 513;
                 break;
                 case FUNCTION_NDARCFO_MODEKNOB:
-                Airbus04F2Controls.Value = (short)514;
+                Airbus04F2Controls.Value = 514;
                 break;
                 case FUNCTION_NDPLANFO_MODEKNOB:
-                Airbus04F2Controls.Value = (short)515;
+                Airbus04F2Controls.Value = 515;
                 break;
                 case FUNCTION_CSTRFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)315;
+                Airbus04F2Controls.Value = 315;
                 break;
                 case FUNCTION_WPTFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)312;
+                Airbus04F2Controls.Value = 312;
                 break;
                 case FUNCTION_VORDFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)311;
+                Airbus04F2Controls.Value = 311;
                 break;
                 case FUNCTION_NDBFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)314;
+                Airbus04F2Controls.Value = 314;
                 break;
                 case FUNCTION_ARPTFO_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)313;
+                Airbus04F2Controls.Value = 313;
                 break;
 
                 case FUNCTION_FO_NAV1_ADF_ON:
-                Airbus04F2Controls.Value = (short)171;
+                Airbus04F2Controls.Value = 171;
                 break;
                 case FUNCTION_FO_NAV1_ADF_OFF:
-                Airbus04F2Controls.Value = (short)172;
+                Airbus04F2Controls.Value = 172;
                 break;
                 case FUNCTION_FO_NAV1_VOR_ON:
-                Airbus04F2Controls.Value = (short)170;
+                Airbus04F2Controls.Value = 170;
                 break;
                 case FUNCTION_FO_NAV1_VOR_OFF:
-                Airbus04F2Controls.Value = (short)172;
+                Airbus04F2Controls.Value = 172;
                 break;
                 case FUNCTION_FO_NAV2_ADF_ON:
-                Airbus04F2Controls.Value = (short)174;
+                Airbus04F2Controls.Value = 174;
                 break;
                 case FUNCTION_FO_NAV2_ADF_OFF:
-                Airbus04F2Controls.Value = (short)175;
+                Airbus04F2Controls.Value = 175;
                 break;
                 case FUNCTION_FO_NAV2_VOR_ON:
-                Airbus04F2Controls.Value = (short)173;
+                Airbus04F2Controls.Value = 173;
                 break;
                 case FUNCTION_FO_NAV2_VOR_OFF:
-                Airbus04F2Controls.Value = (short)175;
+                Airbus04F2Controls.Value = 175;
                 break;
 
                 case FUNCTION_ENCODER_ALTPRESURE_FO:
@@ -322,17 +322,17 @@ namespace PMAirbus
                 #endregion
                 break;
                 case FUNCTION_EFISFO_PULL_BAROMODE_KNOB:
-                Airbus04F2Controls.Value = (short)151;
+                Airbus04F2Controls.Value = 151;
                 break;
                 case FUNCTION_EFISFO_PUSH_BAROMODE_KNOB:
-                Airbus04F2Controls.Value = (short)150;
+                Airbus04F2Controls.Value = 150;
                 break;
                 case FUNCTION_EFISFO_QNHmb:
-                Airbus04F2Controls.Value = (short)163;
+                Airbus04F2Controls.Value = 163;
                 hPaFO_flag = true;
                 break;
                 case FUNCTION_EFISFO_QNHinHg:
-                Airbus04F2Controls.Value = (short)162;
+                Airbus04F2Controls.Value = 162;
                 inHgFO_flag = true;
                 break;
 
@@ -341,28 +341,28 @@ namespace PMAirbus
                 #region [GLARE_CS] FCU
 
                 case FUNCTION_AP1_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)32;
+                Airbus04F2Controls.Value = 32;
                 break;
                 case FUNCTION_AP2_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)33;
+                Airbus04F2Controls.Value = 33;
                 break;
                 case FUNCTION_ATHR_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)19;
+                Airbus04F2Controls.Value = 19;
                 break;
                 case FUNCTION_HDGVS_TRKFPA_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)61;
+                Airbus04F2Controls.Value = 61;
                 break;
                 case FUNCTION_SPDMACH_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)23;
+                Airbus04F2Controls.Value = 23;
                 break;
                 case FUNCTION_LOC_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)28;
+                Airbus04F2Controls.Value = 28;
                 break;
                 case FUNCTION_EXPED_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)60;
+                Airbus04F2Controls.Value = 60;
                 break;
                 case FUNCTION_APPR_PUSHBUTTON:
-                Airbus04F2Controls.Value = (short)29;
+                Airbus04F2Controls.Value = 29;
                 break;
 
                 #region Glare ALT +/- change
@@ -498,7 +498,7 @@ namespace PMAirbus
                     mach_current = (short)(mach_old + 1);
                     }
                     mach_flag = true;
-                    MACHSet.Value = (short)mach_current;
+                    MACHSet.Value = mach_current;
                     }
                     else
                     {
@@ -507,7 +507,7 @@ namespace PMAirbus
                     mach_current = (short)(mach_old - 1);
                     }
                     mach_flag = true;
-                    MACHSet.Value = (short)mach_current;
+                    MACHSet.Value = mach_current;
                     }
                 }
                 else
@@ -737,32 +737,32 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_PULL_ALTITUDE_KNOB:
-                Airbus04F2Controls.Value = (short)57;
+                Airbus04F2Controls.Value = 57;
                 break;
                 case FUNCTION_PUSH_ALTITUDE_KNOB:
-                Airbus04F2Controls.Value = (short)56;
+                Airbus04F2Controls.Value = 56;
                 break;
                 case FUNCTION_PULL_HEADING_KNOB:
-                Airbus04F2Controls.Value = (short)55;
+                Airbus04F2Controls.Value = 55;
                 break;
                 case FUNCTION_PUSH_HEADING_KNOB:
-                Airbus04F2Controls.Value = (short)54;
+                Airbus04F2Controls.Value = 54;
                 break;
                 case FUNCTION_PUSH_SPEED_KNOB:
-                Airbus04F2Controls.Value = (short)52;
+                Airbus04F2Controls.Value = 52;
                 break;
                 case FUNCTION_PULL_SPEED_KNOB:
-                Airbus04F2Controls.Value = (short)53;
+                Airbus04F2Controls.Value = 53;
                 break;
                 case FUNCTION_PUSH_VS_KNOB:
-                Airbus04F2Controls.Value = (short)58;
+                Airbus04F2Controls.Value = 58;
                 // Pushing the V/S knob also zeroes the stored V/S, so the next detent starts from
                 // 0.
                 vs_current = 0;
                 vs_flag = true;
                 break;
                 case FUNCTION_PULL_VS_KNOB:
-                Airbus04F2Controls.Value = (short)59;
+                Airbus04F2Controls.Value = 59;
                 break;
 
                 #endregion
@@ -770,434 +770,434 @@ namespace PMAirbus
                 #region [GLARE_CS] MCDU PM
 
                 case FUNCTION_MCDU_A:
-                PM_MCDU.Value = (short)65;
+                PM_MCDU.Value = 65;
                 break;
                 case FUNCTION_MCDU_B:
-                PM_MCDU.Value = (short)66;
+                PM_MCDU.Value = 66;
                 break;
                 case FUNCTION_MCDU_C:
-                PM_MCDU.Value = (short)67;
+                PM_MCDU.Value = 67;
                 break;
                 case FUNCTION_MCDU_D:
-                PM_MCDU.Value = (short)68;
+                PM_MCDU.Value = 68;
                 break;
                 case FUNCTION_MCDU_E:
-                PM_MCDU.Value = (short)69;
+                PM_MCDU.Value = 69;
                 break;
                 case FUNCTION_MCDU_F:
-                PM_MCDU.Value = (short)70;
+                PM_MCDU.Value = 70;
                 break;
                 case FUNCTION_MCDU_G:
-                PM_MCDU.Value = (short)71;
+                PM_MCDU.Value = 71;
                 break;
                 case FUNCTION_MCDU_H:
-                PM_MCDU.Value = (short)72;
+                PM_MCDU.Value = 72;
                 break;
                 case FUNCTION_MCDU_I:
-                PM_MCDU.Value = (short)73;
+                PM_MCDU.Value = 73;
                 break;
                 case FUNCTION_MCDU_J:
-                PM_MCDU.Value = (short)74;
+                PM_MCDU.Value = 74;
                 break;
                 case FUNCTION_MCDU_K:
-                PM_MCDU.Value = (short)75;
+                PM_MCDU.Value = 75;
                 break;
                 case FUNCTION_MCDU_L:
-                PM_MCDU.Value = (short)76;
+                PM_MCDU.Value = 76;
                 break;
                 case FUNCTION_MCDU_M:
-                PM_MCDU.Value = (short)77;
+                PM_MCDU.Value = 77;
                 break;
                 case FUNCTION_MCDU_N:
-                PM_MCDU.Value = (short)78;
+                PM_MCDU.Value = 78;
                 break;
                 case FUNCTION_MCDU_O:
-                PM_MCDU.Value = (short)79;
+                PM_MCDU.Value = 79;
                 break;
                 case FUNCTION_MCDU_P:
-                PM_MCDU.Value = (short)80;
+                PM_MCDU.Value = 80;
                 break;
                 case FUNCTION_MCDU_Q:
-                PM_MCDU.Value = (short)81;
+                PM_MCDU.Value = 81;
                 break;
                 case FUNCTION_MCDU_R:
-                PM_MCDU.Value = (short)82;
+                PM_MCDU.Value = 82;
                 break;
                 case FUNCTION_MCDU_S:
-                PM_MCDU.Value = (short)83;
+                PM_MCDU.Value = 83;
                 break;
                 case FUNCTION_MCDU_T:
-                PM_MCDU.Value = (short)84;
+                PM_MCDU.Value = 84;
                 break;
                 case FUNCTION_MCDU_U:
-                PM_MCDU.Value = (short)85;
+                PM_MCDU.Value = 85;
                 break;
                 case FUNCTION_MCDU_V:
-                PM_MCDU.Value = (short)86;
+                PM_MCDU.Value = 86;
                 break;
                 case FUNCTION_MCDU_W:
-                PM_MCDU.Value = (short)87;
+                PM_MCDU.Value = 87;
                 break;
                 case FUNCTION_MCDU_X:
-                PM_MCDU.Value = (short)88;
+                PM_MCDU.Value = 88;
                 break;
                 case FUNCTION_MCDU_Y:
-                PM_MCDU.Value = (short)89;
+                PM_MCDU.Value = 89;
                 break;
                 case FUNCTION_MCDU_Z:
-                PM_MCDU.Value = (short)90;
+                PM_MCDU.Value = 90;
                 break;
                 case FUNCTION_MCDU_PLUS:
-                PM_MCDU.Value = (short)107;
+                PM_MCDU.Value = 107;
                 break;
                 case FUNCTION_MCDU_MINUS:
-                PM_MCDU.Value = (short)189;
+                PM_MCDU.Value = 189;
                 break;
                 case FUNCTION_MCDU_SLASH:
-                PM_MCDU.Value = (short)191;
+                PM_MCDU.Value = 191;
                 break;
                 case FUNCTION_MCDU_DECPOINT:
-                PM_MCDU.Value = (short)190;
+                PM_MCDU.Value = 190;
                 break;
                 case FUNCTION_MCDU_CLR_DOWN:
-                PM_MCDU.Value = (short)8;
+                PM_MCDU.Value = 8;
                 break;
                 case FUNCTION_MCDU_DELETE:
-                PM_MCDU.Value = (short)46;
+                PM_MCDU.Value = 46;
                 break;
                 case FUNCTION_MCDU_1:
-                PM_MCDU.Value = (short)49;
+                PM_MCDU.Value = 49;
                 break;
                 case FUNCTION_MCDU_2:
-                PM_MCDU.Value = (short)50;
+                PM_MCDU.Value = 50;
                 break;
                 case FUNCTION_MCDU_3:
-                PM_MCDU.Value = (short)51;
+                PM_MCDU.Value = 51;
                 break;
                 case FUNCTION_MCDU_4:
-                PM_MCDU.Value = (short)52;
+                PM_MCDU.Value = 52;
                 break;
                 case FUNCTION_MCDU_5:
-                PM_MCDU.Value = (short)53;
+                PM_MCDU.Value = 53;
                 break;
                 case FUNCTION_MCDU_6:
-                PM_MCDU.Value = (short)54;
+                PM_MCDU.Value = 54;
                 break;
                 case FUNCTION_MCDU_7:
-                PM_MCDU.Value = (short)55;
+                PM_MCDU.Value = 55;
                 break;
                 case FUNCTION_MCDU_8:
-                PM_MCDU.Value = (short)56;
+                PM_MCDU.Value = 56;
                 break;
                 case FUNCTION_MCDU_9:
-                PM_MCDU.Value = (short)57;
+                PM_MCDU.Value = 57;
                 break;
                 case FUNCTION_MCDU_0:
-                PM_MCDU.Value = (short)48;
+                PM_MCDU.Value = 48;
                 break;
                 case FUNCTION_MCDU_LSK1:
-                PM_MCDU.Value = (short)112;
+                PM_MCDU.Value = 112;
                 break;
                 case FUNCTION_MCDU_LSK2:
-                PM_MCDU.Value = (short)113;
+                PM_MCDU.Value = 113;
                 break;
                 case FUNCTION_MCDU_LSK3:
-                PM_MCDU.Value = (short)114;
+                PM_MCDU.Value = 114;
                 break;
                 case FUNCTION_MCDU_LSK4:
-                PM_MCDU.Value = (short)115;
+                PM_MCDU.Value = 115;
                 break;
                 case FUNCTION_MCDU_LSK5:
-                PM_MCDU.Value = (short)116;
+                PM_MCDU.Value = 116;
                 break;
                 case FUNCTION_MCDU_LSK6:
-                PM_MCDU.Value = (short)117;
+                PM_MCDU.Value = 117;
                 break;
                 case FUNCTION_MCDU_RSK1:
-                PM_MCDU.Value = (short)118;
+                PM_MCDU.Value = 118;
                 break;
                 case FUNCTION_MCDU_RSK2:
-                PM_MCDU.Value = (short)119;
+                PM_MCDU.Value = 119;
                 break;
                 case FUNCTION_MCDU_RSK3:
-                PM_MCDU.Value = (short)120;
+                PM_MCDU.Value = 120;
                 break;
                 case FUNCTION_MCDU_RSK4:
-                PM_MCDU.Value = (short)121;
+                PM_MCDU.Value = 121;
                 break;
                 case FUNCTION_MCDU_RSK5:
-                PM_MCDU.Value = (short)122;
+                PM_MCDU.Value = 122;
                 break;
                 case FUNCTION_MCDU_RSK6:
-                PM_MCDU.Value = (short)123;
+                PM_MCDU.Value = 123;
                 break;
                 case FUNCTION_MCDU_DIR:
-                PM_MCDU.Value = (short)624;
+                PM_MCDU.Value = 624;
                 break;
                 case FUNCTION_MCDU_PROG:
-                PM_MCDU.Value = (short)625;
+                PM_MCDU.Value = 625;
                 break;
                 case FUNCTION_MCDU_PERF:
-                PM_MCDU.Value = (short)626;
+                PM_MCDU.Value = 626;
                 break;
                 case FUNCTION_MCDU_INIT:
-                PM_MCDU.Value = (short)627;
+                PM_MCDU.Value = 627;
                 break;
                 case FUNCTION_MCDU_DATA:
-                PM_MCDU.Value = (short)628;
+                PM_MCDU.Value = 628;
                 break;
                 case FUNCTION_MCDU_FPLAN:
-                PM_MCDU.Value = (short)629;
+                PM_MCDU.Value = 629;
                 break;
                 case FUNCTION_MCDU_RADNAV:
-                PM_MCDU.Value = (short)630;
+                PM_MCDU.Value = 630;
                 break;
                 case FUNCTION_MCDU_FUELPRED:
-                PM_MCDU.Value = (short)631;
+                PM_MCDU.Value = 631;
                 break;
                 case FUNCTION_MCDU_SECFPLAN:
-                PM_MCDU.Value = (short)632;
+                PM_MCDU.Value = 632;
                 break;
                 case FUNCTION_MCDU_ATCCOMM:
-                PM_MCDU.Value = (short)634;
+                PM_MCDU.Value = 634;
                 break;
                 case FUNCTION_MCDU_MCDUMENU:
-                PM_MCDU.Value = (short)633;
+                PM_MCDU.Value = 633;
                 break;
                 case FUNCTION_MCDU_AIRPORT:
-                PM_MCDU.Value = (short)635;
+                PM_MCDU.Value = 635;
                 break;
                 // BREAK is the only captain key that writes 0.
                 case FUNCTION_MCDU_BREAK:
-                PM_MCDU.Value = (short)0;
+                PM_MCDU.Value = 0;
                 break;
                 case FUNCTION_MCDU_ARROWLEFT:
-                PM_MCDU.Value = (short)33;
+                PM_MCDU.Value = 33;
                 break;
                 case FUNCTION_MCDU_ARROWRIGHT:
-                PM_MCDU.Value = (short)34;
+                PM_MCDU.Value = 34;
                 break;
                 case FUNCTION_MCDU_ARROWUP:
-                PM_MCDU.Value = (short)38;
+                PM_MCDU.Value = 38;
                 break;
                 case FUNCTION_MCDU_ARROWDOWN:
-                PM_MCDU.Value = (short)40;
+                PM_MCDU.Value = 40;
                 break;
                 // Every FO key value is the captain's value for the same key plus 16384. For
                 // example, A is 65 + 16384 = 16449, DIR is 624 + 16384 = 17008, and BREAK is 0 +
                 // 16384. Every pair shown keeps that offset.
                 case FUNCTION_MCDU_FO_A:
-                PM_MCDU.Value = (short)16449;
+                PM_MCDU.Value = 16449;
                 break;
                 case FUNCTION_MCDU_FO_B:
-                PM_MCDU.Value = (short)16450;
+                PM_MCDU.Value = 16450;
                 break;
                 case FUNCTION_MCDU_FO_C:
-                PM_MCDU.Value = (short)16451;
+                PM_MCDU.Value = 16451;
                 break;
                 case FUNCTION_MCDU_FO_D:
-                PM_MCDU.Value = (short)16452;
+                PM_MCDU.Value = 16452;
                 break;
                 case FUNCTION_MCDU_FO_E:
-                PM_MCDU.Value = (short)16453;
+                PM_MCDU.Value = 16453;
                 break;
                 case FUNCTION_MCDU_FO_F:
-                PM_MCDU.Value = (short)16454;
+                PM_MCDU.Value = 16454;
                 break;
                 case FUNCTION_MCDU_FO_G:
-                PM_MCDU.Value = (short)16455;
+                PM_MCDU.Value = 16455;
                 break;
                 case FUNCTION_MCDU_FO_H:
-                PM_MCDU.Value = (short)16456;
+                PM_MCDU.Value = 16456;
                 break;
                 case FUNCTION_MCDU_FO_I:
-                PM_MCDU.Value = (short)16457;
+                PM_MCDU.Value = 16457;
                 break;
                 case FUNCTION_MCDU_FO_J:
-                PM_MCDU.Value = (short)16458;
+                PM_MCDU.Value = 16458;
                 break;
                 case FUNCTION_MCDU_FO_K:
-                PM_MCDU.Value = (short)16459;
+                PM_MCDU.Value = 16459;
                 break;
                 case FUNCTION_MCDU_FO_L:
-                PM_MCDU.Value = (short)16460;
+                PM_MCDU.Value = 16460;
                 break;
                 case FUNCTION_MCDU_FO_M:
-                PM_MCDU.Value = (short)16461;
+                PM_MCDU.Value = 16461;
                 break;
                 case FUNCTION_MCDU_FO_N:
-                PM_MCDU.Value = (short)16462;
+                PM_MCDU.Value = 16462;
                 break;
                 case FUNCTION_MCDU_FO_O:
-                PM_MCDU.Value = (short)16463;
+                PM_MCDU.Value = 16463;
                 break;
                 case FUNCTION_MCDU_FO_P:
-                PM_MCDU.Value = (short)16464;
+                PM_MCDU.Value = 16464;
                 break;
                 case FUNCTION_MCDU_FO_Q:
-                PM_MCDU.Value = (short)16465;
+                PM_MCDU.Value = 16465;
                 break;
                 case FUNCTION_MCDU_FO_R:
-                PM_MCDU.Value = (short)16466;
+                PM_MCDU.Value = 16466;
                 break;
                 case FUNCTION_MCDU_FO_S:
-                PM_MCDU.Value = (short)16467;
+                PM_MCDU.Value = 16467;
                 break;
                 case FUNCTION_MCDU_FO_T:
-                PM_MCDU.Value = (short)16468;
+                PM_MCDU.Value = 16468;
                 break;
                 case FUNCTION_MCDU_FO_U:
-                PM_MCDU.Value = (short)16469;
+                PM_MCDU.Value = 16469;
                 break;
                 case FUNCTION_MCDU_FO_V:
-                PM_MCDU.Value = (short)16470;
+                PM_MCDU.Value = 16470;
                 break;
                 case FUNCTION_MCDU_FO_W:
-                PM_MCDU.Value = (short)16471;
+                PM_MCDU.Value = 16471;
                 break;
                 case FUNCTION_MCDU_FO_X:
-                PM_MCDU.Value = (short)16472;
+                PM_MCDU.Value = 16472;
                 break;
                 case FUNCTION_MCDU_FO_Y:
-                PM_MCDU.Value = (short)16473;
+                PM_MCDU.Value = 16473;
                 break;
                 case FUNCTION_MCDU_FO_Z:
-                PM_MCDU.Value = (short)16474;
+                PM_MCDU.Value = 16474;
                 break;
                 case FUNCTION_MCDU_FO_PLUS:
-                PM_MCDU.Value = (short)16491;
+                PM_MCDU.Value = 16491;
                 break;
                 case FUNCTION_MCDU_FO_MINUS:
-                PM_MCDU.Value = (short)16573;
+                PM_MCDU.Value = 16573;
                 break;
                 case FUNCTION_MCDU_FO_SLASH:
-                PM_MCDU.Value = (short)16575;
+                PM_MCDU.Value = 16575;
                 break;
                 case FUNCTION_MCDU_FO_DECPOINT:
-                PM_MCDU.Value = (short)16574;
+                PM_MCDU.Value = 16574;
                 break;
                 case FUNCTION_MCDU_FO_CLR_DOWN:
-                PM_MCDU.Value = (short)16392;
+                PM_MCDU.Value = 16392;
                 break;
                 case FUNCTION_MCDU_FO_DELETE:
-                PM_MCDU.Value = (short)16430;
+                PM_MCDU.Value = 16430;
                 break;
                 case FUNCTION_MCDU_FO_1:
-                PM_MCDU.Value = (short)16433;
+                PM_MCDU.Value = 16433;
                 break;
                 case FUNCTION_MCDU_FO_2:
-                PM_MCDU.Value = (short)16434;
+                PM_MCDU.Value = 16434;
                 break;
                 case FUNCTION_MCDU_FO_3:
-                PM_MCDU.Value = (short)16435;
+                PM_MCDU.Value = 16435;
                 break;
                 case FUNCTION_MCDU_FO_4:
-                PM_MCDU.Value = (short)16436;
+                PM_MCDU.Value = 16436;
                 break;
                 case FUNCTION_MCDU_FO_5:
-                PM_MCDU.Value = (short)16437;
+                PM_MCDU.Value = 16437;
                 break;
                 case FUNCTION_MCDU_FO_6:
-                PM_MCDU.Value = (short)16438;
+                PM_MCDU.Value = 16438;
                 break;
                 case FUNCTION_MCDU_FO_7:
-                PM_MCDU.Value = (short)16439;
+                PM_MCDU.Value = 16439;
                 break;
                 case FUNCTION_MCDU_FO_8:
-                PM_MCDU.Value = (short)16440;
+                PM_MCDU.Value = 16440;
                 break;
                 case FUNCTION_MCDU_FO_9:
-                PM_MCDU.Value = (short)16441;
+                PM_MCDU.Value = 16441;
                 break;
                 case FUNCTION_MCDU_FO_0:
-                PM_MCDU.Value = (short)16432;
+                PM_MCDU.Value = 16432;
                 break;
                 case FUNCTION_MCDU_FO_LSK1:
-                PM_MCDU.Value = (short)16496;
+                PM_MCDU.Value = 16496;
                 break;
                 case FUNCTION_MCDU_FO_LSK2:
-                PM_MCDU.Value = (short)16497;
+                PM_MCDU.Value = 16497;
                 break;
                 case FUNCTION_MCDU_FO_LSK3:
-                PM_MCDU.Value = (short)16498;
+                PM_MCDU.Value = 16498;
                 break;
                 case FUNCTION_MCDU_FO_LSK4:
-                PM_MCDU.Value = (short)16499;
+                PM_MCDU.Value = 16499;
                 break;
                 case FUNCTION_MCDU_FO_LSK5:
-                PM_MCDU.Value = (short)16500;
+                PM_MCDU.Value = 16500;
                 break;
                 case FUNCTION_MCDU_FO_LSK6:
-                PM_MCDU.Value = (short)16501;
+                PM_MCDU.Value = 16501;
                 break;
                 case FUNCTION_MCDU_FO_RSK1:
-                PM_MCDU.Value = (short)16502;
+                PM_MCDU.Value = 16502;
                 break;
                 case FUNCTION_MCDU_FO_RSK2:
-                PM_MCDU.Value = (short)16503;
+                PM_MCDU.Value = 16503;
                 break;
                 case FUNCTION_MCDU_FO_RSK3:
-                PM_MCDU.Value = (short)16504;
+                PM_MCDU.Value = 16504;
                 break;
                 case FUNCTION_MCDU_FO_RSK4:
-                PM_MCDU.Value = (short)16505;
+                PM_MCDU.Value = 16505;
                 break;
                 case FUNCTION_MCDU_FO_RSK5:
-                PM_MCDU.Value = (short)16506;
+                PM_MCDU.Value = 16506;
                 break;
                 case FUNCTION_MCDU_FO_RSK6:
-                PM_MCDU.Value = (short)16507;
+                PM_MCDU.Value = 16507;
                 break;
                 case FUNCTION_MCDU_FO_DIR:
-                PM_MCDU.Value = (short)17008;
+                PM_MCDU.Value = 17008;
                 break;
                 case FUNCTION_MCDU_FO_PROG:
-                PM_MCDU.Value = (short)17009;
+                PM_MCDU.Value = 17009;
                 break;
                 case FUNCTION_MCDU_FO_PERF:
-                PM_MCDU.Value = (short)17010;
+                PM_MCDU.Value = 17010;
                 break;
                 case FUNCTION_MCDU_FO_INIT:
-                PM_MCDU.Value = (short)17011;
+                PM_MCDU.Value = 17011;
                 break;
                 case FUNCTION_MCDU_FO_DATA:
-                PM_MCDU.Value = (short)17012;
+                PM_MCDU.Value = 17012;
                 break;
                 case FUNCTION_MCDU_FO_FPLAN:
-                PM_MCDU.Value = (short)17013;
+                PM_MCDU.Value = 17013;
                 break;
                 case FUNCTION_MCDU_FO_RADNAV:
-                PM_MCDU.Value = (short)17014;
+                PM_MCDU.Value = 17014;
                 break;
                 case FUNCTION_MCDU_FO_FUELPRED:
-                PM_MCDU.Value = (short)17015;
+                PM_MCDU.Value = 17015;
                 break;
                 case FUNCTION_MCDU_FO_SECFPLAN:
-                PM_MCDU.Value = (short)17016;
+                PM_MCDU.Value = 17016;
                 break;
                 case FUNCTION_MCDU_FO_ATCCOMM:
-                PM_MCDU.Value = (short)17018;
+                PM_MCDU.Value = 17018;
                 break;
                 case FUNCTION_MCDU_FO_MCDUMENU:
-                PM_MCDU.Value = (short)17017;
+                PM_MCDU.Value = 17017;
                 break;
                 case FUNCTION_MCDU_FO_AIRPORT:
-                PM_MCDU.Value = (short)17019;
+                PM_MCDU.Value = 17019;
                 break;
                 case FUNCTION_MCDU_FO_BREAK:
-                PM_MCDU.Value = (short)16384;
+                PM_MCDU.Value = 16384;
                 break;
                 case FUNCTION_MCDU_FO_ARROWLEFT:
-                PM_MCDU.Value = (short)16417;
+                PM_MCDU.Value = 16417;
                 break;
                 case FUNCTION_MCDU_FO_ARROWRIGHT:
-                PM_MCDU.Value = (short)16418;
+                PM_MCDU.Value = 16418;
                 break;
                 case FUNCTION_MCDU_FO_ARROWUP:
-                PM_MCDU.Value = (short)16422;
+                PM_MCDU.Value = 16422;
                 break;
                 case FUNCTION_MCDU_FO_ARROWDOWN:
-                PM_MCDU.Value = (short)16424;
+                PM_MCDU.Value = 16424;
                 break;
 
                 #endregion
@@ -1234,7 +1234,7 @@ namespace PMAirbus
 
 
                 case FUNCTION_CHRONO_CS:
-                GlassCockpit.Value = (short)62;
+                GlassCockpit.Value = 62;
                 break;
 
                 case FUNCTION_BRKFAN_DOWN:
@@ -1297,53 +1297,53 @@ namespace PMAirbus
 
 
                 case FUNCTION_ECAM_TO_CONF_DOWN:
-                GlassCockpit.Value = (short)408;
+                GlassCockpit.Value = 408;
                 break;
 
                 case FUNCTION_ECAM_ENG_DOWN:
-                GlassCockpit.Value = (short)301;
+                GlassCockpit.Value = 301;
                 break;
 
                 case FUNCTION_ECAM_BLEED_DOWN:
-                GlassCockpit.Value = (short)302;
+                GlassCockpit.Value = 302;
                 break;
 
                 case FUNCTION_ECAM_CAB_PRESS_DOWN:
-                GlassCockpit.Value = (short)303;
+                GlassCockpit.Value = 303;
                 break;
 
                 case FUNCTION_ECAM_ELEC_DOWN:
-                GlassCockpit.Value = (short)304;
+                GlassCockpit.Value = 304;
                 break;
 
                 case FUNCTION_ECAM_HYD_DOWN:
-                GlassCockpit.Value = (short)305;
+                GlassCockpit.Value = 305;
                 break;
 
                 case FUNCTION_ECAM_FUEL_DOWN:
-                GlassCockpit.Value = (short)306;
+                GlassCockpit.Value = 306;
                 break;
 
                 case FUNCTION_ECAM_APU_DOWN:
-                GlassCockpit.Value = (short)307;
+                GlassCockpit.Value = 307;
                 break;
 
                 case FUNCTION_ECAM_COND_DOWN:
-                GlassCockpit.Value = (short)308;
+                GlassCockpit.Value = 308;
                 break;
 
                 case FUNCTION_ECAM_DOOR_DOWN:
-                GlassCockpit.Value = (short)309;
+                GlassCockpit.Value = 309;
                 break;
 
                 case FUNCTION_ECAM_WHEEL_DOWN:
-                GlassCockpit.Value = (short)310;
+                GlassCockpit.Value = 310;
                 break;
 
                 case FUNCTION_ECAM_FCTL_DOWN:
                 // FCTL is the only ECAM page key that also writes ECAM_CP.
-                ECAM_CP.Value = (short)11;
-                GlassCockpit.Value = (short)311;
+                ECAM_CP.Value = 11;
+                GlassCockpit.Value = 311;
                 break;
 
                 case FUNCTION_ECAM_ALL_DOWN:
@@ -1357,19 +1357,19 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_ECAM_CLR1_DOWN:
-                GlassCockpit.Value = (short)409;
+                GlassCockpit.Value = 409;
                 break;
 
                 case FUNCTION_ECAM_STS_DOWN:
-                GlassCockpit.Value = (short)410;
+                GlassCockpit.Value = 410;
                 break;
 
                 case FUNCTION_ECAM_RCL_DOWN:
-                GlassCockpit.Value = (short)407;
+                GlassCockpit.Value = 407;
                 break;
 
                 case FUNCTION_ECAM_CLR2_DOWN:
-                GlassCockpit.Value = (short)409;
+                GlassCockpit.Value = 409;
                 break;
 
                 #endregion
@@ -1379,43 +1379,43 @@ namespace PMAirbus
                 case FUNCTION_SWITCHING_ATTHDG_CAPT3:
                 // All four switching selectors use 0 for NORM, 1 for the captain side and 2 for
                 // the FO side.
-                SWITCHING_ATTHDG.Value = (byte)1;
+                SWITCHING_ATTHDG.Value = 1;
                 break;
                 case FUNCTION_SWITCHING_ATTHDG_NORM:
-                SWITCHING_ATTHDG.Value = (byte)0;
+                SWITCHING_ATTHDG.Value = 0;
                 break;
                 case FUNCTION_SWITCHING_ATTHDG_FO3:
-                SWITCHING_ATTHDG.Value = (byte)2;
+                SWITCHING_ATTHDG.Value = 2;
                 break;
 
                 case FUNCTION_SWITCHING_AIRDATA_CAPT3:
-                SWITCHING_AIRDATA.Value = (byte)1;
+                SWITCHING_AIRDATA.Value = 1;
                 break;
                 case FUNCTION_SWITCHING_AIRDATA_NORM:
-                SWITCHING_AIRDATA.Value = (byte)0;
+                SWITCHING_AIRDATA.Value = 0;
                 break;
                 case FUNCTION_SWITCHING_AIRDATA_FO3:
-                SWITCHING_AIRDATA.Value = (byte)2;
+                SWITCHING_AIRDATA.Value = 2;
                 break;
 
                 case FUNCTION_SWITCHING_EISDMC_CAPT:
-                SWITCHING_EISDMC.Value = (byte)1;
+                SWITCHING_EISDMC.Value = 1;
                 break;
                 case FUNCTION_SWITCHING_EISDMC_NORM:
-                SWITCHING_EISDMC.Value = (byte)0;
+                SWITCHING_EISDMC.Value = 0;
                 break;
                 case FUNCTION_SWITCHING_EISDMC_FO:
-                SWITCHING_EISDMC.Value = (byte)2;
+                SWITCHING_EISDMC.Value = 2;
                 break;
 
                 case FUNCTION_SWITCHING_ECAMNDXFR_CAPT:
-                SWITCHING_ECAMND_XFR.Value = (byte)1;
+                SWITCHING_ECAMND_XFR.Value = 1;
                 break;
                 case FUNCTION_SWITCHING_ECAMNDXFR_NORM:
-                SWITCHING_ECAMND_XFR.Value = (byte)0;
+                SWITCHING_ECAMND_XFR.Value = 0;
                 break;
                 case FUNCTION_SWITCHING_ECAMNDXFR_FO:
-                SWITCHING_ECAMND_XFR.Value = (byte)2;
+                SWITCHING_ECAMND_XFR.Value = 2;
                 break;
 
                 #endregion
@@ -1424,19 +1424,19 @@ namespace PMAirbus
 
                 case FUNCTION_FLAPS_UP:
                 // PM_FLAPS counts 1 for UP to 5 for FULL; 0 is not written here.
-                PM_FLAPS.Value = (byte)1;
+                PM_FLAPS.Value = 1;
                 break;
                 case FUNCTION_FLAPS_1:
-                PM_FLAPS.Value = (byte)2;
+                PM_FLAPS.Value = 2;
                 break;
                 case FUNCTION_FLAPS_2:
-                PM_FLAPS.Value = (byte)3;
+                PM_FLAPS.Value = 3;
                 break;
                 case FUNCTION_FLAPS_3:
-                PM_FLAPS.Value = (byte)4;
+                PM_FLAPS.Value = 4;
                 break;
                 case FUNCTION_FLAPS_FULL:
-                PM_FLAPS.Value = (byte)5;
+                PM_FLAPS.Value = 5;
                 break;
 
                 #endregion
@@ -1446,7 +1446,7 @@ namespace PMAirbus
                 case FUNCTION_TQE1_REVERSE:
                 // Lever gates count from 1 for REVERSE up to 6 for TOGA, in lever order; 0 is
                 // never written.
-                PM_TQGATES_ENG1.Value = (byte)1;
+                PM_TQGATES_ENG1.Value = 1;
                 break;
 
                 case FUNCTION_TQE1_REVERSE_VALUE:
@@ -1457,11 +1457,11 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_TQE1_REVIDLE:
-                PM_TQGATES_ENG1.Value = (byte)2;
+                PM_TQGATES_ENG1.Value = 2;
                 break;
 
                 case FUNCTION_TQE1_IDLE:
-                PM_TQGATES_ENG1.Value = (byte)3;
+                PM_TQGATES_ENG1.Value = 3;
                 break;
 
                 case FUNCTION_TQE1_IDLE_VALUE:
@@ -1472,19 +1472,19 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_TQE1_CLB:
-                PM_TQGATES_ENG1.Value = (byte)4;
+                PM_TQGATES_ENG1.Value = 4;
                 break;
 
                 case FUNCTION_TQE1_MCT:
-                PM_TQGATES_ENG1.Value = (byte)5;
+                PM_TQGATES_ENG1.Value = 5;
                 break;
 
                 case FUNCTION_TQE1_TOGA:
-                PM_TQGATES_ENG1.Value = (byte)6;
+                PM_TQGATES_ENG1.Value = 6;
                 break;
 
                 case FUNCTION_TQE2_REVERSE:
-                PM_TQGATES_ENG2.Value = (byte)1;
+                PM_TQGATES_ENG2.Value = 1;
                 break;
 
                 case FUNCTION_TQE2_REVERSE_VALUE:
@@ -1494,11 +1494,11 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_TQE2_REVIDLE:
-                PM_TQGATES_ENG2.Value = (byte)2;
+                PM_TQGATES_ENG2.Value = 2;
                 break;
 
                 case FUNCTION_TQE2_IDLE:
-                PM_TQGATES_ENG2.Value = (byte)3;
+                PM_TQGATES_ENG2.Value = 3;
                 break;
 
                 case FUNCTION_TQE2_IDLE_VALUE:
@@ -1507,15 +1507,15 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_TQE2_CLB:
-                PM_TQGATES_ENG2.Value = (byte)4;
+                PM_TQGATES_ENG2.Value = 4;
                 break;
 
                 case FUNCTION_TQE2_MCT:
-                PM_TQGATES_ENG2.Value = (byte)5;
+                PM_TQGATES_ENG2.Value = 5;
                 break;
 
                 case FUNCTION_TQE2_TOGA:
-                PM_TQGATES_ENG2.Value = (byte)6;
+                PM_TQGATES_ENG2.Value = 6;
                 break;
 
                 case FUNCTION_ATHR_TAKEOVER:
@@ -1528,15 +1528,15 @@ namespace PMAirbus
 
                 case FUNCTION_ENGSTART_CRANK:
                 // Start mode uses 0 for CRANK, 1 for NORM and 2 for IGN/START.
-                EngStartMode5618.Value = (byte)0;
+                EngStartMode5618.Value = 0;
                 break;
 
                 case FUNCTION_ENGSTART_NORM:
-                EngStartMode5618.Value = (byte)1;
+                EngStartMode5618.Value = 1;
                 break;
 
                 case FUNCTION_ENGSTART_IGNSTART:
-                EngStartMode5618.Value = (byte)2;
+                EngStartMode5618.Value = 2;
                 break;
 
                 case FUNCTION_ENG1_MASTERSW_ON:
@@ -2963,27 +2963,27 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_TCAS_BLW:
-                Airbus04F2Controls.Value = (short)611;
+                Airbus04F2Controls.Value = 611;
                 break;
 
                 case FUNCTION_TCAS_ALL:
-                Airbus04F2Controls.Value = (short)612;
+                Airbus04F2Controls.Value = 612;
                 break;
 
                 case FUNCTION_TCAS_ABV:
-                Airbus04F2Controls.Value = (short)613;
+                Airbus04F2Controls.Value = 613;
                 break;
 
                 case FUNCTION_TCAS_STBY:
-                Airbus04F2Controls.Value = (short)652;
+                Airbus04F2Controls.Value = 652;
                 break;
 
                 case FUNCTION_TCAS_TA_ONLY:
-                Airbus04F2Controls.Value = (short)654;
+                Airbus04F2Controls.Value = 654;
                 break;
 
                 case FUNCTION_TCAS_TARA:
-                Airbus04F2Controls.Value = (short)655;
+                Airbus04F2Controls.Value = 655;
                 break;
 
                 #endregion
@@ -3140,11 +3140,11 @@ namespace PMAirbus
 
                 case FUNCTION_PARK_BRK_ON:
                 // ON writes the largest short value and OFF writes 0, with nothing in between.
-                PARKING_BRK.Value = (short)32767;
+                PARKING_BRK.Value = 32767;
                 break;
 
                 case FUNCTION_PARK_BRK_OFF:
-                PARKING_BRK.Value = (short)0;
+                PARKING_BRK.Value = 0;
                 break;
 
                 #endregion
@@ -3204,11 +3204,11 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_CABINPRESSURE_MODESEL_UP:
-                LED_CABPRESSMODESEL_MAN.Value = (byte)0;
+                LED_CABPRESSMODESEL_MAN.Value = 0;
                 break;
 
                 case FUNCTION_CABINPRESSURE_MODESEL_DOWN:
-                LED_CABPRESSMODESEL_MAN.Value = (byte)1;
+                LED_CABPRESSMODESEL_MAN.Value = 1;
                 break;
 
                 #endregion
@@ -3234,11 +3234,11 @@ namespace PMAirbus
                 #region [GLARE_CS] Ditching
 
                 case FUNCTION_DITCHING_DOWN:
-                LED_DITCHING_ON.Value = (byte)1;
+                LED_DITCHING_ON.Value = 1;
                 break;
 
                 case FUNCTION_DITCHING_UP:
-                LED_DITCHING_ON.Value = (byte)0;
+                LED_DITCHING_ON.Value = 0;
                 break;
 
                 #endregion
@@ -3247,27 +3247,27 @@ namespace PMAirbus
 
                 case FUNCTION_SEATBELTS_SIGN_ON:
                 // Three-position switches here use 0 for OFF, 1 for AUTO and 2 for ON.
-                SW_SEATBELTS.Value = (byte)2;
+                SW_SEATBELTS.Value = 2;
                 break;
 
                 case FUNCTION_SEATBELTS_SIGN_OFF:
-                SW_SEATBELTS.Value = (byte)0;
+                SW_SEATBELTS.Value = 0;
                 break;
 
                 case FUNCTION_SEATBELTS_SIGN_AUTO:
-                SW_SEATBELTS.Value = (byte)1;
+                SW_SEATBELTS.Value = 1;
                 break;
 
                 case FUNCTION_SMOKING_SIGN_ON:
-                SW_NOSMOKING.Value = (byte)2;
+                SW_NOSMOKING.Value = 2;
                 break;
 
                 case FUNCTION_SMOKING_SIGN_OFF:
-                SW_NOSMOKING.Value = (byte)0;
+                SW_NOSMOKING.Value = 0;
                 break;
 
                 case FUNCTION_SMOKING_SIGN_AUTO:
-                SW_NOSMOKING.Value = (byte)1;
+                SW_NOSMOKING.Value = 1;
                 break;
 
                 #endregion
@@ -3275,15 +3275,15 @@ namespace PMAirbus
                 #region [GLARE_CS] STROBESLIGHT
 
                 case FUNCTION_STROBESLIGHT_ON:
-                SW_STROBE.Value = (byte)2;
+                SW_STROBE.Value = 2;
                 break;
 
                 case FUNCTION_STROBESLIGHT_OFF:
-                SW_STROBE.Value = (byte)0;
+                SW_STROBE.Value = 0;
                 break;
 
                 case FUNCTION_STROBESLIGHT_AUTO:
-                SW_STROBE.Value = (byte)1;
+                SW_STROBE.Value = 1;
                 break;
 
                 #endregion
@@ -3335,11 +3335,11 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_APU_START_UP:
-                LED_APUSTART_ON.Value = (byte)0;
+                LED_APUSTART_ON.Value = 0;
                 break;
 
                 case FUNCTION_APU_START_DOWN:
-                LED_APUSTART_ON.Value = (byte)1;
+                LED_APUSTART_ON.Value = 1;
                 break;
 
                 #endregion
@@ -3363,11 +3363,11 @@ namespace PMAirbus
                 #region [GLARE_CS] ANN LT
 
                 case FUNCTION_ANN_LT_TEST_ON:
-                SW_ANN_LT_TEST.Value = (byte)2;
+                SW_ANN_LT_TEST.Value = 2;
                 break;
 
                 case FUNCTION_ANN_LT_TEST_OFF:
-                SW_ANN_LT_TEST.Value = (byte)2;
+                SW_ANN_LT_TEST.Value = 2;
                 break;
 
                 #endregion
@@ -3422,11 +3422,11 @@ namespace PMAirbus
                 #region [GLARE_CS] EXT PWR
 
                 case FUNCTION_EXTPWR_DOWN:
-                LED_EXT_PWR_ON.Value = (byte)1;
+                LED_EXT_PWR_ON.Value = 1;
                 break;
 
                 case FUNCTION_EXTPWR_UP:
-                LED_EXT_PWR_ON.Value = (byte)0;
+                LED_EXT_PWR_ON.Value = 0;
                 break;
 
                 #endregion
@@ -3473,35 +3473,35 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_GEN1_DOWN:
-                LED_ELEC_GEN1_OFF.Value = (byte)1;
+                LED_ELEC_GEN1_OFF.Value = 1;
                 break;
 
                 case FUNCTION_GEN1_UP:
-                LED_ELEC_GEN1_OFF.Value = (byte)0;
+                LED_ELEC_GEN1_OFF.Value = 0;
                 break;
 
                 case FUNCTION_GEN2_DOWN:
-                LED_ELEC_GEN2_OFF.Value = (byte)1;
+                LED_ELEC_GEN2_OFF.Value = 1;
                 break;
 
                 case FUNCTION_GEN2_UP:
-                LED_ELEC_GEN2_OFF.Value = (byte)0;
+                LED_ELEC_GEN2_OFF.Value = 0;
                 break;
 
                 case FUNCTION_APUGEN_DOWN:
-                LED_APU_GEN_OFF.Value = (byte)1;
+                LED_APU_GEN_OFF.Value = 1;
                 break;
 
                 case FUNCTION_APUGEN_UP:
-                LED_APU_GEN_OFF.Value = (byte)0;
+                LED_APU_GEN_OFF.Value = 0;
                 break;
 
                 case FUNCTION_BUSTIE_DOWN:
-                LED_BUS_TIE_OFF.Value = (byte)1;
+                LED_BUS_TIE_OFF.Value = 1;
                 break;
 
                 case FUNCTION_BUSTIE_UP:
-                LED_BUS_TIE_OFF.Value = (byte)0;
+                LED_BUS_TIE_OFF.Value = 0;
                 break;
 
                 case FUNCTION_IDG1_DOWN:
@@ -3585,56 +3585,56 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_PACK1_DOWN:
-                LED_PACK1_OFF.Value = (byte)1;
+                LED_PACK1_OFF.Value = 1;
                 break;
 
                 case FUNCTION_PACK1_UP:
-                LED_PACK1_OFF.Value = (byte)0;
+                LED_PACK1_OFF.Value = 0;
                 break;
 
                 case FUNCTION_PACK2_DOWN:
-                LED_PACK2_OFF.Value = (byte)1;
+                LED_PACK2_OFF.Value = 1;
                 break;
 
                 case FUNCTION_PACK2_UP:
-                LED_PACK2_OFF.Value = (byte)0;
+                LED_PACK2_OFF.Value = 0;
                 break;
 
                 case FUNCTION_PACKFLOW_LO:
-                SW_PACKFLOW.Value = (byte)0;
+                SW_PACKFLOW.Value = 0;
                 break;
                 case FUNCTION_PACKFLOW_NORM:
-                SW_PACKFLOW.Value = (byte)1;
+                SW_PACKFLOW.Value = 1;
                 break;
                 case FUNCTION_PACKFLOW_HI:
-                SW_PACKFLOW.Value = (byte)2;
+                SW_PACKFLOW.Value = 2;
                 break;
 
 
                 case FUNCTION_XBLEED_SHUT:
-                SW_XBLEED.Value = (byte)0;
+                SW_XBLEED.Value = 0;
                 break;
                 case FUNCTION_XBLEED_AUTO:
-                SW_XBLEED.Value = (byte)1;
+                SW_XBLEED.Value = 1;
                 break;
                 case FUNCTION_XBLEED_OPEN:
-                SW_XBLEED.Value = (byte)2;
+                SW_XBLEED.Value = 2;
                 break;
 
                 case FUNCTION_RAM_AIR_DOWN:
-                LED_RAMAIR_ON.Value = (byte)1;
+                LED_RAMAIR_ON.Value = 1;
                 break;
 
                 case FUNCTION_RAM_AIR_UP:
-                LED_RAMAIR_ON.Value = (byte)0;
+                LED_RAMAIR_ON.Value = 0;
                 break;
 
                 case FUNCTION_HOTAIR_DOWN:
-                LED_HOT_AIR_OFF.Value = (byte)1;
+                LED_HOT_AIR_OFF.Value = 1;
                 break;
 
                 case FUNCTION_HOTAIR_UP:
-                LED_HOT_AIR_OFF.Value = (byte)0;
+                LED_HOT_AIR_OFF.Value = 0;
                 break;
 
                 #endregion
@@ -3967,19 +3967,19 @@ namespace PMAirbus
                 #region [GLARE_CS] Man Start
 
                 case FUNCTION_ENG1_MANSTART_DOWN:
-                ENG1_MAN_START.Value = (short)1;
+                ENG1_MAN_START.Value = 1;
                 break;
 
                 case FUNCTION_ENG1_MANSTART_UP:
-                ENG1_MAN_START.Value = (short)0;
+                ENG1_MAN_START.Value = 0;
                 break;
 
                 case FUNCTION_ENG2_MANSTART_DOWN:
-                ENG2_MAN_START.Value = (short)1;
+                ENG2_MAN_START.Value = 1;
                 break;
 
                 case FUNCTION_ENG2_MANSTART_UP:
-                ENG2_MAN_START.Value = (short)0;
+                ENG2_MAN_START.Value = 0;
                 break;
 
                 case FUNCTION_ENG1_N1MODE_DOWN:
