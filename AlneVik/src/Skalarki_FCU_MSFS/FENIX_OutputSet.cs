@@ -133,14 +133,14 @@ namespace Skalarki_FCU_MSFS
                             // A negative value already carries its minus sign from formatting. For
                             // example, -1200 becomes "-1.2  ".
                             if (lvarData.ovhd_annunicator_test != 2)
-                                eventClient.SetDisplayText(Displays.GLARE.FCU.VS, (((double)lvarData.sel_vspeed_value) / 1000).ToString("0.0") + "  ");
+                                eventClient.SetDisplayText(Displays.GLARE.FCU.VS, (lvarData.sel_vspeed_value / 1000).ToString("0.0") + "  ");
                         }
                         else
                         {
                             // A plus sign is added by hand for zero and positive values. For
                             // example, 800 becomes "+0.8  ".
                             if (lvarData.ovhd_annunicator_test != 2)
-                                eventClient.SetDisplayText(Displays.GLARE.FCU.VS, "+" + (((double)lvarData.sel_vspeed_value) / 1000).ToString("0.0") + "  ");
+                                eventClient.SetDisplayText(Displays.GLARE.FCU.VS, "+" + (lvarData.sel_vspeed_value / 1000).ToString("0.0") + "  ");
                         }
                     }
                     else
@@ -556,19 +556,19 @@ namespace Skalarki_FCU_MSFS
                         // 34.5".
                         if (lvarData.rmp_cs_adf == 1)
                         {
-                            finalDisplay = "  " + (((double)(lvarData.rmp_cs_active_lcd_vhf1)) / 100).ToString("0.0");
+                            finalDisplay = "  " + (lvarData.rmp_cs_active_lcd_vhf1 / 100).ToString("0.0");
                         }
                         else
                         {
                             // Otherwise the raw value is in thousandths and padded on the left to
                             // keep the decimal point in place. For example, 118700 becomes
                             // "118.700" and 8500 becomes "  8.500".
-                            finalDisplay = ((double)(lvarData.rmp_cs_active_lcd_vhf1) / 1000).ToString("0.000");
-                            if (((double)(lvarData.rmp_cs_active_lcd_vhf1) / 1000 < 10.0))
+                            finalDisplay = (lvarData.rmp_cs_active_lcd_vhf1 / 1000).ToString("0.000");
+                            if ((lvarData.rmp_cs_active_lcd_vhf1 / 1000 < 10.0))
                             {
                                 finalDisplay = "  " + finalDisplay;
                             }
-                            else if (((double)(lvarData.rmp_cs_active_lcd_vhf1) / 1000 < 100.0))
+                            else if ((lvarData.rmp_cs_active_lcd_vhf1 / 1000 < 100.0))
                             {
                                  finalDisplay=" "+ finalDisplay;
                             }
@@ -604,16 +604,16 @@ namespace Skalarki_FCU_MSFS
                         string finalDisplay;
                         if (lvarData.rmp_cs_adf == 1)
                         {
-                            finalDisplay = "  " + (((double)lvarData.rmp_cs_stby_lcd_vhf1) / 100).ToString("0.0");
+                            finalDisplay = "  " + (lvarData.rmp_cs_stby_lcd_vhf1 / 100).ToString("0.0");
                         }
                         else
                         {
-                            finalDisplay = ((double)(lvarData.rmp_cs_stby_lcd_vhf1) / 1000).ToString("0.000");
-                            if (((double)(lvarData.rmp_cs_stby_lcd_vhf1) / 1000 < 10.0))
+                            finalDisplay = (lvarData.rmp_cs_stby_lcd_vhf1 / 1000).ToString("0.000");
+                            if ((lvarData.rmp_cs_stby_lcd_vhf1 / 1000 < 10.0))
                             {
                                 finalDisplay = "  " + finalDisplay;
                             }
-                            else if (((double)(lvarData.rmp_cs_stby_lcd_vhf1) / 1000 < 100.0))
+                            else if ((lvarData.rmp_cs_stby_lcd_vhf1 / 1000 < 100.0))
                             {
                                 finalDisplay = " " + finalDisplay;
                             }
@@ -679,18 +679,18 @@ namespace Skalarki_FCU_MSFS
                         if (lvarData.rmp_fo_adf == 1)
                         {
                             // ADF mode uses hundredths, as on RMP1.
-                            finalDisplay = "  " + (((double)(lvarData.rmp_fo_active_lcd_vhf1)) / 100).ToString("0.0");
+                            finalDisplay = "  " + (lvarData.rmp_fo_active_lcd_vhf1 / 100).ToString("0.0");
                         }
                         else
                         {
                             // Thousandths are padded to keep the decimal point in place, as on
                             // RMP1.
-                            finalDisplay = ((double)(lvarData.rmp_fo_active_lcd_vhf1) / 1000).ToString("0.000");
-                            if (((double)(lvarData.rmp_fo_active_lcd_vhf1) / 1000 < 10.0))
+                            finalDisplay = (lvarData.rmp_fo_active_lcd_vhf1 / 1000).ToString("0.000");
+                            if ((lvarData.rmp_fo_active_lcd_vhf1 / 1000 < 10.0))
                             {
                                 finalDisplay = "  " + finalDisplay;
                             }
-                            else if (((double)(lvarData.rmp_fo_active_lcd_vhf1) / 1000 < 100.0))
+                            else if ((lvarData.rmp_fo_active_lcd_vhf1 / 1000 < 100.0))
                             {
                                 finalDisplay = " " + finalDisplay;
                             }
@@ -727,16 +727,16 @@ namespace Skalarki_FCU_MSFS
                         string finalDisplay;
                         if (lvarData.rmp_fo_adf == 1)
                         {
-                            finalDisplay = "  " + (((double)lvarData.rmp_fo_stby_lcd_vhf1) / 100).ToString("0.0");
+                            finalDisplay = "  " + (lvarData.rmp_fo_stby_lcd_vhf1 / 100).ToString("0.0");
                         }
                         else
                         {
-                            finalDisplay = ((double)(lvarData.rmp_fo_stby_lcd_vhf1) / 1000).ToString("0.000");
-                            if (((double)(lvarData.rmp_fo_stby_lcd_vhf1) / 1000 < 10.0))
+                            finalDisplay = (lvarData.rmp_fo_stby_lcd_vhf1 / 1000).ToString("0.000");
+                            if ((lvarData.rmp_fo_stby_lcd_vhf1 / 1000 < 10.0))
                             {
                                 finalDisplay = "  " + finalDisplay;
                             }
-                            else if (((double)(lvarData.rmp_fo_stby_lcd_vhf1) / 1000 < 100.0))
+                            else if ((lvarData.rmp_fo_stby_lcd_vhf1 / 1000 < 100.0))
                             {
                                 finalDisplay = " " + finalDisplay;
                             }
