@@ -395,7 +395,7 @@ namespace NORLERIO.Client
                                 switch (packetType)
                                 {
                                     case PACKET_HEADER_LED:
-                                        OnLEDStateChange((JH_LEDs)id, (int)data);
+                                        OnLEDStateChange((JH_LEDs)id, data);
                                         break;
                                     case PACKET_HEADER_LEDTEST:
                                         OnLEDTest(data != 0);
@@ -453,7 +453,7 @@ namespace NORLERIO.Client
                                                             }
                                                             // Each byte maps straight to a char code 0-255; no
                                                             // text encoding is applied.
-                                                            char ch = (char)((uint)((chs >> 8 * c) & 0xFF));
+                                                            char ch = (char)((chs >> 8 * c) & 0xFF);
                                                             text = ch.ToString() + text;
                                                         }
                                                     }
@@ -541,7 +541,7 @@ namespace NORLERIO.Client
         /// </summary>
         public bool SendData(JH_Data data, int value)
         {
-            return Send(Client.PACKET_HEADER_SWITCH, (int)data, (int)value);
+            return Send(Client.PACKET_HEADER_SWITCH, (int)data, value);
         }
         /// <summary>
         /// Packs a signed axis into two words as 16-bit magnitudes plus sign flags. Example: axis
