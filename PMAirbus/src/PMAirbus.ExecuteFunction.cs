@@ -2992,7 +2992,7 @@ namespace PMAirbus
 
                 case FUNCTION_TRIM_ANALOG:
 
-                double trastodecimo = 0;
+                double trimValue = 0;
                 // parameters[2] must be a boxed int; the (int) unboxing throws for any other boxed
                 // type.
                 DATA = (int)parameters[2];
@@ -3006,7 +3006,7 @@ namespace PMAirbus
                 // MotorCalibration holds, while readings either side include the calibration.
                 if (DATA == 700)
                 {
-                trastodecimo = 0;
+                trimValue = 0;
                 }
                 else
                 {
@@ -3016,7 +3016,7 @@ namespace PMAirbus
                 // exact halves to the even neighbour.
                 if (DATA > 700)
                 {
-                trastodecimo = (int)(Math.Round((Convert.ToDouble(System.Convert.ToDouble(DATA - 700 + (AppSettings.Instance.MotorCalibration)) / -3.8))) * 390);
+                trimValue = (int)(Math.Round((Convert.ToDouble(System.Convert.ToDouble(DATA - 700 + (AppSettings.Instance.MotorCalibration)) / -3.8))) * 390);
                 
                 }
 
@@ -3025,7 +3025,7 @@ namespace PMAirbus
                 // Below centre the same count is scaled by 118 instead of 390. DATA 662 gives -38
                 // / -3.8 = 10, so 1180. Equal travel either side of 700 therefore gives unequal
                 // trim.
-                trastodecimo = ((int)(Math.Round((Convert.ToDouble(System.Convert.ToDouble(DATA - 700 + (AppSettings.Instance.MotorCalibration))) / -3.8))) * 118);
+                trimValue = ((int)(Math.Round((Convert.ToDouble(System.Convert.ToDouble(DATA - 700 + (AppSettings.Instance.MotorCalibration))) / -3.8))) * 118);
                 
                 }
 
@@ -3034,7 +3034,7 @@ namespace PMAirbus
                 // The short cast is unchecked. A result beyond the short range, such as -33150
                 // from DATA 1023 with a calibration of 0 (count -85 times 390), wraps instead of
                 // stopping at the limit.
-                ElevatorTrim.Value = (short)trastodecimo;
+                ElevatorTrim.Value = (short)trimValue;
                 }
 
                 break;
