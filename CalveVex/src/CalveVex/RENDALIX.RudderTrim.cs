@@ -18,7 +18,7 @@ namespace CalveVex
         /// Sends one trim step per tick toward zero-side direction by the sign of
         /// rudder_trim_current, and stops the shared timer once the value reads exactly zero.
         /// </summary>
-        private void Timer1_Tick(object sender, EventArgs e)
+        private void RudderTrimTimer_Tick(object sender, EventArgs e)
         {
             if (rudder_trim_current != 0)
             {

@@ -142,10 +142,10 @@ namespace CalveVex
             _thread.Start();
 
             RudderTrimTimer = new System.Timers.Timer(300);
-            // Timer1_Tick is called once directly so the first pass happens at start-up without
-            // waiting for the 300 ms interval. The timer itself is left disabled.
-            Timer1_Tick(this, EventArgs.Empty);
-            RudderTrimTimer.Elapsed += Timer1_Tick;
+            // RudderTrimTimer_Tick is called once directly so the first pass happens at start-up
+            // without waiting for the 300 ms interval. The timer itself is left disabled.
+            RudderTrimTimer_Tick(this, EventArgs.Empty);
+            RudderTrimTimer.Elapsed += RudderTrimTimer_Tick;
             RudderTrimTimer.Enabled = false;
             
             //mcdu
