@@ -644,8 +644,8 @@ namespace SeldaVia.Framework
         /// </summary>
         private bool AreConditionsForPowerOn()
         {
-            var ammOn = ShortOffsetFactory("PowerONRequirements", 0x0366); // 870
-            var stabilNormal = ShortOffsetFactory("PowerONRequirements", 0x0BC8); // 3016
+            var onGround = ShortOffsetFactory("PowerONRequirements", 0x0366); // 870
+            var parkingBrake = ShortOffsetFactory("PowerONRequirements", 0x0BC8); // 3016
             var ACEngineTank1 = ShortOffsetFactory("PowerONRequirements", 0x0894); // 2196
             var ACEngineTank2 = ShortOffsetFactory("PowerONRequirements", 0x0950); // 2348
 
@@ -653,8 +653,8 @@ namespace SeldaVia.Framework
             {
                 this.processor.Process(new[] { "PowerONRequirements" });
 
-                return ammOn.Value == 1 &&
-                    stabilNormal.Value == 32767 &&
+                return onGround.Value == 1 &&
+                    parkingBrake.Value == 32767 &&
                     ACEngineTank1.Value == 0 &&
                     ACEngineTank2.Value == 0;
             }
