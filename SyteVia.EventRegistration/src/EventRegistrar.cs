@@ -55,7 +55,7 @@ namespace SyteVia.EventRegistration
 	// Keeps all bits and pieces regarding processing of event registration on the I/O server side
 	internal static class EventRegistrar
 	{
-		private class EvenDescriptorComparer : IEqualityComparer<SDK.IEventDescriptor>
+		private class EventDescriptorComparer : IEqualityComparer<SDK.IEventDescriptor>
 		{
 			// Two descriptors are considred equal if they belong to the same chip and 
 			// describe an input with the same index
@@ -79,7 +79,7 @@ namespace SyteVia.EventRegistration
 		/// </summary>
 		private static readonly System.Threading.Tasks.ConcurrentExclusiveSchedulerPair scheduler = new System.Threading.Tasks.ConcurrentExclusiveSchedulerPair();
 
-		private static readonly Dictionary<SDK.IEventDescriptor, HashSet<SDK.IClientDescriptor>> eventsByClient = new Dictionary<SDK.IEventDescriptor, HashSet<SDK.IClientDescriptor>>(new EvenDescriptorComparer());
+		private static readonly Dictionary<SDK.IEventDescriptor, HashSet<SDK.IClientDescriptor>> clientsByEvent = new Dictionary<SDK.IEventDescriptor, HashSet<SDK.IClientDescriptor>>(new EventDescriptorComparer());
 
 		// Contains descriptions of all aleady subscribed encoder indices found the data
 		private static readonly Dictionary<DeviceAddress, List<SDK.EncoderWrapper>> activeEncoders = new Dictionary<DeviceAddress, List<SDK.EncoderWrapper>>();
@@ -116,7 +116,7 @@ namespace SyteVia.EventRegistration
 				() =>
 				{
 					SDK.IHardwareEventDescriptor desc = hardwareEvent.Event;
-					if (!eventsByClient.ContainsKey(desc))
+					if (!clientsByEvent.ContainsKey(desc))
 					{
 						// Null, not an empty sequence, means nobody subscribed; callers must check
 						// for it.
@@ -125,7 +125,7 @@ namespace SyteVia.EventRegistration
 
 					// Returns a copy taken on the concurrent side, so enumerating it after the task
 					// ends is not affected by a later add or remove.
-					return eventsByClient[desc].ToList();
+					return clientsByEvent[desc].ToList();
 				}, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.None, scheduler.ConcurrentScheduler);
 		}
 
@@ -135,7 +135,7 @@ namespace SyteVia.EventRegistration
 				() =>
 				{
 					List<SDK.IClientDescriptor> clients = new List<SDK.IClientDescriptor>();
-					foreach (var s in eventsByClient.Values)
+					foreach (var s in clientsByEvent.Values)
 					{
 						clients.AddRange(s);
 						// Deduplicating after each set keeps one entry per client that subscribed
@@ -180,12 +180,12 @@ namespace SyteVia.EventRegistration
 				var expanded = ExpandEvents(events);
 				foreach (var e in expanded)
 				{
-					if (!eventsByClient.ContainsKey(e))
+					if (!clientsByEvent.ContainsKey(e))
 					{
-						eventsByClient.Add(e, new HashSet<SDK.IClientDescriptor>());
+						clientsByEvent.Add(e, new HashSet<SDK.IClientDescriptor>());
 					}
 
-					HashSet<SDK.IClientDescriptor> clientsPerEvent = eventsByClient[e];
+					HashSet<SDK.IClientDescriptor> clientsPerEvent = clientsByEvent[e];
 					// Returns true only if at least one event gained this client, so repeating the
 					// same request yields false.
 					if (!clientsPerEvent.Contains(clientDescriptor))
@@ -233,9 +233,9 @@ namespace SyteVia.EventRegistration
 				List<SDK.IEventDescriptor> eventDescriptorsToRemove = new List<SDK.IEventDescriptor>();
 				// Keys are only read here; removals are collected and applied afterwards so the
 				// dictionary is not changed during enumeration.
-				foreach (var d in eventsByClient.Keys.Where(k => pred(k)))
+				foreach (var d in clientsByEvent.Keys.Where(k => pred(k)))
 				{
-					HashSet<SDK.IClientDescriptor> s = eventsByClient[d];
+					HashSet<SDK.IClientDescriptor> s = clientsByEvent[d];
 					if (s.Contains(client))
 					{
 						s.Remove(client);
@@ -251,7 +251,7 @@ namespace SyteVia.EventRegistration
 				{
 					foreach (var d in eventDescriptorsToRemove)
 					{
-						eventsByClient.Remove(d);
+						clientsByEvent.Remove(d);
 						// Only the right-turn half of an encoder pair triggers cleanup, and it
 						// drops only the wrapper of that encoder at that device address.
 						SDK.EncoderRightEventDescriptor erE = d as SDK.EncoderRightEventDescriptor;
@@ -285,8 +285,8 @@ namespace SyteVia.EventRegistration
 				{
 					foreach (var encoder in activeEncoders[da])
 					{
-						bool hasChangeInDirection;
-						var increment = encoder.CheckState(state, out hasChangeInDirection);
+						bool fast;
+						var increment = encoder.CheckState(state, out fast);
 						// The first wrapper that recognises the state wins; the remaining encoders
 						// on the chip are not checked for this state.
 						if (increment != null)
@@ -403,7 +403,7 @@ namespace SyteVia.EventRegistration
 			return System.Threading.Tasks.Task.Factory.StartNew(() =>
 			{
 				// Clears both maps together so no encoder stays active without subscribers.
-				eventsByClient.Clear();
+				clientsByEvent.Clear();
 				activeEncoders.Clear();
 			}, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.None, scheduler.ExclusiveScheduler);
 		}
