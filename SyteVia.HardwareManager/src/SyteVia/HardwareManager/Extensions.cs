@@ -4,7 +4,7 @@ namespace SyteVia.HardwareManager
 {
     internal static class Extensions
     {
-        public static byte ToByteArray(this bool value)
+        public static byte ToByte(this bool value)
         {
             // Yields 1 for true and 0 for false.
             return Convert.ToByte(value);
