@@ -516,9 +516,7 @@ namespace SyteVia.HardwareManager
 
         public async Task SendHardwareEventAsync(DeviceType deviceType, int chipAddress, int chipState, int? clientId = default)
         {
-            var state = chipState;
-
-            TLS.SendTraceTag(35, Category.Events, Verbosity.Debug, $"Legacy event received for: {deviceType}:{chipAddress}:{state}");
+            TLS.SendTraceTag(35, Category.Events, Verbosity.Debug, $"Legacy event received for: {deviceType}:{chipAddress}:{chipState}");
             // The avionics address covered by the legacy profile filter goes through that filter;
             // other avionics events are ignored. A panel's chip is an axis (the legacy profile's
             // where it maps it, else the SDK's table's with the calibrated value), or else the chip
@@ -526,7 +524,7 @@ namespace SyteVia.HardwareManager
             // client given (a scan) gets the axis alone.
             if (legacyProfileFilter != null && deviceType == LogitechConstants.Avionics && chipAddress == LogitechConstants.AVIONICS_ADDRESS_RSV_0_AND_1)
             {
-                var filteredEvents = legacyProfileFilter.FilterData(chipAddress, state);
+                var filteredEvents = legacyProfileFilter.FilterData(chipAddress, chipState);
                 foreach (var filteredEvent in filteredEvents)
                 {
                     var hardwareEvents = new[]
@@ -566,13 +564,13 @@ namespace SyteVia.HardwareManager
                 var index = 0;
                 HardwareEvent[] hardwareEvents = null;
                 if (legacyProfileFilter?.GetFilteredEvent(device, (byte)chipAddress, 0) is AxisFilterEvent)
-                    hardwareEvents = CreateHardwareEventFromFilteredEvent(device, chipAddress, 0, legacyProfileFilter.GetEvent(device, chipAddress, 0, state));
+                    hardwareEvents = CreateHardwareEventFromFilteredEvent(device, chipAddress, 0, legacyProfileFilter.GetEvent(device, chipAddress, 0, chipState));
                 else if (axis?.Source == HardwareSource.Axis)
                 {
                     hardwareEvents = CreateHardwareEventFromMetadata(device, chipAddress, 0, 0, axis);
-                    hardwareEvents[0].Data = CalibrateDataForEvent(deviceType, chipAddress, state);
+                    hardwareEvents[0].Data = CalibrateDataForEvent(deviceType, chipAddress, chipState);
                 }
-                else if (await EventRegistrar.GetEncoderIndexAsync(device, chipAddress, state) is Tuple<int, bool> turn)
+                else if (await EventRegistrar.GetEncoderIndexAsync(device, chipAddress, chipState) is Tuple<int, bool> turn)
                 {
                     index = turn.Item1;
                     hardwareEvents = ResolveHardwareEvents(deviceType, chipAddress, index, turn.Item2);
