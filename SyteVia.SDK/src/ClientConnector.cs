@@ -83,13 +83,13 @@ namespace SyteVia.SDK
             {
                 do
                 {
-                    int numChars = await s.ReadAsync(buffer, 0, Math.Min(buffer.Length, count - offset), cancellationToken);
-                    if (numChars == 0)
+                    int bytesRead = await s.ReadAsync(buffer, 0, Math.Min(buffer.Length, count - offset), cancellationToken);
+                    if (bytesRead == 0)
                     {
                         return null;
                     }
-                    received.Write(buffer, 0, numChars);
-                    offset += numChars;
+                    received.Write(buffer, 0, bytesRead);
+                    offset += bytesRead;
                 } while (offset < count);
                 return received.ToArray();
             }

@@ -115,9 +115,9 @@ namespace SyteVia.SDK
             using (var writer = new BinaryWriter(ms))
             {
                 writer.Write(outputs.Count());
-                foreach (var ouputDescriptor in outputs)
+                foreach (var outputDescriptor in outputs)
                 {
-                    ouputDescriptor.Write(writer);
+                    outputDescriptor.Write(writer);
                 }
                 writer.Flush();
             }
