@@ -1,4 +1,4 @@
-using SyteViaModules = SyteVia.HardwareManager.HardwareEventManager;
+using HardwareEventManager = SyteVia.HardwareManager.HardwareEventManager;
 
 namespace SyteVia.SDK.EventGenerator
 {
@@ -42,7 +42,7 @@ namespace SyteVia.SDK.EventGenerator
             // The form's thread has its synchronization context once the controls exist.
             var uiScheduler = TaskScheduler.FromCurrentSynchronizationContext();
 
-            SyteViaModules.Local.OnResolvedEvent = hardwareEvent =>
+            HardwareEventManager.Local.OnResolvedEvent = hardwareEvent =>
                 {
                     // The callback is raised on a worker thread; the list view is updated only
                     // through the form's scheduler.
@@ -151,7 +151,7 @@ namespace SyteVia.SDK.EventGenerator
             // including no selection, means false.
             bool value = this.cbValue.SelectedIndex == 0;
 
-            SyteViaModules.Local.SendHardwareEventAsync(
+            HardwareEventManager.Local.SendHardwareEventAsync(
                 (DeviceType)eventDetails.EventDescriptor.Device,
                 eventDetails.EventDescriptor.ChipAddress,
                 eventDetails.EventDescriptor.Index,
@@ -177,7 +177,7 @@ namespace SyteVia.SDK.EventGenerator
 
             this.activeFilter = LegacyProfileFilterFactory.CreateFilter(new LegacyProfileStreamProvider(of.FileName));
             // The filter is shared with the manager. Clearing sets both to null.
-            SyteViaModules.Local.legacyProfileFilter = this.activeFilter;
+            HardwareEventManager.Local.legacyProfileFilter = this.activeFilter;
 
             this.txtActiveFilter.Text = GetCompactedString(of.FileName, this.Font, this.txtActiveFilter.Size.Width);
         }
@@ -198,7 +198,7 @@ namespace SyteVia.SDK.EventGenerator
         private void btnClear_Click(object sender, EventArgs e)
         {
             this.activeFilter = null;
-            SyteViaModules.Local.legacyProfileFilter = this.activeFilter;
+            HardwareEventManager.Local.legacyProfileFilter = this.activeFilter;
             this.txtActiveFilter.Text = string.Empty;
         }
 
@@ -206,7 +206,7 @@ namespace SyteVia.SDK.EventGenerator
         {
             this.lvResolvedEvent.Items.Clear();
 
-            SyteViaModules.Local.SendHardwareEventAsync(
+            HardwareEventManager.Local.SendHardwareEventAsync(
                 (DeviceType)(this.cbDevices.SelectedIndex + 1),
                 (int)this.nudChipAddress.Value,
                 (int)this.nudIndex.Value,
