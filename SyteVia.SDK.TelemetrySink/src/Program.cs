@@ -49,7 +49,7 @@ namespace SyteVia.SDK.TelemetrySink
                 parser.All += (TraceEvent t) =>
                 {
                     // Only event IDs 100 through 104 are passed on; every other event is ignored.
-                    if ((int)t.ID >= 100 && (int)t.ID <= 104)
+                    if ((int)t.ID >= EventIds.Critical && (int)t.ID <= EventIds.Verbose)
                     {
                         if (!ShouldInclude(filters, t))
                         {
