@@ -310,81 +310,81 @@ namespace SeldaVia
         }
 
         /// <summary>
-        /// The MCDU kinds get a DeviceWorker3 and ignore initialScan. Every other listed kind gets
-        /// a DeviceWorker2 with the flag passed through. Any unlisted kind throws.
+        /// The MCDU kinds get a McduDeviceWorker and ignore initialScan. Every other listed kind gets
+        /// a PollingDeviceWorker with the flag passed through. Any unlisted kind throws.
         /// </summary>
         public DeviceWorker Create(DeviceType deviceType, bool initialScan = true)
         {
             switch (deviceType)
             {
                 case DeviceType.Glare:
-                    return new DeviceWorker2(GlareDevice, initialScan);
+                    return new PollingDeviceWorker(GlareDevice, initialScan);
 
                 case DeviceType.Overhead:
-                    return new DeviceWorker2(OverheadDevice, initialScan);
+                    return new PollingDeviceWorker(OverheadDevice, initialScan);
 
                 case DeviceType.Pedestal:
-                    return new DeviceWorker2(PedestalDevice, initialScan);
+                    return new PollingDeviceWorker(PedestalDevice, initialScan);
 
                 case DeviceType.MCDU1:
-                    return new DeviceWorker3(MCDU1Device);
+                    return new McduDeviceWorker(MCDU1Device);
 
                 case DeviceType.MCDU2:
-                    return new DeviceWorker3(MCDU2Device);
+                    return new McduDeviceWorker(MCDU2Device);
 
                 case DeviceType.MD80MCP:
-                    return new DeviceWorker2(MD80MCPDevice, initialScan);
+                    return new PollingDeviceWorker(MD80MCPDevice, initialScan);
 
                 case DeviceType.TQ:
-                    return new DeviceWorker2(TQDevice, initialScan);
+                    return new PollingDeviceWorker(TQDevice, initialScan);
 
                 case DeviceType.Mip:
-                    return new DeviceWorker2(MipDevice, initialScan);
+                    return new PollingDeviceWorker(MipDevice, initialScan);
 
                 case DeviceType.CLOCK:
-                    return new DeviceWorker2(ClockDevice, initialScan);
+                    return new PollingDeviceWorker(ClockDevice, initialScan);
 
                 case DeviceType.ECAM:
-                    return new DeviceWorker2(EcamDevice, initialScan);
+                    return new PollingDeviceWorker(EcamDevice, initialScan);
 
                 case DeviceType.LOWERPED:
-                    return new DeviceWorker2(LowerpedDevice, initialScan);
+                    return new PollingDeviceWorker(LowerpedDevice, initialScan);
 
                 case DeviceType.ATC:
-                    return new DeviceWorker2(AtcDevice, initialScan);
+                    return new PollingDeviceWorker(AtcDevice, initialScan);
 
                 case DeviceType.RMP1:
-                    return new DeviceWorker2(Rmp1Device, initialScan);
+                    return new PollingDeviceWorker(Rmp1Device, initialScan);
 
                 case DeviceType.RMP2:
-                    return new DeviceWorker2(Rmp2Device, initialScan);
+                    return new PollingDeviceWorker(Rmp2Device, initialScan);
 
                 case DeviceType.RMP3:
-                    return new DeviceWorker2(Rmp3Device, initialScan);
+                    return new PollingDeviceWorker(Rmp3Device, initialScan);
 
                 case DeviceType.ACP1:
-                    return new DeviceWorker2(Acp1Device, initialScan);
+                    return new PollingDeviceWorker(Acp1Device, initialScan);
 
                 case DeviceType.ACP2:
-                    return new DeviceWorker2(Acp2Device, initialScan);
+                    return new PollingDeviceWorker(Acp2Device, initialScan);
 
                 case DeviceType.ACP3:
-                    return new DeviceWorker2(Acp3Device, initialScan);
+                    return new PollingDeviceWorker(Acp3Device, initialScan);
 
                 case DeviceType.REFUEL:
-                    return new DeviceWorker2(RefuelDevice, initialScan);
+                    return new PollingDeviceWorker(RefuelDevice, initialScan);
 
                 case DeviceType.PWRCTRL:
-                    return new DeviceWorker2(PWRCTRLDevice, initialScan);
+                    return new PollingDeviceWorker(PWRCTRLDevice, initialScan);
 
                 case DeviceType.CBCTRL:
-                    return new DeviceWorker2(CBCTRLDevice, initialScan);
+                    return new PollingDeviceWorker(CBCTRLDevice, initialScan);
 
                 case DeviceType.DCDUCS:
-                    return new DeviceWorker2(DCDUCSDevice, initialScan);
+                    return new PollingDeviceWorker(DCDUCSDevice, initialScan);
 
                 case DeviceType.DCDUFO:
-                    return new DeviceWorker2(DCDUFODevice, initialScan);
+                    return new PollingDeviceWorker(DCDUFODevice, initialScan);
 
                 default:
                     throw new Exception("Unsupported device type.");

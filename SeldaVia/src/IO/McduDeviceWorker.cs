@@ -4,9 +4,9 @@ namespace SeldaVia.IO
     /// Worker for the MCDU keyboards: 8 keys per input chip, 88 keys over 11 chips; the keys that
     /// are down when the device connects are reported.
     /// </summary>
-    internal class DeviceWorker3 : DeviceWorker2
+    internal class McduDeviceWorker : PollingDeviceWorker
     {
-        public DeviceWorker3(Device device)
+        public McduDeviceWorker(Device device)
             : base(device, true, 8)
         {
         }

@@ -11,7 +11,7 @@ namespace SeldaVia.IO
     /// Worker for the panels with 16 inputs per input chip: it opens the device pipes, polls the
     /// input and ADC chips, and raises the change events; it reconnects when the device comes back.
     /// </summary>
-    internal class DeviceWorker2 : DeviceWorker
+    internal class PollingDeviceWorker : DeviceWorker
     {
         /// <summary>
         /// Pause between two polls of all chips, and between two attempts to open the device.
@@ -32,12 +32,12 @@ namespace SeldaVia.IO
         /// when the device connects, and every ADC value, are reported; without it the first poll
         /// only sets the starting state.
         /// </summary>
-        public DeviceWorker2(Device device, bool initialScan)
+        public PollingDeviceWorker(Device device, bool initialScan)
             : this(device, initialScan, 16)
         {
         }
 
-        protected DeviceWorker2(Device device, bool initialScan, int inputsPerChip)
+        protected PollingDeviceWorker(Device device, bool initialScan, int inputsPerChip)
             : base(device)
         {
             this._initialScan = initialScan;
