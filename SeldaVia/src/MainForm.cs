@@ -18,7 +18,7 @@ namespace SeldaVia
     /// Main window of the Profiler and the parent of the modules: it loads the module dlls beside
     /// the program, connects to the simulator, finds the panels, lists the profiles and runs one.
     /// The openings of the other windows go to the Tools menu (Settings: ConfigurationDialog, IO
-    /// Test: TestingDialog) and to a Help menu (About: AboutBox1).
+    /// Test: TestingDialog) and to a Help menu (About: AboutBox).
     /// </summary>
     internal partial class MainForm : Form, IModuleParent
     {
@@ -417,7 +417,7 @@ namespace SeldaVia
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var details = new HashSet<DeviceDetails>(_connectedDevices.Select(UsbDeviceScanner.ScanForDevice).Where(d => d != null));
-            using (var dialog = new UI.AboutBox1(details))
+            using (var dialog = new UI.AboutBox(details))
             {
                 dialog.ShowDialog(this);
             }

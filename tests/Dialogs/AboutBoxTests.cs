@@ -28,7 +28,7 @@ namespace SeldaVia.Tests.Dialogs
         {
             env.WritePanels(USB.IO_GLARE_VID_PID + " id=3,1,21,2", USB.IO_OVERHEAD_VID_PID + " id=4,2,19,1");
             var details = new HashSet<DeviceDetails>(new[] { TaltarioDevice.Glare, TaltarioDevice.Overhead }.Select(UsbDeviceScanner.ScanForDevice));
-            using (var box = new AboutBox1(details))
+            using (var box = new AboutBox(details))
             {
                 box.Show();
                 PumpUntil(() => false, 200);

@@ -12,13 +12,13 @@ using QlmLicenseLib;
 
 namespace SeldaVia.UI
 {
-    internal partial class AboutBox1 : Form
+    internal partial class AboutBox : Form
     {
         static LicenseValidator lv;
         /// <summary>
         /// connectedDevices may be null or empty; the hardware tab then stays empty.
         /// </summary>
-        public AboutBox1(HashSet<DeviceDetails> connectedDevices)
+        public AboutBox(HashSet<DeviceDetails> connectedDevices)
         {
             Version assemblyVersion = Assembly.GetExecutingAssembly().GetName().Version;
             // InitializeComponent must run before PopulateVars, which uses the list view created
