@@ -27,15 +27,15 @@ namespace SeldaVia.UI
         /// </summary>
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Mod jm = comboBox1.SelectedItem as Mod;
+            ModuleItem moduleItem = comboBox1.SelectedItem as ModuleItem;
 
             if (!_settingModuleOrEvent && ModuleChangedEvent != null)
-                if (jm == null || jm == _noneMod)
+                if (moduleItem == null || moduleItem == _noneMod)
                     ModuleChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(null));
                 else
-                    ModuleChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(jm.Module.Name));
+                    ModuleChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(moduleItem.Module.Name));
 
-            bool enabled = jm != null && jm != _noneMod;
+            bool enabled = moduleItem != null && moduleItem != _noneMod;
 
             button7.Enabled = enabled;
             label4.Enabled = enabled;
@@ -48,9 +48,9 @@ namespace SeldaVia.UI
             
             if (enabled)
             {
-                for (int c = 0; c < jm.Module.Events.Length; c++)
-                    if (jm.Module.Events[c].Type == EventsType)
-                        comboBox2.Items.Add(new Even(jm.Module.Events[c]));
+                for (int c = 0; c < moduleItem.Module.Events.Length; c++)
+                    if (moduleItem.Module.Events[c].Type == EventsType)
+                        comboBox2.Items.Add(new EventItem(moduleItem.Module.Events[c]));
 
                 // Modules lists only modules with at least one event of EventsType, so index 0
                 // exists. comboBox2 is Sorted, so this picks the alphabetically first event and
@@ -63,12 +63,12 @@ namespace SeldaVia.UI
 
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Even re = comboBox2.SelectedItem as Even;
+            EventItem eventItem = comboBox2.SelectedItem as EventItem;
 
-            if (re != null)
+            if (eventItem != null)
             {
                 textBox3.Enabled = true;
-                textBox3.Text = re.Event.Description;
+                textBox3.Text = eventItem.Event.Description;
             }
             else
             {
@@ -77,16 +77,16 @@ namespace SeldaVia.UI
             }
             // A null name means no event is selected.
             if (!_settingModuleOrEvent && EventChangedEvent != null)
-                if (re == null)
+                if (eventItem == null)
                     EventChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(null));
                 else
-                    EventChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(re.Event.Name));
+                    EventChangedEvent.Invoke(this, new ChangeModuleOrEventEventArgs(eventItem.Event.Name));
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
             // This button is enabled only for a real module, so Module is non-null here.
-            new ModuleInfoDialog(((Mod)comboBox1.SelectedItem).Module).ShowDialog(this);
+            new ModuleInfoDialog(((ModuleItem)comboBox1.SelectedItem).Module).ShowDialog(this);
         }
 
         internal class ChangeModuleOrEventEventArgs : EventArgs
@@ -107,7 +107,7 @@ namespace SeldaVia.UI
         /// <summary>
         /// Sentinel kept at index 0 and matched by reference. Its Module is null.
         /// </summary>
-        private Mod _noneMod = new Mod(null);
+        private ModuleItem _noneMod = new ModuleItem(null);
 
         public EventCtrl()
         {
@@ -136,7 +136,7 @@ namespace SeldaVia.UI
                     for (int c = 0; c < value.Length; c++)
                         if (Array.FindAll(value[c].Events, 
                             (ModuleEvent o) => o.Type == EventsType).Length > 0)
-                            comboBox1.Items.Add(new Mod(value[c]));
+                            comboBox1.Items.Add(new ModuleItem(value[c]));
                 }
             }
         }
@@ -150,11 +150,11 @@ namespace SeldaVia.UI
         {
             get
             {
-                Mod jm = comboBox1.SelectedItem as Mod;
-                Even re = comboBox2.SelectedItem as Even;
+                ModuleItem moduleItem = comboBox1.SelectedItem as ModuleItem;
+                EventItem eventItem = comboBox2.SelectedItem as EventItem;
 
-                if (jm != null && jm != _noneMod && re != null)
-                    return new Event(jm.Module.Name, re.Event.Name);
+                if (moduleItem != null && moduleItem != _noneMod && eventItem != null)
+                    return new Event(moduleItem.Module.Name, eventItem.Event.Name);
                 
                 return null;
             }
@@ -173,7 +173,7 @@ namespace SeldaVia.UI
 
                     // Starts at 1 because the sentinel has no Module to compare.
                     for (int c = 1; c < comboBox1.Items.Count; c++)
-                        if (((Mod)comboBox1.Items[c]).Module.Name == value.ModuleName)
+                        if (((ModuleItem)comboBox1.Items[c]).Module.Name == value.ModuleName)
                         {
                             // Selecting a module rebuilds comboBox2, so the search below sees that
                             // module's events.
@@ -185,7 +185,7 @@ namespace SeldaVia.UI
                     // stays selected.
                     if (comboBox1.SelectedIndex > 0)
                         for (int c = 0; c < comboBox2.Items.Count; c++)
-                            if (((Even)comboBox2.Items[c]).Event.Name == value.EventName)
+                            if (((EventItem)comboBox2.Items[c]).Event.Name == value.EventName)
                             {
                                 comboBox2.SelectedIndex = c;
                                 break;
@@ -314,9 +314,9 @@ namespace SeldaVia.UI
             this.ResumeLayout(false);
         }
 
-        private class Mod
+        private class ModuleItem
         {
-            public Mod(IModule module) => Module = module;
+            public ModuleItem(IModule module) => Module = module;
 
             public IModule Module { get; private set; }
 
@@ -332,9 +332,9 @@ namespace SeldaVia.UI
         /// <summary>
         /// Display wrapper showing the event name.
         /// </summary>
-        private class Even
+        private class EventItem
         {
-            public Even(ModuleEvent even) => Event = even;
+            public EventItem(ModuleEvent moduleEvent) => Event = moduleEvent;
 
             public ModuleEvent Event { get; private set; }
 
