@@ -1624,11 +1624,11 @@ namespace MD80Jalrero
 							// Test mode shows fixed values on the displays: 1500 per tank and 4500
 							// in total. Gross weight is shown as ZFW plus 4500, zero-padded to
 							// five digits. Worked example: ZFW 12000 shows "16500".
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_LMAIN_TANK, "1500");
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_RMAIN_TANK, "1500");
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_CENTER_TANK, "1500");
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_TOTALFUEL, " 4500");
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_GROSS_WEIGHT, (zfw_display_curent + 4500).ToString("00000"));
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_LMAIN_TANK, "1500");
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_RMAIN_TANK, "1500");
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_CENTER_TANK, "1500");
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_TOTALFUEL, " 4500");
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_GROSS_WEIGHT, (zfw_display_curent + 4500).ToString("00000"));
 							break;
 						case FUNCTION_FUELQTY_TEST_OFF:
 							MD82_SendControl.Value = 69744;
@@ -1641,7 +1641,7 @@ namespace MD80Jalrero
 							grossWeight_flag = true;
 							break;
 						case FUNCTION_FUELQTY_ZFW_ON:
-							_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
+							_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
 							break;
 						case FUNCTION_FUELQTY_ZFW_OFF:
 							// Starts the timer rather than redrawing at once, so the ZFW figure
@@ -1655,13 +1655,13 @@ namespace MD80Jalrero
 								// ZFW moves in steps of 50 on the local display, in parallel with
 								// the simulator macro. The two are not checked against each other.
 								zfw_display_curent = zfw_display_old + 50;
-								_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
+								_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
 							}
 							else
 							{
 								MD82_Macro.Value = "MD82MIP:ZFW_MINUS";
 								zfw_display_curent = zfw_display_old - 50;
-								_moduleParent.FireEvent(this, (EventType)1, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
+								_moduleParent.FireEvent(this, EventType.Command, EVENT_DISPLAY_GROSS_WEIGHT, zfw_display_curent.ToString("00000"));
 							}
 							// Each detent makes sure the timer is running, so the display returns
 							// to gross weight after the timer period.
@@ -1825,98 +1825,98 @@ namespace MD80Jalrero
 							// The annunciator panel pages are mutually exclusive. Each page button
 							// lights its own LED and clears the other seven, so the LEDs always
 							// show one page.
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_ICE_PUSHBUTTON:
 							MD82_SendControl.Value = 69762;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_ENG_PUSHBUTTON:
 							MD82_SendControl.Value = 69763;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_CTRL_PUSHBUTTON:
 							MD82_SendControl.Value = 69764;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_MISC_PUSHBUTTON:
 							MD82_SendControl.Value = 69765;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_HYD_PUSHBUTTON:
 							MD82_SendControl.Value = 69766;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_MON_PUSHBUTTON:
 							MD82_SendControl.Value = 69767;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_ON, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_OFF, null);
 							break;
 						case FUNCTION_EAOP_DOOR_PUSHBUTTON:
 							MD82_SendControl.Value = 69768;
 							MD82_ControlParameter.Value = (int)1;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ELEC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ICE_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_ENG_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_CTRL_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MISC_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_HYD_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_MON_LED_OFF, null);
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_DOOR_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_CTRL_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MISC_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_HYD_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_MON_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_DOOR_LED_ON, null);
 							break;
 						case FUNCTION_EAOP_ARROWUP_PUSHBUTTON:
 							MD82_SendControl.Value = 69769;
@@ -2305,7 +2305,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIRFOIL_LSYS_OFF:
 							MD82_Macro.Value = "MD82OVERHEAD:AIR_FOIL_SYS_L";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_WING_ANTIICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_WING_ANTIICE_LED_OFF, null);
 							// The _current fields hold a level set to 100 when the system is off
 							// and 0 when it is on. Other code presumably reads them to drive the
 							// matching annunciator.
@@ -2313,17 +2313,17 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AIRFOIL_LSYS_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:AIR_FOIL_SYS_L";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_WING_ANTIICE_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_WING_ANTIICE_LED_ON, null);
 							B4_current = 0;
 							break;
 						case FUNCTION_AIRFOIL_RSYS_OFF:
 							MD82_Macro.Value = "MD82OVERHEAD:AIR_FOIL_SYS_R";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_WING_ANTIICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_WING_ANTIICE_LED_OFF, null);
 							B4_current = 100;
 							break;
 						case FUNCTION_AIRFOIL_RSYS_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:AIR_FOIL_SYS_R";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_WING_ANTIICE_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_WING_ANTIICE_LED_ON, null);
 							B4_current = 0;
 							break;
 						case FUNCTION_WINDSHIELD_ANTIFOG_OFF:
@@ -2346,24 +2346,24 @@ namespace MD80Jalrero
 							MD82_ControlParameter.Value = (int)0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69859;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_L_ENG_ANTIICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_L_ENG_ANTIICE_LED_OFF, null);
 							A4_current = 100;
 							break;
 						case FUNCTION_WINDSHIELD_ENG_L_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:ENG_ANTI_ICE_L";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_L_ENG_ANTIICE_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_L_ENG_ANTIICE_LED_ON, null);
 							A4_current = 0;
 							break;
 						case FUNCTION_WINDSHIELD_ENG_R_OFF:
 							MD82_ControlParameter.Value = (int)0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69860;
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_R_ENG_ANTIICE_LED_OFF, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_R_ENG_ANTIICE_LED_OFF, null);
 							C4_current = 100;
 							break;
 						case FUNCTION_WINDSHIELD_ENG_R_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:ENG_ANTI_ICE_R";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_R_ENG_ANTIICE_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_R_ENG_ANTIICE_LED_ON, null);
 							C4_current = 0;
 							break;
 						case FUNCTION_ENG_STARTPUMP_OFF:
@@ -2379,7 +2379,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ENG_FUELHEAT_L_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:FUEL_HEAT_L";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_L_FUEL_HEAT_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_L_FUEL_HEAT_LED_ON, null);
 							A5_current = 0;
 							break;
 						case FUNCTION_ENG_FUELHEAT_R_OFF:
@@ -2387,7 +2387,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ENG_FUELHEAT_R_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:FUEL_HEAT_R";
-							_moduleParent.FireEvent(this, (EventType)0, EVENT_EAOP_R_FUEL_HEAT_LED_ON, null);
+							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_R_FUEL_HEAT_LED_ON, null);
 							C5_current = 0;
 							break;
 						case FUNCTION_ENG_ROTARY_SYSA:
