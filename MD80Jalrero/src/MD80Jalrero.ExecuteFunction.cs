@@ -4053,11 +4053,11 @@ namespace MD80Jalrero
 							if ((bool)parameters[0])
 							{
 								// Hardware display brightness stays within 0 to 15. The
-								// (DeviceType) numbers pick the panel group that is being dimmed.
+								// DeviceType values pick the panel group that is being dimmed.
 								if (fcu_dimmer_old < 15)
 								{
 									fcu_dimmer_current = (byte)(fcu_dimmer_old + 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)6, fcu_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.MD80MCP, fcu_dimmer_current);
 									fcu_dimmer_old = fcu_dimmer_current;
 								}
 								else
@@ -4070,7 +4070,7 @@ namespace MD80Jalrero
 								if (fcu_dimmer_old > 0)
 								{
 									fcu_dimmer_current = (byte)(fcu_dimmer_old - 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)6, fcu_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.MD80MCP, fcu_dimmer_current);
 									fcu_dimmer_old = fcu_dimmer_current;
 								}
 								else
@@ -4085,7 +4085,7 @@ namespace MD80Jalrero
 								if (ovhd_dimmer_old < 15)
 								{
 									ovhd_dimmer_current = (byte)(ovhd_dimmer_old + 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)3, ovhd_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, ovhd_dimmer_current);
 									ovhd_dimmer_old = ovhd_dimmer_current;
 								}
 								else
@@ -4098,7 +4098,7 @@ namespace MD80Jalrero
 								if (ovhd_dimmer_old > 0)
 								{
 									ovhd_dimmer_current = (byte)(ovhd_dimmer_old - 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)3, ovhd_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, ovhd_dimmer_current);
 									ovhd_dimmer_old = ovhd_dimmer_current;
 								}
 								else
@@ -4113,7 +4113,7 @@ namespace MD80Jalrero
 								if (pedestal_dimmer_old < 15)
 								{
 									pedestal_dimmer_current = (byte)(pedestal_dimmer_old + 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)2, pedestal_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, pedestal_dimmer_current);
 									pedestal_dimmer_old = pedestal_dimmer_current;
 								}
 								else
@@ -4126,7 +4126,7 @@ namespace MD80Jalrero
 								if (pedestal_dimmer_old > 0)
 								{
 									pedestal_dimmer_current = (byte)(pedestal_dimmer_old - 1);
-									_moduleParent.SetDisplaysBrightness(this, (DeviceType)2, pedestal_dimmer_current);
+									_moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, pedestal_dimmer_current);
 									pedestal_dimmer_old = pedestal_dimmer_current;
 								}
 								else
@@ -4140,15 +4140,15 @@ namespace MD80Jalrero
 							// gives 8. The byte cast does not clamp, so an input outside about 0
 							// to 15.9 wraps.
 							Byte glare_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, (DeviceType)6, (byte)glare_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.MD80MCP, (byte)glare_dimmer_value);
 							break;
 						case FUNCTION_OVERHEAD_DIMMER_ANALOG:
 							Byte overhead_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, (DeviceType)3, (byte)overhead_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)overhead_dimmer_value);
 							break;
 						case FUNCTION_PEDESTAL_DIMMER_ANALOG:
 							Byte pedestal_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, (DeviceType)2, (byte)pedestal_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_value);
 							break;
 					}
 					// A final flush of the module group, so cases that only wrote offsets without
