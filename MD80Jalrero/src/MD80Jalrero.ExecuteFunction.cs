@@ -31,12 +31,12 @@ namespace MD80Jalrero
 					{
 						case FUNCTION_FD_CS_ON:
 							MD82_SendControl.Value = 69651;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FD_CS_OFF:
 							MD82_SendControl.Value = 69651;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							// The ON and OFF cases of a toggle share one control number. Their
 							// parameters differ by one: 16777217 for on, 16777216 for off. Keep
@@ -44,99 +44,99 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FD_FO_ON:
 							MD82_SendControl.Value = 69652;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FD_FO_OFF:
 							MD82_SendControl.Value = 69652;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ATHR_ON:
 							MD82_SendControl.Value = 69665;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ATHR_OFF:
 							MD82_SendControl.Value = 69665;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_AP_ON:
 							MD82_SendControl.Value = 69666;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_AP_OFF:
 							MD82_SendControl.Value = 69666;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_AP1:
 							MD82_SendControl.Value = 69667;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							// AP1 and AP2 share control 69667. The parameter alone selects the
 							// channel: 16777216 for AP1, 16777217 for AP2.
 							break;
 						case FUNCTION_AP2:
 							MD82_SendControl.Value = 69667;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_OVHD:
 							MD82_SendControl.Value = 69668;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_SPD_SEL:
 							MD82_SendControl.Value = 69669;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_MACH_SEL:
 							MD82_SendControl.Value = 69745;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_EPR_UM:
 							MD82_SendControl.Value = 69671;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_NAV:
 							MD82_SendControl.Value = 69672;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_VOR_LOC:
 							MD82_SendControl.Value = 69673;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ILS:
 							MD82_SendControl.Value = 69674;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_AUTO_LAND:
 							MD82_SendControl.Value = 69675;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_VNAV:
 							MD82_SendControl.Value = 69678;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ALT_HOLD:
 							MD82_SendControl.Value = 69679;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_VERT_SPD:
 							MD82_SendControl.Value = 69676;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							// Vertical-speed mode becomes the only active alphanumeric mode (V).
 							// All three dirty flags are raised so the display code repaints every
@@ -150,7 +150,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_IAS_MACH:
 							MD82_SendControl.Value = 69677;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							alphanumericV_current = false;
 							alphanumericS_current = true;
@@ -167,7 +167,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_TURB:
 							MD82_SendControl.Value = 69680;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							alphanumericV_current = false;
 							alphanumericS_current = false;
@@ -190,27 +190,27 @@ namespace MD80Jalrero
 							}
 							spd_mach_flag = true;
 							MD82_SendControl.Value = 69655;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_HDG_PUSH:
 							MD82_SendControl.Value = 69659;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_HDG_PULL:
 							MD82_SendControl.Value = 69658;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ALT_PUSH:
 							MD82_SendControl.Value = 69664;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ALT_PULL:
 							MD82_SendControl.Value = 69664;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ENCODER_NAV1_FREQUENCY_WHOLE:
@@ -222,13 +222,13 @@ namespace MD80Jalrero
 							if ((bool)parameters[0])
 							{
 								MD82_SendControl.Value = 65641;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							else
 							{
 								MD82_SendControl.Value = 65640;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							break;
@@ -236,13 +236,13 @@ namespace MD80Jalrero
 							if ((bool)parameters[0])
 							{
 								MD82_SendControl.Value = 65643;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							else
 							{
 								MD82_SendControl.Value = 65642;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							break;
@@ -250,13 +250,13 @@ namespace MD80Jalrero
 							if ((bool)parameters[0])
 							{
 								MD82_SendControl.Value = 65645;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							else
 							{
 								MD82_SendControl.Value = 65644;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							break;
@@ -264,13 +264,13 @@ namespace MD80Jalrero
 							if ((bool)parameters[0])
 							{
 								MD82_SendControl.Value = 65647;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							else
 							{
 								MD82_SendControl.Value = 65646;
-								MD82_ControlParameter.Value = (int)1;
+								MD82_ControlParameter.Value = 1;
 								processor.Process("sendControl");
 							}
 							break;
@@ -386,7 +386,7 @@ namespace MD80Jalrero
 										spd_old = spd_current;
 										spd_flag = true;
 										MD82_SendControl.Value = 69653;
-										MD82_ControlParameter.Value = (int)spd_current;
+										MD82_ControlParameter.Value = spd_current;
 										processor.Process("sendControl");
 									}
 									else
@@ -402,7 +402,7 @@ namespace MD80Jalrero
 										spd_old = spd_current;
 										spd_flag = true;
 										MD82_SendControl.Value = 69653;
-										MD82_ControlParameter.Value = (int)spd_current;
+										MD82_ControlParameter.Value = spd_current;
 										processor.Process("sendControl");
 									}
 									else
@@ -422,14 +422,14 @@ namespace MD80Jalrero
 									heading_old = 0;
 									heading_current = heading_old + 1;
 									MD82_SendControl.Value = 69656;
-									MD82_ControlParameter.Value = (int)heading_current;
+									MD82_ControlParameter.Value = heading_current;
 									processor.Process("sendControl");
 								}
 								else
 								{
 									heading_current = heading_old + 1;
 									MD82_SendControl.Value = 69656;
-									MD82_ControlParameter.Value = (int)heading_current;
+									MD82_ControlParameter.Value = heading_current;
 									processor.Process("sendControl");
 								}
 							}
@@ -440,14 +440,14 @@ namespace MD80Jalrero
 									heading_old = 360;
 									heading_current = heading_old - 1;
 									MD82_SendControl.Value = 69656;
-									MD82_ControlParameter.Value = (int)heading_current;
+									MD82_ControlParameter.Value = heading_current;
 									processor.Process("sendControl");
 								}
 								else
 								{
 									heading_current = heading_old - 1;
 									MD82_SendControl.Value = 69656;
-									MD82_ControlParameter.Value = (int)heading_current;
+									MD82_ControlParameter.Value = heading_current;
 									processor.Process("sendControl");
 								}
 							}
@@ -471,7 +471,7 @@ namespace MD80Jalrero
 										alphanumericS_value_old = alphanumericS_value_current;
 										vspeed_flag = true;
 										MD82_SendControl.Value = 69660;
-										MD82_ControlParameter.Value = (int)alphanumericS_value_current;
+										MD82_ControlParameter.Value = alphanumericS_value_current;
 										processor.Process("sendControl");
 									}
 									else
@@ -487,7 +487,7 @@ namespace MD80Jalrero
 										alphanumericS_value_old = alphanumericS_value_current;
 										vspeed_flag = true;
 										MD82_SendControl.Value = 69660;
-										MD82_ControlParameter.Value = (int)alphanumericS_value_current;
+										MD82_ControlParameter.Value = alphanumericS_value_current;
 										processor.Process("sendControl");
 									}
 									else
@@ -496,7 +496,7 @@ namespace MD80Jalrero
 										alphanumericS_value_old = alphanumericS_value_current;
 										vspeed_flag = true;
 										MD82_SendControl.Value = 69660;
-										MD82_ControlParameter.Value = (int)alphanumericS_value_current;
+										MD82_ControlParameter.Value = alphanumericS_value_current;
 										processor.Process("sendControl");
 									}
 								}
@@ -510,14 +510,14 @@ namespace MD80Jalrero
 								{
 									vspeed_current = (short)(vspeed_old + 100);
 									MD82_SendControl.Value = 69660;
-									MD82_ControlParameter.Value = (int)vspeed_current;
+									MD82_ControlParameter.Value = vspeed_current;
 									processor.Process("sendControl");
 								}
 								else
 								{
 									vspeed_current = (short)(vspeed_old - 100);
 									MD82_SendControl.Value = 69660;
-									MD82_ControlParameter.Value = (int)vspeed_current;
+									MD82_ControlParameter.Value = vspeed_current;
 									processor.Process("sendControl");
 								}
 								vspeed_flag = true;
@@ -536,14 +536,14 @@ namespace MD80Jalrero
 									{
 										altitude_current = altitude_old + 100;
 										MD82_SendControl.Value = 69662;
-										MD82_ControlParameter.Value = (int)altitude_current;
+										MD82_ControlParameter.Value = altitude_current;
 										processor.Process("sendControl");
 									}
 									else
 									{
 										altitude_current = altitude_old + 1000;
 										MD82_SendControl.Value = 69662;
-										MD82_ControlParameter.Value = (int)altitude_current;
+										MD82_ControlParameter.Value = altitude_current;
 										processor.Process("sendControl");
 									}
 								}
@@ -555,7 +555,7 @@ namespace MD80Jalrero
 									{
 										altitude_current = altitude_old - 100;
 										MD82_SendControl.Value = 69662;
-										MD82_ControlParameter.Value = (int)altitude_current;
+										MD82_ControlParameter.Value = altitude_current;
 										processor.Process("sendControl");
 									}
 								}
@@ -566,7 +566,7 @@ namespace MD80Jalrero
 								{
 									altitude_current = altitude_old + 1000;
 									MD82_SendControl.Value = 69662;
-									MD82_ControlParameter.Value = (int)altitude_current;
+									MD82_ControlParameter.Value = altitude_current;
 									processor.Process("sendControl");
 								}
 								else
@@ -575,14 +575,14 @@ namespace MD80Jalrero
 									{
 										altitude_current = altitude_old - 1000;
 										MD82_SendControl.Value = 69662;
-										MD82_ControlParameter.Value = (int)altitude_current;
+										MD82_ControlParameter.Value = altitude_current;
 										processor.Process("sendControl");
 									}
 									else
 									{
 										altitude_current = altitude_old - 100;
 										MD82_SendControl.Value = 69662;
-										MD82_ControlParameter.Value = (int)altitude_current;
+										MD82_ControlParameter.Value = altitude_current;
 										processor.Process("sendControl");
 									}
 								}
@@ -594,35 +594,35 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_MASTER_WARNING_CS:
 							MD82_SendControl.Value = 69750;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_MASTER_CAUTION_CS:
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_STICK_PUSHER_CS:
 							MD82_Macro.Value = "MD82GLARE:CS_STICKPUSH";
 							MD82_SendControl.Value = 69753;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_MASTER_WARNING_FO:
 							MD82_Macro.Value = "MD82GLARE:FO_MWARNING";
 							MD82_SendControl.Value = 69750;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_MASTER_CAUTION_FO:
 							MD82_Macro.Value = "MD82GLARE:FO_MCAUTION";
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_STICK_PUSHER_FO:
 							MD82_SendControl.Value = 69753;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WING_LDG_LTS_LEFT_RETRACTED:
@@ -634,7 +634,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WING_LDGLTS_L+";
 							wing_landing_lights_L_old = wing_landing_lights_L;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WING_LDG_LTS_LEFT_EXT_OFF:
@@ -656,7 +656,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WING_LDGLTS_L-";
 							wing_landing_lights_L_old = wing_landing_lights_L;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WING_LDG_LTS_RIGHT_RETRACTED:
@@ -664,7 +664,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WING_LDGLTS_R+";
 							wing_landing_lights_R_old = wing_landing_lights_R;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WING_LDG_LTS_RIGHT_EXT_OFF:
@@ -684,7 +684,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WING_LDGLTS_R-";
 							wing_landing_lights_R_old = wing_landing_lights_R;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_NOSE_LTS_OFF:
@@ -692,7 +692,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:NOSE_LTS+";
 							nose_lights_old = nose_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_NOSE_LTS_DIM:
@@ -712,7 +712,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:NOSE_LTS-";
 							nose_lights_old = nose_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FLOOD_LTS_LEFT_GND_OFF:
@@ -720,7 +720,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:FLOOD_LTS_L";
 							flood_lights_L_old = flood_lights_L;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FLOOD_LTS_LEFT_GND_ON:
@@ -728,7 +728,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:FLOOD_LTS_L";
 							flood_lights_L_old = flood_lights_L;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FLOOD_LTS_RIGHT_GND_OFF:
@@ -736,7 +736,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:FLOOD_LTS_R";
 							flood_lights_R_old = flood_lights_R;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FLOOD_LTS_RIGHT_GND_ON:
@@ -744,7 +744,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:FLOOD_LTS_R";
 							flood_lights_R_old = flood_lights_R;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WINGNACL_OFF:
@@ -752,7 +752,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WINGNACL_LTS+";
 							wing_nacl_lights_old = wing_nacl_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_WINGNACL_ON:
@@ -772,19 +772,19 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:WINGNACL_LTS-";
 							wing_nacl_lights_old = wing_nacl_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ANTICOLLISION_ON:
 							MD82_Macro.Value = "MD82GLARE:ANCOLL_LTS";
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_ANTICOLLISION_OFF:
 							MD82_Macro.Value = "MD82GLARE:ANCOLL_LTS";
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_POSSTROBE_OFF:
@@ -792,7 +792,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:POSSTROBE_LTS+";
 							pos_strobe_lights_old = pos_strobe_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_POSSTROBE_POS:
@@ -812,7 +812,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82GLARE:POSSTROBE_LTS-";
 							pos_strobe_lights_old = pos_strobe_lights;
 							MD82_SendControl.Value = 69751;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_TRP_TO:
@@ -895,10 +895,10 @@ namespace MD80Jalrero
 							{
 								assumed_temp = assumed_temp_old + 1;
 								MD82_SendControl.Value = 69738;
-								MD82_ControlParameter.Value = (int)assumed_temp;
+								MD82_ControlParameter.Value = assumed_temp;
 								processor.Process("sendControl");
 								MD82_SendControl.Value = 69738;
-								MD82_ControlParameter.Value = (int)assumed_temp;
+								MD82_ControlParameter.Value = assumed_temp;
 								processor.Process("sendControl");
 							}
 							else
@@ -907,10 +907,10 @@ namespace MD80Jalrero
 								{
 									assumed_temp--;
 									MD82_SendControl.Value = 69738;
-									MD82_ControlParameter.Value = (int)assumed_temp;
+									MD82_ControlParameter.Value = assumed_temp;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69738;
-									MD82_ControlParameter.Value = (int)assumed_temp;
+									MD82_ControlParameter.Value = assumed_temp;
 									processor.Process("sendControl");
 								}
 							}
@@ -1287,10 +1287,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_pfd = dimmer_cs_pfd_old + 1;
 									MD82_SendControl.Value = 69910;
-									MD82_ControlParameter.Value = (int)dimmer_cs_pfd;
+									MD82_ControlParameter.Value = dimmer_cs_pfd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69910;
-									MD82_ControlParameter.Value = (int)dimmer_cs_pfd;
+									MD82_ControlParameter.Value = dimmer_cs_pfd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1300,10 +1300,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_pfd = dimmer_cs_pfd_old - 1;
 									MD82_SendControl.Value = 69910;
-									MD82_ControlParameter.Value = (int)dimmer_cs_pfd;
+									MD82_ControlParameter.Value = dimmer_cs_pfd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69910;
-									MD82_ControlParameter.Value = (int)dimmer_cs_pfd;
+									MD82_ControlParameter.Value = dimmer_cs_pfd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1316,10 +1316,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_nd = dimmer_cs_nd_old + 1;
 									MD82_SendControl.Value = 69909;
-									MD82_ControlParameter.Value = (int)dimmer_cs_nd;
+									MD82_ControlParameter.Value = dimmer_cs_nd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69909;
-									MD82_ControlParameter.Value = (int)dimmer_cs_nd;
+									MD82_ControlParameter.Value = dimmer_cs_nd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1329,10 +1329,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_nd = dimmer_cs_nd_old - 1;
 									MD82_SendControl.Value = 69909;
-									MD82_ControlParameter.Value = (int)dimmer_cs_nd;
+									MD82_ControlParameter.Value = dimmer_cs_nd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69909;
-									MD82_ControlParameter.Value = (int)dimmer_cs_nd;
+									MD82_ControlParameter.Value = dimmer_cs_nd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1345,10 +1345,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_wx = dimmer_cs_wx_old + 1;
 									MD82_SendControl.Value = 69908;
-									MD82_ControlParameter.Value = (int)dimmer_cs_wx;
+									MD82_ControlParameter.Value = dimmer_cs_wx;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69908;
-									MD82_ControlParameter.Value = (int)dimmer_cs_wx;
+									MD82_ControlParameter.Value = dimmer_cs_wx;
 									processor.Process("sendControl");
 								}
 							}
@@ -1358,10 +1358,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_wx = dimmer_cs_wx_old - 1;
 									MD82_SendControl.Value = 69908;
-									MD82_ControlParameter.Value = (int)dimmer_cs_wx;
+									MD82_ControlParameter.Value = dimmer_cs_wx;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69908;
-									MD82_ControlParameter.Value = (int)dimmer_cs_wx;
+									MD82_ControlParameter.Value = dimmer_cs_wx;
 									processor.Process("sendControl");
 								}
 							}
@@ -1374,10 +1374,10 @@ namespace MD80Jalrero
 								// enforced.
 								dimmer_cs_dh = dimmer_cs_dh_old + 1;
 								MD82_SendControl.Value = 69748;
-								MD82_ControlParameter.Value = (int)dimmer_cs_dh;
+								MD82_ControlParameter.Value = dimmer_cs_dh;
 								processor.Process("sendControl");
 								MD82_SendControl.Value = 69748;
-								MD82_ControlParameter.Value = (int)dimmer_cs_dh;
+								MD82_ControlParameter.Value = dimmer_cs_dh;
 								processor.Process("sendControl");
 							}
 							else
@@ -1386,10 +1386,10 @@ namespace MD80Jalrero
 								{
 									dimmer_cs_dh = dimmer_cs_dh_old - 1;
 									MD82_SendControl.Value = 69748;
-									MD82_ControlParameter.Value = (int)dimmer_cs_dh;
+									MD82_ControlParameter.Value = dimmer_cs_dh;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69748;
-									MD82_ControlParameter.Value = (int)dimmer_cs_dh;
+									MD82_ControlParameter.Value = dimmer_cs_dh;
 									processor.Process("sendControl");
 								}
 							}
@@ -1397,11 +1397,11 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_DIMMER_CS_TEST_ON:
 							MD82_SendControl.Value = 69907;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_DIMMER_CS_TEST_OFF:
 							MD82_SendControl.Value = 69907;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_DIMMER_FO_ENCODER_PFD:
 							if ((bool)parameters[0])
@@ -1410,10 +1410,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_pfd = dimmer_fo_pfd_old + 1;
 									MD82_SendControl.Value = 69922;
-									MD82_ControlParameter.Value = (int)dimmer_fo_pfd;
+									MD82_ControlParameter.Value = dimmer_fo_pfd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69922;
-									MD82_ControlParameter.Value = (int)dimmer_fo_pfd;
+									MD82_ControlParameter.Value = dimmer_fo_pfd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1423,10 +1423,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_pfd = dimmer_fo_pfd_old - 1;
 									MD82_SendControl.Value = 69922;
-									MD82_ControlParameter.Value = (int)dimmer_fo_pfd;
+									MD82_ControlParameter.Value = dimmer_fo_pfd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69922;
-									MD82_ControlParameter.Value = (int)dimmer_fo_pfd;
+									MD82_ControlParameter.Value = dimmer_fo_pfd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1439,10 +1439,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_nd = dimmer_fo_nd_old + 1;
 									MD82_SendControl.Value = 69921;
-									MD82_ControlParameter.Value = (int)dimmer_fo_nd;
+									MD82_ControlParameter.Value = dimmer_fo_nd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69921;
-									MD82_ControlParameter.Value = (int)dimmer_fo_nd;
+									MD82_ControlParameter.Value = dimmer_fo_nd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1452,10 +1452,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_nd = dimmer_fo_nd_old - 1;
 									MD82_SendControl.Value = 69921;
-									MD82_ControlParameter.Value = (int)dimmer_fo_nd;
+									MD82_ControlParameter.Value = dimmer_fo_nd;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69921;
-									MD82_ControlParameter.Value = (int)dimmer_fo_nd;
+									MD82_ControlParameter.Value = dimmer_fo_nd;
 									processor.Process("sendControl");
 								}
 							}
@@ -1468,10 +1468,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_wx = dimmer_fo_wx_old + 1;
 									MD82_SendControl.Value = 69920;
-									MD82_ControlParameter.Value = (int)dimmer_fo_wx;
+									MD82_ControlParameter.Value = dimmer_fo_wx;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69920;
-									MD82_ControlParameter.Value = (int)dimmer_fo_wx;
+									MD82_ControlParameter.Value = dimmer_fo_wx;
 									processor.Process("sendControl");
 								}
 							}
@@ -1481,10 +1481,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_wx = dimmer_fo_wx_old - 1;
 									MD82_SendControl.Value = 69920;
-									MD82_ControlParameter.Value = (int)dimmer_fo_wx;
+									MD82_ControlParameter.Value = dimmer_fo_wx;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69920;
-									MD82_ControlParameter.Value = (int)dimmer_fo_wx;
+									MD82_ControlParameter.Value = dimmer_fo_wx;
 									processor.Process("sendControl");
 								}
 							}
@@ -1495,10 +1495,10 @@ namespace MD80Jalrero
 							{
 								dimmer_fo_dh = dimmer_fo_dh_old + 1;
 								MD82_SendControl.Value = 69749;
-								MD82_ControlParameter.Value = (int)dimmer_fo_dh;
+								MD82_ControlParameter.Value = dimmer_fo_dh;
 								processor.Process("sendControl");
 								MD82_SendControl.Value = 69749;
-								MD82_ControlParameter.Value = (int)dimmer_fo_dh;
+								MD82_ControlParameter.Value = dimmer_fo_dh;
 								processor.Process("sendControl");
 							}
 							else
@@ -1507,10 +1507,10 @@ namespace MD80Jalrero
 								{
 									dimmer_fo_dh = dimmer_fo_dh_old - 1;
 									MD82_SendControl.Value = 69749;
-									MD82_ControlParameter.Value = (int)dimmer_fo_dh;
+									MD82_ControlParameter.Value = dimmer_fo_dh;
 									processor.Process("sendControl");
 									MD82_SendControl.Value = 69749;
-									MD82_ControlParameter.Value = (int)dimmer_fo_dh;
+									MD82_ControlParameter.Value = dimmer_fo_dh;
 									processor.Process("sendControl");
 								}
 							}
@@ -1518,11 +1518,11 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_DIMMER_FO_TEST_ON:
 							MD82_SendControl.Value = 69919;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_DIMMER_FO_TEST_OFF:
 							MD82_SendControl.Value = 69919;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_ENG_PANEL_EPRLEFT:
 							MD82_Macro.Value = "MD82MIP:EPR_PULL_LEFT";
@@ -1566,7 +1566,7 @@ namespace MD80Jalrero
 								{
 									fmaCS_dimmer_current = (byte)(fmaCS_dimmer_old + 1);
 									MD82_SendControl.Value = 69934;
-									MD82_ControlParameter.Value = (int)fmaCS_dimmer_current;
+									MD82_ControlParameter.Value = fmaCS_dimmer_current;
 									fmaCS_dimmer_old = fmaCS_dimmer_current;
 								}
 								else
@@ -1580,7 +1580,7 @@ namespace MD80Jalrero
 								{
 									fmaCS_dimmer_current = (byte)(fmaCS_dimmer_old - 1);
 									MD82_SendControl.Value = 69934;
-									MD82_ControlParameter.Value = (int)fmaCS_dimmer_current;
+									MD82_ControlParameter.Value = fmaCS_dimmer_current;
 									fmaCS_dimmer_old = fmaCS_dimmer_current;
 								}
 								else
@@ -1596,7 +1596,7 @@ namespace MD80Jalrero
 								{
 									fmaFO_dimmer_current = (byte)(fmaFO_dimmer_old + 1);
 									MD82_SendControl.Value = 69938;
-									MD82_ControlParameter.Value = (int)fmaFO_dimmer_current;
+									MD82_ControlParameter.Value = fmaFO_dimmer_current;
 									fmaFO_dimmer_old = fmaFO_dimmer_current;
 								}
 								else
@@ -1610,7 +1610,7 @@ namespace MD80Jalrero
 								{
 									fmaFO_dimmer_current = (byte)(fmaFO_dimmer_old - 1);
 									MD82_SendControl.Value = 69938;
-									MD82_ControlParameter.Value = (int)fmaFO_dimmer_current;
+									MD82_ControlParameter.Value = fmaFO_dimmer_current;
 									fmaFO_dimmer_old = fmaFO_dimmer_current;
 								}
 								else
@@ -1691,7 +1691,7 @@ namespace MD80Jalrero
 						case FUNCTION_HYDPUMPS_LEFT_OFF:
 							hyd_pump_L_switch = 0;
 							MD82_SendControl.Value = 69785;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							hyd_pump_L_switch_old = hyd_pump_L_switch;
 							break;
 						case FUNCTION_HYDPUMPS_RIGHT_HI:
@@ -1714,7 +1714,7 @@ namespace MD80Jalrero
 						case FUNCTION_HYDPUMPS_RIGHT_OFF:
 							hyd_pump_R_switch = 0;
 							MD82_SendControl.Value = 69786;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							hyd_pump_R_switch_old = hyd_pump_R_switch;
 							break;
 						case FUNCTION_HYDPUMPS_TRANS_ON:
@@ -1722,7 +1722,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_HYDPUMPS_TRANS_OFF:
 							MD82_SendControl.Value = 69788;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_HYDPUMPS_AUX_ON:
 							aux_switch = 0;
@@ -1731,7 +1731,7 @@ namespace MD80Jalrero
 						case FUNCTION_HYDPUMPS_AUX_OFF:
 							apu_master_switch = 1;
 							MD82_SendControl.Value = 69787;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							aux_switch_old = aux_switch;
 							break;
 						case FUNCTION_HYDPUMPS_AUX_OVRD:
@@ -1747,81 +1747,81 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_LOOP_A_TEST_ON:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_LOOP_A_TEST_OFF:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_LOOP_B_TEST_ON:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777220;
+							MD82_ControlParameter.Value = 16777220;
 							break;
 						case FUNCTION_LOOP_B_TEST_OFF:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							break;
 						case FUNCTION_FIRE_BELL_ON:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_FIRE_BELL_OFF:
 							MD82_SendControl.Value = 69736;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_LEFT_ENG_FIRE_PULL:
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69732;
 							break;
 						case FUNCTION_LEFT_ENG_FIRE_PUSH:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69732;
 							break;
 						case FUNCTION_LEFT_ENG_AGENT_DISCH_1:
-							MD82_ControlParameter.Value = (int)3;
+							MD82_ControlParameter.Value = 3;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69732;
 							break;
 						case FUNCTION_LEFT_ENG_AGENT_DISCH_2:
-							MD82_ControlParameter.Value = (int)2;
+							MD82_ControlParameter.Value = 2;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69732;
 							break;
 						case FUNCTION_RIGHT_ENG_FIRE_PULL:
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69733;
 							break;
 						case FUNCTION_RIGHT_ENG_FIRE_PUSH:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69733;
 							break;
 						case FUNCTION_RIGHT_ENG_AGENT_DISCH_1:
-							MD82_ControlParameter.Value = (int)3;
+							MD82_ControlParameter.Value = 3;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69733;
 							break;
 						case FUNCTION_RIGHT_ENG_AGENT_DISCH_2:
-							MD82_ControlParameter.Value = (int)2;
+							MD82_ControlParameter.Value = 2;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69733;
 							break;
 						case FUNCTION_ART_AUTO:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69737;
 							break;
 						case FUNCTION_ART_OFF:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69737;
 							break;
 						case FUNCTION_EAOP_ELEC_PUSHBUTTON:
 							MD82_SendControl.Value = 69761;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							// The annunciator panel pages are mutually exclusive. Each page button
 							// lights its own LED and clears the other seven, so the LEDs always
 							// show one page.
@@ -1836,7 +1836,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_ICE_PUSHBUTTON:
 							MD82_SendControl.Value = 69762;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_ON, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1848,7 +1848,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_ENG_PUSHBUTTON:
 							MD82_SendControl.Value = 69763;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_ON, null);
@@ -1860,7 +1860,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_CTRL_PUSHBUTTON:
 							MD82_SendControl.Value = 69764;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1872,7 +1872,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_MISC_PUSHBUTTON:
 							MD82_SendControl.Value = 69765;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1884,7 +1884,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_HYD_PUSHBUTTON:
 							MD82_SendControl.Value = 69766;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1896,7 +1896,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_MON_PUSHBUTTON:
 							MD82_SendControl.Value = 69767;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1908,7 +1908,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_DOOR_PUSHBUTTON:
 							MD82_SendControl.Value = 69768;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ELEC_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ICE_LED_OFF, null);
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_ENG_LED_OFF, null);
@@ -1920,11 +1920,11 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_EAOP_ARROWUP_PUSHBUTTON:
 							MD82_SendControl.Value = 69769;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							break;
 						case FUNCTION_EAOP_ARROWDOWN_PUSHBUTTON:
 							MD82_SendControl.Value = 69770;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							break;
 						case FUNCTION_EMER_LTS_OFF:
 							emer_lts_switch = 0;
@@ -1953,7 +1953,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_NOSMOKE_LTS_OFF:
 							MD82_SendControl.Value = 69852;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_NOSMOKE_LTS_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:NO_SMOKE_MIN";
@@ -1963,7 +1963,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_SEATBELTS_LTS_OFF:
 							MD82_SendControl.Value = 69853;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_SEATBELTS_LTS_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:SEAT_BELTS_MIN";
@@ -1973,7 +1973,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FLTDKDOOR_AUTO:
 							MD82_SendControl.Value = 69861;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_FLTDKDOOR_DENY:
 							MD82_Macro.Value = "MD82OVERHEAD:FLTDK_DOOR_DENY";
@@ -2023,26 +2023,26 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_PULLTODIM:
 							MD82_SendControl.Value = 69864;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_PUSHTODIM:
 							MD82_SendControl.Value = 69864;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_ANDIGLTS_TEST_ON:
 							MD82_SendControl.Value = 69863;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_ANDIGLTS_TEST_OFF:
 							MD82_SendControl.Value = 69863;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_ATTENDANT_CALL:
 							MD82_Macro.Value = "MD82OVERHEAD:ATT_CALL";
 							break;
 						case FUNCTION_ATTENDANT_CALL_RESET:
 							MD82_SendControl.Value = 69880;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_PA:
 							MD82_Macro.Value = "MD82OVERHEAD:PA_CREW_COMM";
@@ -2050,7 +2050,7 @@ namespace MD80Jalrero
 						case FUNCTION_ANTISKID_OFF:
 							anti_skid_switch = 0;
 							MD82_SendControl.Value = 69881;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							anti_skid_switch_old = anti_skid_switch;
 							break;
 						case FUNCTION_ANTISKID_ARM:
@@ -2064,17 +2064,17 @@ namespace MD80Jalrero
 							anti_skid_switch_old = anti_skid_switch;
 							break;
 						case FUNCTION_STALLTEST_SYS2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
 						case FUNCTION_STALLTEST_OFF:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
 						case FUNCTION_STALLTEST_SYS1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69882;
 							break;
@@ -2083,25 +2083,25 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_MAXSPEED_WARNTEST:
 							MD82_SendControl.Value = 69884;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_MAXSPEED_DOWN:
 							MD82_Macro.Value = "MD82OVERHEAD:MAXSPD_TEST_MIN";
 							break;
 						case FUNCTION_LOGOLT_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69650;
 							break;
 						case FUNCTION_LOGOLT_ON:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69650;
 							break;
 						case FUNCTION_YAWDAMP_OFF:
 							yaw_damp_switch = 0;
 							MD82_SendControl.Value = 69883;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							yaw_damp_switch_old = yaw_damp_switch;
 							break;
 						case FUNCTION_YAWDAMP_ON:
@@ -2126,21 +2126,21 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_MACHTRIMCOMP_OVRD:
 							MD82_SendControl.Value = 69885;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							break;
 						case FUNCTION_ICEFOD_RESET:
 							MD82_Macro.Value = "MD82OVERHEAD:ICE_FOD_RESET";
 							break;
 						case FUNCTION_ICEFOD_OFF:
 							MD82_SendControl.Value = 69887;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_ICEFOD_TEST:
 							MD82_Macro.Value = "MD82OVERHEAD:ICE_FOD_TEST";
 							break;
 						case FUNCTION_THNDSTRM_LT_OFF:
 							MD82_SendControl.Value = 69890;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_THNDSTRM_LT_ON:
 							MD82_Macro.Value = "MD82OVERHEAD:THNDRSTRM_ON";
@@ -2148,7 +2148,7 @@ namespace MD80Jalrero
 						case FUNCTION_CKPT_FLOOD_OFF:
 							ckpt_flood_switch = 0;
 							MD82_SendControl.Value = 69891;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							ckpt_flood_switch_old = ckpt_flood_switch;
 							break;
 						case FUNCTION_CKPT_FLOOD_ON:
@@ -2171,7 +2171,7 @@ namespace MD80Jalrero
 						case FUNCTION_CKT_BKR_LT_OFF:
 							ckt_bkr_switch = 0;
 							MD82_SendControl.Value = 69892;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							ckt_bkr_switch_old = ckt_bkr_switch;
 							break;
 						case FUNCTION_CKT_BKR_LT_DIM:
@@ -2194,7 +2194,7 @@ namespace MD80Jalrero
 						case FUNCTION_STBY_COMP_LT_OFF:
 							stby_comp_switch = 0;
 							MD82_SendControl.Value = 69893;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							stby_comp_switch_old = stby_comp_switch;
 							break;
 						case FUNCTION_STBY_COMP_LT_DIM:
@@ -2216,7 +2216,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_GND_PROX_WARN_OVRD:
 							MD82_SendControl.Value = 69895;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_GND_PROX_WARN_NORM:
 							MD82_Macro.Value = "MD82OVERHEAD:PROX_WARN_MIN";
@@ -2226,80 +2226,80 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_WNDSHR_TEST_NORM:
 							MD82_SendControl.Value = 69894;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_WNDSHR_TEST_TEST:
 							MD82_Macro.Value = "MD82OVERHEAD:WINDSHR_T_TEST";
 							break;
 						case FUNCTION_ENG_SYNC_EPR:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_ENG_SYNC_OFF:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_ENG_SYNC_N1:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_ENG_SYNC_N2:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_METER_SELANDHEAT_OFF:
 							meter_sel_switch = 0;
 							MD82_SendControl.Value = 69854;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							meter_sel_switch_old = meter_sel_switch;
 							break;
 						case FUNCTION_METER_SELANDHEAT_CAPT:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_AUX:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_FO:
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_RUDLIM:
-							MD82_ControlParameter.Value = (int)16777220;
+							MD82_ControlParameter.Value = 16777220;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STALLPROBE_L:
-							MD82_ControlParameter.Value = (int)16777221;
+							MD82_ControlParameter.Value = 16777221;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STALLPROBE_R:
-							MD82_ControlParameter.Value = (int)16777222;
+							MD82_ControlParameter.Value = 16777222;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STATIC1:
-							MD82_ControlParameter.Value = (int)16777223;
+							MD82_ControlParameter.Value = 16777223;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_STATIC2:
-							MD82_ControlParameter.Value = (int)16777224;
+							MD82_ControlParameter.Value = 16777224;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_METER_SELANDHEAT_RATPROBE:
-							MD82_ControlParameter.Value = (int)16777225;
+							MD82_ControlParameter.Value = 16777225;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69854;
 							break;
 						case FUNCTION_TAIL_DEICE:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69856;
 							break;
@@ -2327,7 +2327,7 @@ namespace MD80Jalrero
 							B4_current = 0;
 							break;
 						case FUNCTION_WINDSHIELD_ANTIFOG_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69857;
 							break;
@@ -2335,7 +2335,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:ANTI_FOG";
 							break;
 						case FUNCTION_WINDSHIELD_ANTIICE_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69858;
 							break;
@@ -2343,7 +2343,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:ANTI_ICE";
 							break;
 						case FUNCTION_WINDSHIELD_ENG_L_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69859;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_L_ENG_ANTIICE_LED_OFF, null);
@@ -2355,7 +2355,7 @@ namespace MD80Jalrero
 							A4_current = 0;
 							break;
 						case FUNCTION_WINDSHIELD_ENG_R_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69860;
 							_moduleParent.FireEvent(this, EventType.Event, EVENT_EAOP_R_ENG_ANTIICE_LED_OFF, null);
@@ -2367,7 +2367,7 @@ namespace MD80Jalrero
 							C4_current = 0;
 							break;
 						case FUNCTION_ENG_STARTPUMP_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69836;
 							break;
@@ -2391,22 +2391,22 @@ namespace MD80Jalrero
 							C5_current = 0;
 							break;
 						case FUNCTION_ENG_ROTARY_SYSA:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_SYSB:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
 						case FUNCTION_ENG_ROTARY_BOTH:
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69837;
 							break;
@@ -2421,37 +2421,37 @@ namespace MD80Jalrero
 							}
 							break;
 						case FUNCTION_ENG_START_L_GUARD:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_L_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_L_ON:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
 							break;
 						case FUNCTION_ENG_START_R_GUARD:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_ENG_START_R_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_ENG_START_R_ON:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSL_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69842;
 							break;
@@ -2459,7 +2459,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:AFT_FUELP_L_ON";
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSM_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69843;
 							break;
@@ -2467,7 +2467,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:AFT_FUELP_M_ON";
 							break;
 						case FUNCTION_FUEL_TANKS_AFTPUMPSR_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69844;
 							break;
@@ -2475,7 +2475,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:AFT_FUELP_R_ON";
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSL_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69848;
 							break;
@@ -2483,7 +2483,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:FWD_FUELP_L_ON";
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSM_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69849;
 							break;
@@ -2491,7 +2491,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:FWD_FUELP_M_ON";
 							break;
 						case FUNCTION_FUEL_TANKS_FWDPUMPSR_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69850;
 							break;
@@ -2500,7 +2500,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_ELEC_APU_L_BUS_OFF:
 							MD82_SendControl.Value = 69820;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							coldDarkLeft = 0;
 							nav1_flag = true;
 							break;
@@ -2510,7 +2510,7 @@ namespace MD80Jalrero
 							nav1_flag = true;
 							break;
 						case FUNCTION_ELEC_APU_R_BUS_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69821;
 							coldDarkRight = 0;
@@ -2522,7 +2522,7 @@ namespace MD80Jalrero
 							nav2_flag = true;
 							break;
 						case FUNCTION_APU_FIREAGENT_NO1_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69827;
 							break;
@@ -2530,7 +2530,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:APU_FAG_ENG1_DIS";
 							break;
 						case FUNCTION_APU_FIREAGENT_NO2_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69828;
 							break;
@@ -2538,7 +2538,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:APU_FAG_ENG2_DIS";
 							break;
 						case FUNCTION_APU_FIRECONT_NORM:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69829;
 							break;
@@ -2547,7 +2547,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_AIR_OFF:
 							apu_air_switch = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69830;
 							apu_air_switch_old = apu_air_switch;
@@ -2571,7 +2571,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_APU_MASTER_OFF:
 							apu_master_switch = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69831;
 							apu_master_switch_old = apu_master_switch;
@@ -2587,7 +2587,7 @@ namespace MD80Jalrero
 							apu_master_switch_old = apu_master_switch;
 							break;
 						case FUNCTION_APU_DOORS_AUTO_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69832;
 							break;
@@ -2601,46 +2601,46 @@ namespace MD80Jalrero
 							// Each control is sent twice, and the battery command is followed by
 							// the two start-switch controls with the same argument.
 							MD82_SendControl.Value = 69833;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69833;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_BATTERY_ON:
 							MD82_SendControl.Value = 69833;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69833;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69840;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69841;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_APU_NORM:
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69834;
 							break;
@@ -2648,12 +2648,12 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:APU_ECON";
 							break;
 						case FUNCTION_APU_EMER_PWR_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69835;
 							break;
 						case FUNCTION_APU_EMER_PWR_ON:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69835;
 							break;
@@ -2664,7 +2664,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:LEFT_CSD_PLUS";
 							break;
 						case FUNCTION_ELEC_PWR_CSD_L_NORM:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69813;
 							break;
@@ -2675,7 +2675,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:RIGHT_CSD_PLUS";
 							break;
 						case FUNCTION_ELEC_PWR_CSD_R_NORM:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69814;
 							break;
@@ -2683,17 +2683,17 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:CSD_TEMP";
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_RESET:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_OFF:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
 						case FUNCTION_ELEC_PWR_L_GEN_ON:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69816;
 							break;
@@ -2701,7 +2701,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:APU_GEN_RESET";
 							break;
 						case FUNCTION_ELEC_APU_GEN_NORM:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69817;
 							break;
@@ -2709,47 +2709,47 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:R_GEN_RESET";
 							break;
 						case FUNCTION_ELEC_PWR_R_GEN_OFF:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69818;
 							break;
 						case FUNCTION_ELEC_PWR_R_GEN_ON:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69818;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_APU:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_EXTPWR:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_L:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_R:
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_BATT_VOLT:
-							MD82_ControlParameter.Value = (int)16777220;
+							MD82_ControlParameter.Value = 16777220;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_PWR_ROTARY_BATT_AMP:
-							MD82_ControlParameter.Value = (int)16777221;
+							MD82_ControlParameter.Value = 16777221;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69819;
 							break;
 						case FUNCTION_ELEC_EXTPWR_L_BUS_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69822;
 							break;
@@ -2757,7 +2757,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:EXTPWR_L_BUS_ON";
 							break;
 						case FUNCTION_ELEC_EXTPWR_R_BUS_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69823;
 							break;
@@ -2765,7 +2765,7 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:EXTPWR_R_BUS_ON";
 							break;
 						case FUNCTION_ELEC_GALLERY_OFF:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69824;
 							break;
@@ -2776,22 +2776,22 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:AC_BUS_TIE";
 							break;
 						case FUNCTION_ELEC_ACBUSXTIE_OPEN:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69825;
 							break;
 						case FUNCTION_ELEC_DCBUSXTIE_CLOSE:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69826;
 							break;
 						case FUNCTION_ELEC_DCBUSXTIE_OPEN:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69826;
 							break;
 						case FUNCTION_AIR_CONDITIONING_TEMPSEL_CABINSPLY:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69877;
 							break;
@@ -2799,69 +2799,69 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:TEMP_SEL_CABIN";
 							break;
 						case FUNCTION_AIR_CONDITIONING_RADIORAC_VENTI:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69878;
 							break;
 						case FUNCTION_AIR_CONDITIONING_RADIORACK_FAN:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69878;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_TEMP_COLD:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_TEMP_AUTO:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_TEMP_HOT:
 							MD82_SendControl.Value = 0;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_OFF:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_HPBLDOFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYL_AUTO:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69875;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_OFF:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_HPBLDOFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CKPT_SUPPLYR_AUTO:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69876;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_COLD:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_AUTO:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
 						case FUNCTION_AIR_CONDITIONING_CABIN_TEMP_HOT:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 0;
 							break;
@@ -2869,17 +2869,17 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:TAKEOFF_STBY";
 							break;
 						case FUNCTION_AIR_CONDITIONING_TAKEOFF_PRIMARY:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69870;
 							break;
 						case FUNCTION_AIR_CONDITIONING_AIRCONSHUTOFF_OVRD:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69866;
 							break;
 						case FUNCTION_AIR_CONDITIONING_AIRCONSHUTOFF_AUTO:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69866;
 							break;
@@ -2887,741 +2887,741 @@ namespace MD80Jalrero
 							MD82_Macro.Value = "MD82OVERHEAD:RAM_AIR_OFF";
 							break;
 						case FUNCTION_AIR_CONDITIONING_RAMAIR_ON:
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69865;
 							break;
 						case FUNCTION_CADC_BOTH_ON2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_CADC_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_CADC_BOTH_ON1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69806;
 							break;
 						case FUNCTION_FDCMD_BOTH_ON2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_FDCMD_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_FDCMD_BOTH_ON1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69807;
 							break;
 						case FUNCTION_AHRS_LON_AUX:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_AHRS_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_AHRS_RON_AUX:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69808;
 							break;
 						case FUNCTION_FMS_BOTH_ON2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69809;
 							break;
 						case FUNCTION_FMS_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69809;
 							break;
 						case FUNCTION_FMS_BOTH_ON1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69809;
 							break;
 						case FUNCTION_EFIS_BOTH_ON2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_EFIS_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_EFIS_BOTH_ON1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69810;
 							break;
 						case FUNCTION_RADIONAV_BOTH_ON2:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							// This assignment comes after the flush and is picked up by the final
 							// Process call below.
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_RADIONAV_NORM:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							break;
 						case FUNCTION_RADIONAV_BOTH_ON1:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69811;
 							break;
 						case FUNCTION_ENGSYNC_EPR:
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_OFF:
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_N1:
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_ENGSYNC_N2:
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69812;
 							break;
 						case FUNCTION_CIRCBRK_C1ON:
-							MD82_ControlParameter.Value = (int)16777258;
+							MD82_ControlParameter.Value = 16777258;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C1OFF:
-							MD82_ControlParameter.Value = (int)16777258;
+							MD82_ControlParameter.Value = 16777258;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C2ON:
-							MD82_ControlParameter.Value = (int)16777259;
+							MD82_ControlParameter.Value = 16777259;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C2OFF:
-							MD82_ControlParameter.Value = (int)16777259;
+							MD82_ControlParameter.Value = 16777259;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C3ON:
-							MD82_ControlParameter.Value = (int)16777260;
+							MD82_ControlParameter.Value = 16777260;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C3OFF:
-							MD82_ControlParameter.Value = (int)16777260;
+							MD82_ControlParameter.Value = 16777260;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C4ON:
-							MD82_ControlParameter.Value = (int)16777261;
+							MD82_ControlParameter.Value = 16777261;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C4OFF:
-							MD82_ControlParameter.Value = (int)16777261;
+							MD82_ControlParameter.Value = 16777261;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C5ON:
-							MD82_ControlParameter.Value = (int)16777262;
+							MD82_ControlParameter.Value = 16777262;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C5OFF:
-							MD82_ControlParameter.Value = (int)16777262;
+							MD82_ControlParameter.Value = 16777262;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C6ON:
-							MD82_ControlParameter.Value = (int)16777263;
+							MD82_ControlParameter.Value = 16777263;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C6OFF:
-							MD82_ControlParameter.Value = (int)16777263;
+							MD82_ControlParameter.Value = 16777263;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C7ON:
-							MD82_ControlParameter.Value = (int)16777264;
+							MD82_ControlParameter.Value = 16777264;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C7OFF:
-							MD82_ControlParameter.Value = (int)16777264;
+							MD82_ControlParameter.Value = 16777264;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C8ON:
-							MD82_ControlParameter.Value = (int)16777265;
+							MD82_ControlParameter.Value = 16777265;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C8OFF:
-							MD82_ControlParameter.Value = (int)16777265;
+							MD82_ControlParameter.Value = 16777265;
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C9ON:
-							MD82_ControlParameter.Value = (int)16777266;
+							MD82_ControlParameter.Value = 16777266;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C9OFF:
-							MD82_ControlParameter.Value = (int)16777266;
+							MD82_ControlParameter.Value = 16777266;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C10ON:
-							MD82_ControlParameter.Value = (int)16777267;
+							MD82_ControlParameter.Value = 16777267;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C10OFF:
-							MD82_ControlParameter.Value = (int)16777267;
+							MD82_ControlParameter.Value = 16777267;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C11ON:
-							MD82_ControlParameter.Value = (int)16777268;
+							MD82_ControlParameter.Value = 16777268;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C11OFF:
-							MD82_ControlParameter.Value = (int)16777268;
+							MD82_ControlParameter.Value = 16777268;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C12ON:
-							MD82_ControlParameter.Value = (int)16777269;
+							MD82_ControlParameter.Value = 16777269;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C12OFF:
-							MD82_ControlParameter.Value = (int)16777269;
+							MD82_ControlParameter.Value = 16777269;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C13ON:
-							MD82_ControlParameter.Value = (int)16777270;
+							MD82_ControlParameter.Value = 16777270;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C13OFF:
-							MD82_ControlParameter.Value = (int)16777270;
+							MD82_ControlParameter.Value = 16777270;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C14ON:
-							MD82_ControlParameter.Value = (int)16777271;
+							MD82_ControlParameter.Value = 16777271;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69791;
 							break;
 						case FUNCTION_CIRCBRK_C14OFF:
-							MD82_ControlParameter.Value = (int)16777271;
+							MD82_ControlParameter.Value = 16777271;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69792;
 							break;
 						case FUNCTION_CIRCBRK_C15ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777272;
+							MD82_ControlParameter.Value = 16777272;
 							break;
 						case FUNCTION_CIRCBRK_C15OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777272;
+							MD82_ControlParameter.Value = 16777272;
 							break;
 						case FUNCTION_CIRCBRK_C16ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777273;
+							MD82_ControlParameter.Value = 16777273;
 							break;
 						case FUNCTION_CIRCBRK_C16OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777273;
+							MD82_ControlParameter.Value = 16777273;
 							break;
 						case FUNCTION_CIRCBRK_C17ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777274;
+							MD82_ControlParameter.Value = 16777274;
 							break;
 						case FUNCTION_CIRCBRK_C17OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777274;
+							MD82_ControlParameter.Value = 16777274;
 							break;
 						case FUNCTION_CIRCBRK_C18ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777275;
+							MD82_ControlParameter.Value = 16777275;
 							break;
 						case FUNCTION_CIRCBRK_C18OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777275;
+							MD82_ControlParameter.Value = 16777275;
 							break;
 						case FUNCTION_CIRCBRK_C19ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777276;
+							MD82_ControlParameter.Value = 16777276;
 							break;
 						case FUNCTION_CIRCBRK_C19OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777276;
+							MD82_ControlParameter.Value = 16777276;
 							break;
 						case FUNCTION_CIRCBRK_C21ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777278;
+							MD82_ControlParameter.Value = 16777278;
 							break;
 						case FUNCTION_CIRCBRK_C21OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777278;
+							MD82_ControlParameter.Value = 16777278;
 							break;
 						case FUNCTION_CIRCBRK_B1ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777237;
+							MD82_ControlParameter.Value = 16777237;
 							break;
 						case FUNCTION_CIRCBRK_B1OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777237;
+							MD82_ControlParameter.Value = 16777237;
 							break;
 						case FUNCTION_CIRCBRK_B2ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777238;
+							MD82_ControlParameter.Value = 16777238;
 							break;
 						case FUNCTION_CIRCBRK_B2OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777238;
+							MD82_ControlParameter.Value = 16777238;
 							break;
 						case FUNCTION_CIRCBRK_B3ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777239;
+							MD82_ControlParameter.Value = 16777239;
 							break;
 						case FUNCTION_CIRCBRK_B3OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777239;
+							MD82_ControlParameter.Value = 16777239;
 							break;
 						case FUNCTION_CIRCBRK_B4ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777240;
+							MD82_ControlParameter.Value = 16777240;
 							break;
 						case FUNCTION_CIRCBRK_B4OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777240;
+							MD82_ControlParameter.Value = 16777240;
 							break;
 						case FUNCTION_CIRCBRK_B5ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777241;
+							MD82_ControlParameter.Value = 16777241;
 							break;
 						case FUNCTION_CIRCBRK_B5OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777241;
+							MD82_ControlParameter.Value = 16777241;
 							break;
 						case FUNCTION_CIRCBRK_B6ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777242;
+							MD82_ControlParameter.Value = 16777242;
 							break;
 						case FUNCTION_CIRCBRK_B6OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777242;
+							MD82_ControlParameter.Value = 16777242;
 							break;
 						case FUNCTION_CIRCBRK_B7ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777243;
+							MD82_ControlParameter.Value = 16777243;
 							break;
 						case FUNCTION_CIRCBRK_B7OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777243;
+							MD82_ControlParameter.Value = 16777243;
 							break;
 						case FUNCTION_CIRCBRK_B8ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777244;
+							MD82_ControlParameter.Value = 16777244;
 							break;
 						case FUNCTION_CIRCBRK_B8OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777244;
+							MD82_ControlParameter.Value = 16777244;
 							break;
 						case FUNCTION_CIRCBRK_B9ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777245;
+							MD82_ControlParameter.Value = 16777245;
 							break;
 						case FUNCTION_CIRCBRK_B9OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777245;
+							MD82_ControlParameter.Value = 16777245;
 							break;
 						case FUNCTION_CIRCBRK_B10ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777246;
+							MD82_ControlParameter.Value = 16777246;
 							break;
 						case FUNCTION_CIRCBRK_B10OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777246;
+							MD82_ControlParameter.Value = 16777246;
 							break;
 						case FUNCTION_CIRCBRK_B11ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777247;
+							MD82_ControlParameter.Value = 16777247;
 							break;
 						case FUNCTION_CIRCBRK_B11OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777247;
+							MD82_ControlParameter.Value = 16777247;
 							break;
 						case FUNCTION_CIRCBRK_B12ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777248;
+							MD82_ControlParameter.Value = 16777248;
 							break;
 						case FUNCTION_CIRCBRK_B12OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777248;
+							MD82_ControlParameter.Value = 16777248;
 							break;
 						case FUNCTION_CIRCBRK_B13ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777249;
+							MD82_ControlParameter.Value = 16777249;
 							break;
 						case FUNCTION_CIRCBRK_B13OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777249;
+							MD82_ControlParameter.Value = 16777249;
 							break;
 						case FUNCTION_CIRCBRK_B14ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777250;
+							MD82_ControlParameter.Value = 16777250;
 							break;
 						case FUNCTION_CIRCBRK_B14OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777250;
+							MD82_ControlParameter.Value = 16777250;
 							break;
 						case FUNCTION_CIRCBRK_B15ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777251;
+							MD82_ControlParameter.Value = 16777251;
 							break;
 						case FUNCTION_CIRCBRK_B15OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777251;
+							MD82_ControlParameter.Value = 16777251;
 							break;
 						case FUNCTION_CIRCBRK_B16ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777252;
+							MD82_ControlParameter.Value = 16777252;
 							break;
 						case FUNCTION_CIRCBRK_B16OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777252;
+							MD82_ControlParameter.Value = 16777252;
 							break;
 						case FUNCTION_CIRCBRK_B17ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777253;
+							MD82_ControlParameter.Value = 16777253;
 							break;
 						case FUNCTION_CIRCBRK_B17OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777253;
+							MD82_ControlParameter.Value = 16777253;
 							break;
 						case FUNCTION_CIRCBRK_B19ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777255;
+							MD82_ControlParameter.Value = 16777255;
 							break;
 						case FUNCTION_CIRCBRK_B19OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777255;
+							MD82_ControlParameter.Value = 16777255;
 							break;
 						case FUNCTION_CIRCBRK_B20ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777256;
+							MD82_ControlParameter.Value = 16777256;
 							break;
 						case FUNCTION_CIRCBRK_B20OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777256;
+							MD82_ControlParameter.Value = 16777256;
 							break;
 						case FUNCTION_CIRCBRK_B21ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777257;
+							MD82_ControlParameter.Value = 16777257;
 							break;
 						case FUNCTION_CIRCBRK_B21OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777257;
+							MD82_ControlParameter.Value = 16777257;
 							break;
 						case FUNCTION_CIRCBRK_A1ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_CIRCBRK_A1OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_CIRCBRK_A3ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_CIRCBRK_A3OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_CIRCBRK_A4ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							break;
 						case FUNCTION_CIRCBRK_A4OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777219;
+							MD82_ControlParameter.Value = 16777219;
 							break;
 						case FUNCTION_CIRCBRK_A5ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777220;
+							MD82_ControlParameter.Value = 16777220;
 							break;
 						case FUNCTION_CIRCBRK_A5OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777220;
+							MD82_ControlParameter.Value = 16777220;
 							break;
 						case FUNCTION_CIRCBRK_A6ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777221;
+							MD82_ControlParameter.Value = 16777221;
 							break;
 						case FUNCTION_CIRCBRK_A6OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777221;
+							MD82_ControlParameter.Value = 16777221;
 							break;
 						case FUNCTION_CIRCBRK_A7ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777222;
+							MD82_ControlParameter.Value = 16777222;
 							break;
 						case FUNCTION_CIRCBRK_A7OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777222;
+							MD82_ControlParameter.Value = 16777222;
 							break;
 						case FUNCTION_CIRCBRK_A8ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777223;
+							MD82_ControlParameter.Value = 16777223;
 							break;
 						case FUNCTION_CIRCBRK_A8OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777223;
+							MD82_ControlParameter.Value = 16777223;
 							break;
 						case FUNCTION_CIRCBRK_A9ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777224;
+							MD82_ControlParameter.Value = 16777224;
 							break;
 						case FUNCTION_CIRCBRK_A9OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777224;
+							MD82_ControlParameter.Value = 16777224;
 							break;
 						case FUNCTION_CIRCBRK_A10ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777225;
+							MD82_ControlParameter.Value = 16777225;
 							break;
 						case FUNCTION_CIRCBRK_A10OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777225;
+							MD82_ControlParameter.Value = 16777225;
 							break;
 						case FUNCTION_CIRCBRK_A11ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777226;
+							MD82_ControlParameter.Value = 16777226;
 							break;
 						case FUNCTION_CIRCBRK_A11OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777226;
+							MD82_ControlParameter.Value = 16777226;
 							break;
 						case FUNCTION_CIRCBRK_A12ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777227;
+							MD82_ControlParameter.Value = 16777227;
 							break;
 						case FUNCTION_CIRCBRK_A12OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777227;
+							MD82_ControlParameter.Value = 16777227;
 							break;
 						case FUNCTION_CIRCBRK_A13ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777228;
+							MD82_ControlParameter.Value = 16777228;
 							break;
 						case FUNCTION_CIRCBRK_A13OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777228;
+							MD82_ControlParameter.Value = 16777228;
 							break;
 						case FUNCTION_CIRCBRK_A14ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777229;
+							MD82_ControlParameter.Value = 16777229;
 							break;
 						case FUNCTION_CIRCBRK_A14OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777229;
+							MD82_ControlParameter.Value = 16777229;
 							break;
 						case FUNCTION_CIRCBRK_A15ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777230;
+							MD82_ControlParameter.Value = 16777230;
 							break;
 						case FUNCTION_CIRCBRK_A15OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777230;
+							MD82_ControlParameter.Value = 16777230;
 							break;
 						case FUNCTION_CIRCBRK_A16ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777231;
+							MD82_ControlParameter.Value = 16777231;
 							break;
 						case FUNCTION_CIRCBRK_A16OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777231;
+							MD82_ControlParameter.Value = 16777231;
 							break;
 						case FUNCTION_CIRCBRK_A17ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777232;
+							MD82_ControlParameter.Value = 16777232;
 							break;
 						case FUNCTION_CIRCBRK_A17OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777232;
+							MD82_ControlParameter.Value = 16777232;
 							break;
 						case FUNCTION_CIRCBRK_A18ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777233;
+							MD82_ControlParameter.Value = 16777233;
 							break;
 						case FUNCTION_CIRCBRK_A18OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777233;
+							MD82_ControlParameter.Value = 16777233;
 							break;
 						case FUNCTION_CIRCBRK_A19ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777234;
+							MD82_ControlParameter.Value = 16777234;
 							break;
 						case FUNCTION_CIRCBRK_A19OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777234;
+							MD82_ControlParameter.Value = 16777234;
 							break;
 						case FUNCTION_CIRCBRK_A20ON:
 							MD82_SendControl.Value = 69791;
-							MD82_ControlParameter.Value = (int)16777235;
+							MD82_ControlParameter.Value = 16777235;
 							break;
 						case FUNCTION_CIRCBRK_A20OFF:
 							MD82_SendControl.Value = 69792;
-							MD82_ControlParameter.Value = (int)16777235;
+							MD82_ControlParameter.Value = 16777235;
 							break;
 						case FUNCTION_GSEPWR_APUON:
 							MD82_SendControl.Value = 69793;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_GSEPWR_APUOFF:
 							MD82_SendControl.Value = 69793;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_GSEPWR_EXTOFF:
 							MD82_SendControl.Value = 69794;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_GSEPWR_EXTON:
 							MD82_SendControl.Value = 69794;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_MAINTENANCE_INTERPHONE_OFF:
 							MD82_SendControl.Value = 69795;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							break;
 						case FUNCTION_MAINTENANCE_INTERPHONE_ON:
 							MD82_SendControl.Value = 69795;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_LENG_LOOPS_A:
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_LENG_LOOPS_BOTH:
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_LENG_LOOPS_B:
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69796;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_LOOPS_A:
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_LOOPS_BOTH:
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_APU_LOOPS_B:
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69798;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_RENG_LOOPS_A:
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777216;
+							MD82_ControlParameter.Value = 16777216;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_RENG_LOOPS_BOTH:
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_RENG_LOOPS_B:
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							MD82_SendControl.Value = 69797;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_MECH_CALL_ON:
 							MD82_SendControl.Value = 69804;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_MECH_CALL_OFF:
 							MD82_SendControl.Value = 69804;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_FLTRCDR_NORM:
 							MD82_SendControl.Value = 69805;
-							MD82_ControlParameter.Value = (int)16777217;
+							MD82_ControlParameter.Value = 16777217;
 							break;
 						case FUNCTION_FLTRCDR_CMDTEST:
 							MD82_SendControl.Value = 69805;
-							MD82_ControlParameter.Value = (int)16777218;
+							MD82_ControlParameter.Value = 16777218;
 							break;
 						case FUNCTION_AUDIO_PUSH1:
 							MD82_SendControl.Value = 66463;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_PUSH2:
 							MD82_SendControl.Value = 66464;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_PUSH3:
 							MD82_Macro.Value = "MD82_AFTOVHD:PUSH3";
@@ -3643,7 +3643,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AUDIO_VHF2:
 							MD82_SendControl.Value = 66465;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_NOP1:
 							MD82_Macro.Value = "MD82_AFTOVHD:NOP1";
@@ -3665,217 +3665,217 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_AUDIO_VORILSDME1:
 							MD82_SendControl.Value = 66842;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_VORILSDME2:
 							MD82_SendControl.Value = 66843;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_NOP4:
 							MD82_Macro.Value = "MD82_AFTOVHD:NOP4";
 							break;
 						case FUNCTION_AUDIO_ADF1ON:
 							MD82_SendControl.Value = 66846;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_ADF1OFF:
 							MD82_SendControl.Value = 66846;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_ADF2ON:
 							MD82_SendControl.Value = 66558;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_ADF2OFF:
 							MD82_SendControl.Value = 66557;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							break;
 						case FUNCTION_AUDIO_VOICE_ONLY:
 							MD82_Macro.Value = "MD82_AFTOVHD:VOICE_ONLY";
 							break;
 						case FUNCTION_FMS_A:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_A;
+							MD82_ControlParameter.Value = VK_A;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_B:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)66;
+							MD82_ControlParameter.Value = 66;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_C:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_C;
+							MD82_ControlParameter.Value = VK_C;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_D:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_D;
+							MD82_ControlParameter.Value = VK_D;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_E:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)69;
+							MD82_ControlParameter.Value = 69;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_F:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_F;
+							MD82_ControlParameter.Value = VK_F;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_G:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)71;
+							MD82_ControlParameter.Value = 71;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_H:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_H;
+							MD82_ControlParameter.Value = VK_H;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_I:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_I;
+							MD82_ControlParameter.Value = VK_I;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_J:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)74;
+							MD82_ControlParameter.Value = 74;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_K:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)75;
+							MD82_ControlParameter.Value = 75;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_L:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_L;
+							MD82_ControlParameter.Value = VK_L;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_M:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_M;
+							MD82_ControlParameter.Value = VK_M;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_N:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)78;
+							MD82_ControlParameter.Value = 78;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_O:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)79;
+							MD82_ControlParameter.Value = 79;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_P:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_P;
+							MD82_ControlParameter.Value = VK_P;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_Q:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)81;
+							MD82_ControlParameter.Value = 81;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_R:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)VK_R;
+							MD82_ControlParameter.Value = VK_R;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_S:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)83;
+							MD82_ControlParameter.Value = 83;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_T:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)84;
+							MD82_ControlParameter.Value = 84;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_U:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)85;
+							MD82_ControlParameter.Value = 85;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_V:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)86;
+							MD82_ControlParameter.Value = 86;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_W:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)87;
+							MD82_ControlParameter.Value = 87;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_X:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)88;
+							MD82_ControlParameter.Value = 88;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_Y:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)89;
+							MD82_ControlParameter.Value = 89;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_Z:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)90;
+							MD82_ControlParameter.Value = 90;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_0:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)48;
+							MD82_ControlParameter.Value = 48;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_1:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)49;
+							MD82_ControlParameter.Value = 49;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_2:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)50;
+							MD82_ControlParameter.Value = 50;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_3:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)51;
+							MD82_ControlParameter.Value = 51;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_4:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)52;
+							MD82_ControlParameter.Value = 52;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_5:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)53;
+							MD82_ControlParameter.Value = 53;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_6:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)54;
+							MD82_ControlParameter.Value = 54;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_7:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)55;
+							MD82_ControlParameter.Value = 55;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_8:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)56;
+							MD82_ControlParameter.Value = 56;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_9:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)57;
+							MD82_ControlParameter.Value = 57;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_PERIOD:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)46;
+							MD82_ControlParameter.Value = 46;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_PLUS_MINUS:
@@ -3884,7 +3884,7 @@ namespace MD80Jalrero
 							if (fms_plusminus == 0)
 							{
 								MD82_SendControl.Value = 69759;
-								MD82_ControlParameter.Value = (int)43;
+								MD82_ControlParameter.Value = 43;
 								processor.Process("sendControl");
 								fms_plusminus = 1;
 							}
@@ -3892,7 +3892,7 @@ namespace MD80Jalrero
 							{
 								MD82_SendControl.Value = 69789;
 								processor.Process("sendControl");
-								MD82_ControlParameter.Value = (int)45;
+								MD82_ControlParameter.Value = 45;
 								processor.Process("sendControl");
 								MD82_SendControl.Value = 69759;
 								fms_plusminus = 0;
@@ -3900,7 +3900,7 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FMS_SLASH:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)47;
+							MD82_ControlParameter.Value = 47;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_CLR:
@@ -3911,142 +3911,142 @@ namespace MD80Jalrero
 							break;
 						case FUNCTION_FMS_SPACE:
 							MD82_SendControl.Value = 69759;
-							MD82_ControlParameter.Value = (int)32;
+							MD82_ControlParameter.Value = 32;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK1:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK2:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)2;
+							MD82_ControlParameter.Value = 2;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK3:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)3;
+							MD82_ControlParameter.Value = 3;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK4:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)4;
+							MD82_ControlParameter.Value = 4;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK5:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)5;
+							MD82_ControlParameter.Value = 5;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LSK6:
 							MD82_SendControl.Value = 69756;
-							MD82_ControlParameter.Value = (int)6;
+							MD82_ControlParameter.Value = 6;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK1:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK2:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)2;
+							MD82_ControlParameter.Value = 2;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK3:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)3;
+							MD82_ControlParameter.Value = 3;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK4:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)4;
+							MD82_ControlParameter.Value = 4;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK5:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)5;
+							MD82_ControlParameter.Value = 5;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RSK6:
 							MD82_SendControl.Value = 69757;
-							MD82_ControlParameter.Value = (int)6;
+							MD82_ControlParameter.Value = 6;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_INITREF:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)0;
+							MD82_ControlParameter.Value = 0;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_DIRINTC:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)1;
+							MD82_ControlParameter.Value = 1;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_RTE:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)2;
+							MD82_ControlParameter.Value = 2;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_LEGS:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)3;
+							MD82_ControlParameter.Value = 3;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_CLB:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)4;
+							MD82_ControlParameter.Value = 4;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_CRZ:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)5;
+							MD82_ControlParameter.Value = 5;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_DES:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)6;
+							MD82_ControlParameter.Value = 6;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_PREVPAGE:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)8;
+							MD82_ControlParameter.Value = 8;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_NEXTPAGE:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)9;
+							MD82_ControlParameter.Value = 9;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_MENU:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)10;
+							MD82_ControlParameter.Value = 10;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_FIX:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)11;
+							MD82_ControlParameter.Value = 11;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_DEPARR:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)12;
+							MD82_ControlParameter.Value = 12;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_HOLD:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)VK_RETURN;
+							MD82_ControlParameter.Value = VK_RETURN;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_PROG:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)14;
+							MD82_ControlParameter.Value = 14;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_FMS_EXEC:
 							MD82_SendControl.Value = 69758;
-							MD82_ControlParameter.Value = (int)15;
+							MD82_ControlParameter.Value = 15;
 							processor.Process("sendControl");
 							break;
 						case FUNCTION_GLARE_DIMMER:
