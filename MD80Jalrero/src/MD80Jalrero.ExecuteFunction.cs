@@ -4140,15 +4140,15 @@ namespace MD80Jalrero
 							// gives 8. The byte cast does not clamp, so an input outside about 0
 							// to 15.9 wraps.
 							Byte glare_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, DeviceType.MD80MCP, (byte)glare_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.MD80MCP, glare_dimmer_value);
 							break;
 						case FUNCTION_OVERHEAD_DIMMER_ANALOG:
 							Byte overhead_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, (byte)overhead_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.Overhead, overhead_dimmer_value);
 							break;
 						case FUNCTION_PEDESTAL_DIMMER_ANALOG:
 							Byte pedestal_dimmer_value = (byte)System.Math.Round((double)((double)parameters[3] * 16));
-							_moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, (byte)pedestal_dimmer_value);
+							_moduleParent.SetDisplaysBrightness(this, DeviceType.Pedestal, pedestal_dimmer_value);
 							break;
 					}
 					// A final flush of the module group, so cases that only wrote offsets without
