@@ -63,12 +63,12 @@ namespace ASTAirbus
                 if (rudder_trim_current > 0)
                 {
                     // Writes the command to the offset. Nothing is sent until Process() is called.
-                    FSUIPCControll.Value = (long)66278;
+                    FSUIPCControll.Value = 66278;
                     processor.Process();
                 }
                 else
                 {
-                    FSUIPCControll.Value = (long)66279;
+                    FSUIPCControll.Value = 66279;
                     processor.Process();
                 }
             }
@@ -93,7 +93,7 @@ namespace ASTAirbus
                 // still sent, so the trim can step one increment past the bound.
                 if (rudder_trim_current >= -20)
                 {
-                    FSUIPCControll.Value = (long)66278;
+                    FSUIPCControll.Value = 66278;
                     processor.Process();                    
                 }
             }
@@ -102,7 +102,7 @@ namespace ASTAirbus
                 // At exactly 20 one more 66279 command is still sent.
                 if (rudder_trim_current <= 20)
                 {
-                    FSUIPCControll.Value = (long)66279;
+                    FSUIPCControll.Value = 66279;
                     processor.Process();                    
                 }
             }
