@@ -1646,7 +1646,7 @@ namespace MD80Jalrero
 						case FUNCTION_FUELQTY_ZFW_OFF:
 							// Starts the timer rather than redrawing at once, so the ZFW figure
 							// stays visible until the timer handler runs.
-							aTimer.Enabled = true;
+							zfwDisplayTimer.Enabled = true;
 							break;
 						case FUNCTION_FUELQTY_ZFW_ENCODER:
 							if ((bool)parameters[0])
@@ -1665,9 +1665,9 @@ namespace MD80Jalrero
 							}
 							// Each detent makes sure the timer is running, so the display returns
 							// to gross weight after the timer period.
-							if (aTimer.Enabled == false)
+							if (zfwDisplayTimer.Enabled == false)
 							{
-								aTimer.Enabled = true;
+								zfwDisplayTimer.Enabled = true;
 							}
 							zfw_display_old = zfw_display_curent;
 							break;

@@ -236,8 +236,8 @@ namespace MD80Jalrero
             {
                 throw new Exception("No connection to FSUIPC.");
             }
-            aTimer = new System.Timers.Timer(5000);
-            aTimer.Elapsed += aTimer_Elapsed;
+            zfwDisplayTimer = new System.Timers.Timer(5000);
+            zfwDisplayTimer.Elapsed += zfwDisplayTimer_Elapsed;
 
             resetInternalVariables();
 

@@ -9,11 +9,11 @@ namespace MD80Jalrero
     {
 
         // Specify what you want to happen when the Elapsed event is raised.
-        private void aTimer_Elapsed(object sender, ElapsedEventArgs e)
+        private void zfwDisplayTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             MD82_SendControl.Value = 69745;
             // Disabling here makes the timer fire this handler once per start.
-            aTimer.Enabled = false;
+            zfwDisplayTimer.Enabled = false;
             // Sum is formatted as five zero-padded digits; a sum above 99999 would print more than
             // five digits and overflow the display.
             _moduleParent.FireEvent(this, SeldaVia.Framework.EventType.SetQuantity, EVENT_DISPLAY_GROSS_WEIGHT, (zfw_display_curent + totalFuel_current).ToString("00000"));

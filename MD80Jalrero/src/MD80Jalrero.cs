@@ -19,7 +19,7 @@ namespace MD80Jalrero
         /// on the thread that started it, so a handler runs alongside any other thread using these
         /// fields.
         /// </summary>
-        private static System.Timers.Timer aTimer;
+        private static System.Timers.Timer zfwDisplayTimer;
 
         /// <summary>
         /// Each FUNCTION_ and EVENT_ value is a C# const, so the compiler copies the text into
