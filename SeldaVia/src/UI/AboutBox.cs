@@ -178,7 +178,7 @@ namespace SeldaVia.UI
             strCurrentDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             lic_file = Path.Combine(strCurrentDirectory, @"SyteVia Profiler 5.1.lw.xml");
 
-            // lv is static, so every open AboutBox1 shares the validator created by the most
+            // lv is static, so every open AboutBox shares the validator created by the most
             // recent Load.
             lv = new LicenseValidator(lic_file);
 
