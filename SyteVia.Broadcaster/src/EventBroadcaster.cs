@@ -29,23 +29,16 @@ namespace SyteVia.Broadcaster
         /// <param name="singleClient">Specify client to make broadcast localized to single consumer</param>
         public static async Task SendHardwareStateToClientsAsync(IEnumerable<Tuple<DeviceType, bool>> connectedHardware = null, IClientDescriptor singleClient = null)
         {
-            // With no hardware list and a single client, sends the full cached table so a new
-            // client starts with the current picture.
-            if (connectedHardware == null && singleClient != null)
+            // With no hardware list, sends the full cached table: to a single client, so a new
+            // client starts with the current picture, or else to every client.
+            if (connectedHardware == null)
             {
                 /* Initial update sent to newly connected client */
                 TLS.SendTraceTag(181, Category.CLI_EVENTBROADCASTER, Verbosity.VERBOSE, 
                     "Sending all hardware status to newly connected client");
+                var targets = singleClient != null ? new[] { singleClient } : await CommunicationManager.GetClientsAsync();
                 foreach (var status in DeviceStatus)
-                    await singleClient.WriteAsync(Serializer.SerializeHardwareConnectionEvent(status.Key, status.Value));
-                return;
-            }
-
-            if (connectedHardware == null)
-            {
-                var allClients = await CommunicationManager.GetClientsAsync();
-                foreach (var status in DeviceStatus)
-                    foreach (var client in allClients)
+                    foreach (var client in targets)
                         await client.WriteAsync(Serializer.SerializeHardwareConnectionEvent(status.Key, status.Value));
                 return;
             }

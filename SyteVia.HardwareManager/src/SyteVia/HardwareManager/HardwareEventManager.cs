@@ -409,9 +409,9 @@ namespace SyteVia.HardwareManager
             var hardwareEventsOut = new HardwareEvent[shouldSuppress && !isLever ? hardwareEvents.Count : hardwareEvents.Count + 1];
             // Starting at 1 skips the first input event, so under suppression it is dropped and
             // the remaining events shift down by one slot.
-            var i = shouldSuppress && !isLever ? 1 : 0;
-            for (; i < hardwareEvents.Count; i++)
-                hardwareEventsOut[shouldSuppress && !isLever ? i - 1 : i] = hardwareEvents[i];
+            var first = shouldSuppress && !isLever ? 1 : 0;
+            for (var i = first; i < hardwareEvents.Count; i++)
+                hardwareEventsOut[i - first] = hardwareEvents[i];
             // Lever events overwrite the first event's data with a fixed value, e.g.
             // CAM_THROTTLE_FAST writes 1000 and CAM_THROTTLE_END writes -100, as four
             // little-endian bytes from BitConverter.
