@@ -3367,7 +3367,7 @@ namespace PMAirbus
                 break;
 
                 case FUNCTION_ANN_LT_TEST_OFF:
-                SW_ANN_LT_TEST.Value = 2;
+                SW_ANN_LT_TEST.Value = 0;
                 break;
 
                 #endregion

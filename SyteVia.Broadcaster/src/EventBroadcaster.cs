@@ -59,7 +59,17 @@ namespace SyteVia.Broadcaster
                 // cause the change to be resent on a later call.
                 DeviceStatus[d.Key] = d.Value;
                 foreach (var client in clients)
-                    await client.WriteAsync(Serializer.SerializeHardwareConnectionEvent(d.Key, d.Value));
+                {
+                    // A failed write, which the client's descriptor has logged, does not keep the
+                    // change from the clients after it.
+                    try
+                    {
+                        await client.WriteAsync(Serializer.SerializeHardwareConnectionEvent(d.Key, d.Value));
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 
             }
         }

@@ -132,6 +132,7 @@ namespace SeldaVia.Tests.AlneVik
         [InlineData(FlyByWire, "", "trimWheelPosition={0}", 40, "stepper TQ.TRIM=20,300", 50, "stepper TQ.TRIM=20,475")]
         [InlineData(Asobo, "fenix", "im_on_the_ground=1;trimWheelPosition={0}", 3, "stepper TQ.TRIM=20,300", 4, "stepper TQ.TRIM=20,400")]
         [InlineData(Asobo, "fenix", "atc_code_changed=4;atc_lcd={0}", 1200, "display ATC.SQUAWK=1200", 200, "display ATC.SQUAWK=0200")]
+        [InlineData(FlyByWire, "", "elec_bat1_voltage=28.1;elec_bat2_voltage={0}.5;elec_bat2={0}", 25, "display Overhead.BAT2=25.5", 26, "display Overhead.BAT2=26.5")]
         public void AFrameReachesTheServerAsTheSetsCommands(string aircraft, string overrideAircraftDetection, string frame, int value, string command, int changed, string changedCommand)
         {
             using (var server = new CommandServer())

@@ -42,19 +42,25 @@ namespace SeldaVia.Tests.Dialogs
             env.WritePanels(
                 USB.IO_OVERHEAD_VID_PID + " id=4,2,19,1",
                 USB.IO_GLARE_VID_PID + " id=3,1,21,2",
-                USB.IO_TQ_VID_PID + " id=2,1,20,2");
+                USB.IO_TQ_VID_PID + " id=2,1,20,2",
+                USB.IO_ATC_VID_PID + " id=3,1,21,2");
             using (var dialog = new TestingDialog(XmlConfiguration.Load()))
             {
                 dialog.Show();
                 Assert.True(PumpUntil(() => Field<TabPage>(dialog, "overhead_page").Text.Contains("(connected)")
                     && Field<TabPage>(dialog, "glare_page").Text.Contains("(connected)")
-                    && Field<TabPage>(dialog, "tq_page").Text.Contains("(connected)")));
+                    && Field<TabPage>(dialog, "tq_page").Text.Contains("(connected)")
+                    && Field<TabPage>(dialog, "atc_page").Text.Contains("(connected)")));
 
                 // Group 2 is outputs 16 to 31: the second output chip, all on.
                 Field<CheckBox>(dialog, "checkBox2").Checked = true;
                 Assert.True(PumpUntil(() => env.ReadOutputs().Contains("output 55.066 = 0xffff")), env.ReadOutputs());
                 Field<CheckBox>(dialog, "checkBox2").Checked = false;
                 Assert.True(PumpUntil(() => env.ReadOutputs().Contains("output 55.066 = 0x0000")), env.ReadOutputs());
+
+                // The ATC panel's ALL box switches all its outputs.
+                Field<CheckBox>(dialog, "checkBox65").Checked = true;
+                Assert.True(PumpUntil(() => env.ReadOutputs().Contains("output 55.064 = 0x00ff on: 0,1,2,3,4,5,6,7")), env.ReadOutputs());
 
                 // A click on the box of the glare shield's first output row switches output 0 on, a second click off.
                 ClickCell(Field<DataGridView>(dialog, "glare_outputs_grid"), 0, 1);

@@ -66,6 +66,12 @@ namespace SeldaVia.Tests.PMAirbus
 
             // 49 is the captain's ILS command.
             Assert.Equal("0x04F2=31 00", Line("0x04F2"));
+
+            // The annunciator light test switch goes to TEST and back off.
+            _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ANN_LT_TEST_ON, new object[0]);
+            Assert.Equal("0x66F6=02", Line("0x66F6"));
+            _module.ExecuteFunction(global::PMAirbus.PMAirbus.FUNCTION_ANN_LT_TEST_OFF, new object[0]);
+            Assert.Equal("0x66F6=00", Line("0x66F6"));
         }
 
         [Fact]

@@ -57,6 +57,10 @@ namespace SeldaVia.Tests.SDK
                     var lcd = Assert.IsType<SetLcdTextCommand>(command);
                     Assert.Equal(("NAV", 17, DeviceType.Overhead), (lcd.Text, lcd.LCD.Index, lcd.LCD.Device));
 
+                    // A buffer too short to hold a packet is dropped, and the events after it still come.
+                    stream.Write(BitConverter.GetBytes(4), 0, 4);
+                    stream.Write(new byte[4], 0, 4);
+
                     var input = new SyteVia.Common.HardwareEvent { Event = (IHardwareEventDescriptor)Switches.MIP.BRKFAN, Data = new byte[] { 1 }, Source = HardwareSource.Switch };
                     var packet = Serializer.SerializeHardwareEvent(input, Event.BRKFAN, Group.MIP).Concat(Serializer.SerializeHardwareConnectionEvent(DeviceType.Glare, true)).ToArray();
                     var devices = new TaskCompletionSource<DeviceType>();

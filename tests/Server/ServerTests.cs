@@ -107,6 +107,45 @@ namespace SeldaVia.Tests.Server
             }
         }
 
+        [Fact]
+        public async Task AClientWhoseWriteFailsDoesNotKeepAChangeFromTheOthers()
+        {
+            var endpoint = StartEndpoint(out var port);
+            var broken = new BrokenClient();
+            Assert.True(await CommunicationManager.AddClientAsync(broken));
+            var atcConnected = new TaskCompletionSource<bool>();
+            using (var client = new EventClient((e, s) => { }))
+            {
+                client.DeviceConnectionChanged += (device, connected) => { if (device == DeviceType.ATC && connected) atcConnected.TrySetResult(true); };
+                await client.ConnectAsync(IPAddress.Loopback, port);
+                var deadline = DateTime.UtcNow + Timeout;
+                while ((await CommunicationManager.GetClientsAsync()).Count() < 2)
+                {
+                    Assert.True(DateTime.UtcNow < deadline, "The client never reached the server");
+                    await Task.Delay(20);
+                }
+
+                // The broken client comes first; the change still reaches the client after it.
+                await EventBroadcaster.SendHardwareStateToClientsAsync(new[] { Tuple.Create(DeviceType.ATC, true) });
+                Assert.True(await WithTimeout(atcConnected.Task));
+                await EventBroadcaster.SendHardwareStateToClientsAsync(new[] { Tuple.Create(DeviceType.ATC, false) });
+            }
+            await CommunicationManager.RemoveClientAsync(broken.Id);
+            endpoint.Stop();
+        }
+
+        /// <summary>
+        /// A client whose connection is gone: every write fails.
+        /// </summary>
+        private sealed class BrokenClient : IClientDescriptor
+        {
+            public int Id { get; } = ClientDescriptor.GetId();
+            public Task<int> WriteAsync(byte[] buffer) => Task.FromException<int>(new IOException("Connection lost"));
+            public Task<bool> DisconnectAsync() => Task.FromResult(true);
+            public Task QueueReadAsync() => Task.FromResult(0);
+            public Task RemoveFromConnectionManagerAsync() => CommunicationManager.RemoveClientAsync(Id);
+        }
+
         private static ServerEndpoint StartEndpoint(out int port)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);

@@ -713,12 +713,12 @@ namespace Skalarki_FCU_MSFS
                     eventClient.SetOutputs(Outputs.OVHD.ELEC.IDG2FAULT, Convert.ToBoolean(lvarData.elec_idg2_fault));
                     // The voltage is formatted with one decimal, so 25.43 shows as "25.4".
                     eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT1, lvarData.elec_bat1_voltage.ToString("0.0"));
-                    eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT2, lvarData.elec_bat1_voltage.ToString("0.0"));
+                    eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT2, lvarData.elec_bat2_voltage.ToString("0.0"));
                 }
                 else
                 {
                     eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT1, lvarData.elec_bat1_voltage.ToString("0.0"));
-                    eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT2, lvarData.elec_bat1_voltage.ToString("0.0"));
+                    eventClient.SetDisplayText(Displays.OVHD.ELEC.BAT2, lvarData.elec_bat2_voltage.ToString("0.0"));
                     eventClient.SetOutputs(Outputs.OVHD.ELEC.BAT1OFF, Convert.ToBoolean(lvarData.elec_bat1));
                     eventClient.SetOutputs(Outputs.OVHD.ELEC.BAT2OFF, Convert.ToBoolean(lvarData.elec_bat2));
                 }

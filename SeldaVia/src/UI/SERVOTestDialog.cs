@@ -344,12 +344,12 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeACCUrange = testServo_TrackBar.Maximum;
                             // Setting the slider to its new maximum fires the slider handler when
                             // the value changes, and that sends the scaled value. The direct send
-                            // two lines down goes out after it, so the servo's last command is the
-                            // unscaled range. Example: Min 150 and Max 200 send 50 * 255 / 50 =
-                            // 255 first, then 50.
+                            // two lines down sends the same scaled full scale, also when the slider
+                            // was already there. Example: Min 150 and Max 200 send 50 * 255 / 50 =
+                            // 255.
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Accu Press Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeACCUrange);
                             break;
 
                         case 1:
@@ -361,7 +361,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeLEFTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Left Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeLEFTrange);
                             break;
 
                         case 2:
@@ -372,7 +372,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeRIGHTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Right Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeRIGHTrange);
 
                             break;
                     }
@@ -389,7 +389,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeACCUrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Accu Press Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeACCUrange);
                             break;
 
                         case 1:
@@ -399,7 +399,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeLEFTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Left Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeLEFTrange);
                             break;
 
                         case 2:
@@ -409,7 +409,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeRIGHTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Right Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeRIGHTrange);
                             break;
                     }
                     break;
@@ -425,7 +425,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeACCUrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Accu Press Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeACCUrange);
                             break;
 
                         case 1:
@@ -434,7 +434,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeLEFTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Left Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeLEFTrange);
                             break;
 
                         case 2:
@@ -443,7 +443,7 @@ namespace SeldaVia.UI
                             AppSettings.Instance.SdktgaugeRIGHTrange = testServo_TrackBar.Maximum;
                             testServo_TrackBar.Value = (int)(MaxUpDown.Value - MinUpDown.Value);
                             TestServoLabel.Text = "Right Brake Value: " + testServo_TrackBar.Value;
-                            _servo.SendPosition(testServo_TrackBar.Value);
+                            _servo.SendPosition(testServo_TrackBar.Value * 255 / AppSettings.Instance.SdktgaugeRIGHTrange);
                             break;
                     }
                     break;

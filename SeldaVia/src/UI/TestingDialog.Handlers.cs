@@ -488,6 +488,11 @@ namespace SeldaVia.UI
             SwitchOutputs(_acp3Worker, acp3_outputs_grid, 0, acp3_outputs_grid.Rows.Count - 1, checkBox63.Checked);
         }
 
+        private void checkBox65_CheckedChanged(object sender, EventArgs e)
+        {
+            SwitchOutputs(_atcWorker, atc_outputs_grid, 0, atc_outputs_grid.Rows.Count - 1, checkBox65.Checked);
+        }
+
         private void checkBox66_CheckedChanged(object sender, EventArgs e)
         {
             TestDisplays(rmp1_displays_grid, checkBox66.Checked);

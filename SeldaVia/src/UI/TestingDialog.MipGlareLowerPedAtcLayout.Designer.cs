@@ -867,6 +867,7 @@ namespace SeldaVia.UI
             this.checkBox65.TabIndex = 0;
             this.checkBox65.Text = "ALL";
             this.checkBox65.UseVisualStyleBackColor = true;
+            this.checkBox65.CheckedChanged += new System.EventHandler(this.checkBox65_CheckedChanged);
 
             this.atc_outputs_grid.AllowUserToAddRows = false;
             this.atc_outputs_grid.AllowUserToDeleteRows = false;

@@ -47,10 +47,18 @@ namespace SyteVia.SDK.Communication
         {
             this.incomingBuffer = new BufferBlock<byte[]>();
 
-            // If Deserialize throws, this block faults and every later buffer is dropped.
+            // A buffer that cannot be read is dropped on its own, as the callback's exceptions are
+            // below, so that it cannot fault the block and stop every later buffer.
             this.transformBlock = new TransformManyBlock<byte[], BaseEvent>(data =>
             {
-                return Serializer.Deserialize(data);
+                try
+                {
+                    return Serializer.Deserialize(data);
+                }
+                catch (Exception)
+                {
+                    return new BaseEvent[0];
+                }
             });
             // Linked without PropagateCompletion, so completing the buffer does not complete the
             // later blocks.
